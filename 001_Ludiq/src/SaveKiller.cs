@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class SaveKiller : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        
+    }
+}

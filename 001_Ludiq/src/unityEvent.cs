@@ -1,0 +1,6 @@
+/// <summary>
+/// Empty type.
+/// </summary>
+internal class unityEvent
+{
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+namespace Altara.Core.UnityEvents
+{
+	public class Camera_UnityEvents
+	{
+		public UnityEvent_Camera MainCamera;
+
+		/// <summary>
+		/// Reports the main camera each time the component is enabled.
+		/// </summary>
+		private void OnEnable()
+		{
+			MainCamera.Invoke(global::CameraX.main);
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Altara.Persistence.Behaviours
+{
+    internal abstract class PersistentPrefabManager : PersistentBehaviour
+    {
+    }
+}
