@@ -15,7 +15,7 @@ namespace Altara.Threading.Tasks {
         }
 
         public override void Start() {
-            this.Status = TaskStatus.JustBeforeWork;
+            this.Status = TaskStatus.WaitingToRun;
             // The action goes in as the callback state, and ThreadRun reads it back from there
             // rather than from TaskAction.
             System.Threading.ThreadPool.QueueUserWorkItem(
@@ -25,14 +25,14 @@ namespace Altara.Threading.Tasks {
         }
 
         private void ThreadRun(object state) {
-            Status = TaskStatus.DoingWork;
+            Status = TaskStatus.Running;
             try {
                 (state as Action).Invoke();
                 Status = TaskStatus.RanToCompletion;
             } catch(Exception ex) {
                 this.Exception = ex;
                 // A thrown exception is stored rather than rethrown.
-                Status = TaskStatus.Failed;
+                Status = TaskStatus.Faulted;
             } finally {
                 // The handle is set before OnFinished, so a waiter wakes even if a finished
                 // handler throws.

@@ -35,7 +35,7 @@ namespace Altara.Threading.Asynchronous
         {
             // The fallback is chosen once; a scheduler added later does not change the service
             // already created.
-            if (MainSchedulerService.Instance != null)
+            if (Object.FindObjectOfType<MainScheduler>() != null)
             {
                 return new AsyncObjectService();
             }

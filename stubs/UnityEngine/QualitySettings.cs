@@ -1,0 +1,44 @@
+// Stand-in for UnityEngine.QualitySettings (Unity engine): the current quality level among host-set level names, and vSyncCount.
+namespace UnityEngine
+{
+    public static class QualitySettings
+    {
+        private static string[] levelNames = { "Low", "Medium", "High" };
+        private static int level = 2;
+
+        /// <summary>Starts at the last (highest) level.</summary>
+        public static int GetQualityLevel()
+        {
+            return level;
+        }
+
+        /// <summary>An index outside the levels is clamped to them.</summary>
+        public static void SetQualityLevel(int index)
+        {
+            SetQualityLevel(index, true);
+        }
+
+        public static void SetQualityLevel(int index, bool applyExpensiveChanges)
+        {
+            level = Mathf.Clamp(index, 0, levelNames.Length - 1);
+        }
+
+        public static int vSyncCount { get; set; } = 1;
+
+        #region Host controls
+
+        internal static string[] names
+        {
+            get { return (string[])levelNames.Clone(); }
+        }
+
+        /// <summary>Replaces the level names; the current level becomes the last one.</summary>
+        internal static void SetNames(params string[] names)
+        {
+            levelNames = names == null || names.Length == 0 ? new[] { "Default" } : (string[])names.Clone();
+            level = levelNames.Length - 1;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.Screen (Unity engine): the screen size in pixels that Camera projects onto; the game itself does not read it, so it is internal.
+namespace UnityEngine
+{
+    internal static class Screen
+    {
+        internal static int width { get; private set; } = 1920;
+
+        internal static int height { get; private set; } = 1080;
+
+        internal static void SetSize(int width, int height)
+        {
+            Screen.width = width;
+            Screen.height = height;
+        }
+    }
+}

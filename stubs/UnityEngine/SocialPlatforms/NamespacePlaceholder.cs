@@ -1,0 +1,7 @@
+// Stand-in for the UnityEngine.SocialPlatforms namespace (Unity engine): the game only imports it with a using directive and names nothing in it, so one internal placeholder type makes the namespace exist.
+namespace UnityEngine.SocialPlatforms
+{
+    internal static class NamespacePlaceholder
+    {
+    }
+}
