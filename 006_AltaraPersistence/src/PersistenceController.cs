@@ -203,9 +203,11 @@ namespace Altara.Persistence
 
             var c = persistence as PersistenceController;
             SavesModified = c.SavesModified;
+            SaveChanged = c.SaveChanged;
             Saving = c.Saving;
             Saved = c.Saved;
             Loading = c.Loading;
+            LateLoading = c.LateLoading;
             Loaded = c.Loaded;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using Newtonsoft.Json;
 using UnityEngine;
+using Altara.Core;
 
 namespace Altara.Persistence
 {

@@ -93,5 +93,13 @@ namespace UnityEngine
         public static void AddPersistentListener(Events.UnityEvent unityEvent, Events.UnityAction call) { unityEvent.AddPersistentListener(call); }
 
         public static void AddPersistentListener<T0>(Events.UnityEvent<T0> unityEvent, Events.UnityAction<T0> call) { unityEvent.AddPersistentListener(call); }
+
+        /// <summary>An AudioMixer asset with the parameters its author exposed, at their values.</summary>
+        public static Audio.AudioMixer CreateAudioMixer(string name, string parameter, float value)
+        {
+            var mixer = new Audio.AudioMixer { name = name };
+            mixer.ExposeParameter(parameter, value);
+            return mixer;
+        }
     }
 }
