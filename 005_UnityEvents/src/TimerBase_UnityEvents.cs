@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.Events;
+using Altara.Core;
 using Object = UnityEngine.Object;
 
 public abstract class TimerBase_UnityEvents : MonoBehaviour

@@ -15,6 +15,17 @@ namespace Altara.Threading.Asynchronous.DataStructures
         private readonly object _lock = new object();
 
         /// <summary>
+        /// Add an entry at the end of the list
+        /// </summary>
+        public void Add(T item)
+        {
+            lock (_lock)
+            {
+                data.Add(item);
+            }
+        }
+
+        /// <summary>
         /// Remove all entries in the list
         /// </summary>
         public void Clear()

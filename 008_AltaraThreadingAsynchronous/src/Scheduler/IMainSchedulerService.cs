@@ -36,6 +36,16 @@ namespace Altara.Threading.Asynchronous.Scheduler
         Guid Run(ITask task);
 
         /// <summary>
+        /// Execute <paramref name="action"/> on every Update, after the queued items
+        /// </summary>
+        void RunOnUpdate(Action action);
+
+        /// <summary>
+        /// Execute <paramref name="action"/> once when the service is disposed
+        /// </summary>
+        void RunOnDestroy(Action action);
+
+        /// <summary>
         /// Cancel a scheduled item
         /// </summary>
         /// <param name="id">Id of the scheduled item</param>

@@ -107,6 +107,20 @@ namespace Altara.Threading.Asynchronous.Scheduler
 			return queue.Enqueue(task);
 		}
 
+		public void RunOnUpdate(Action action)
+		{
+			VerifyNotDisposed();
+
+			updateTasks.Add(new AsyncTask(action));
+		}
+
+		public void RunOnDestroy(Action action)
+		{
+			VerifyNotDisposed();
+
+			destroyTasks.Add(new AsyncTask(action));
+		}
+
 		public bool Cancel(Guid id)
 		{
 			if(queue == null)

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Altara.Core.UnityEvents
 {
-	public class Camera_UnityEvents
+	public class Camera_UnityEvents : MonoBehaviour
 	{
 		public UnityEvent_Camera MainCamera;
 

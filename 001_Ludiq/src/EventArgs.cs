@@ -1,0 +1,14 @@
+using System;
+
+/// <summary>
+/// Event data carrying one value.
+/// </summary>
+public class EventArgs<T> : EventArgs
+{
+    public EventArgs(T value)
+    {
+        Value = value;
+    }
+
+    public T Value { get; private set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A source of objects to pick from.
+/// </summary>
+public interface IObjectProvider
+{
+    UnityEngine.Object SelectOne();
+}
