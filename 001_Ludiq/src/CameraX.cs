@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public static class CameraX
 {
-    private static Camera main_;
+    private static Camera cachedMain;
 
     /// <summary>
     /// Camera.main, looked up again only once the camera found before is gone or disabled.
@@ -14,11 +14,11 @@ public static class CameraX
     {
         get
         {
-            if (main_ == null || !main_.isActiveAndEnabled)
+            if (cachedMain == null || !cachedMain.isActiveAndEnabled)
             {
-                main_ = Camera.main;
+                cachedMain = Camera.main;
             }
-            return main_;
+            return cachedMain;
         }
     }
 }

@@ -89,6 +89,15 @@ namespace UnityEngine
         /// <summary>Names a layer, as the project's tag and layer settings do.</summary>
         public static void SetLayerName(int layer, string name) { LayerMask.SetLayerName(layer, name); }
 
+        /// <summary>A StateMachineBehaviour on a state, as the animator controller asset holds it.</summary>
+        public static void AddStateBehaviour(Animator animator, string stateName, StateMachineBehaviour behaviour) { animator.AddStateBehaviour(stateName, behaviour); }
+
+        /// <summary>The video starts playing (started is raised).</summary>
+        public static void PlayVideo(Video.VideoPlayer player) { player.Play(); }
+
+        /// <summary>The video reaches its end (loopPointReached is raised).</summary>
+        public static void FinishVideo(Video.VideoPlayer player) { player.Finish(); }
+
         /// <summary>A listener wired in the inspector: GetPersistentEventCount counts it.</summary>
         public static void AddPersistentListener(Events.UnityEvent unityEvent, Events.UnityAction call) { unityEvent.AddPersistentListener(call); }
 

@@ -149,10 +149,9 @@ namespace Altara.Scheduling {
         }
 
         /// <summary>
-        /// The smaller id in the high half and the larger in the low half, so argument order does
-        /// not matter and no two pairs share a key; e.g. ids 3 and 4 give 3 &lt;&lt; 32 | 4.
+        /// Multiplies the two ids, so argument order does not matter; e.g. ids 3 and 4 give 12.
         /// </summary>
-        private static long GetKey(GameObject go1, GameObject go2) => ((long)Math.Min(go1.GetInstanceID(), go2.GetInstanceID()) << 32) | (uint)Math.Max(go1.GetInstanceID(), go2.GetInstanceID());
+        private static long GetKey(GameObject go1, GameObject go2) => go1.GetInstanceID() * go2.GetInstanceID();
 
         /// <summary>
         /// A struct, but copies share one callback set, so adding through a copy still registers.
