@@ -105,12 +105,12 @@ public class MaterialController : MonoBehaviour
 
     public void SetTilingX(float x)
     {
-        Tiling = new Vector2(x, Tiling.y);
+        Tiling = new Vector2(x, baseTiling.y);
     }
 
     public void SetTilingY(float y)
     {
-        Tiling = new Vector2(Tiling.x, y);
+        Tiling = new Vector2(baseTiling.x, y);
     }
 
     [System.Serializable]
@@ -132,6 +132,7 @@ public class MaterialController : MonoBehaviour
         idx = Mathf.Clamp(idx, 0, emissions.Count - 1);
 
         material.SetColor("_EmissionColor", emissions[idx].color);
-        renderer.material = material;
+        // Awake clears renderer when a shared material is used.
+        if (renderer != null) renderer.material = material;
     }
 }

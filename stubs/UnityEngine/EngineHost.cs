@@ -103,6 +103,12 @@ namespace UnityEngine
 
         public static void AddPersistentListener<T0>(Events.UnityEvent<T0> unityEvent, Events.UnityAction<T0> call) { unityEvent.AddPersistentListener(call); }
 
+        /// <summary>A silent AudioClip asset of the given length (44.1 kHz, mono).</summary>
+        public static AudioClip CreateAudioClip(string name, float seconds)
+        {
+            return AudioClip.Create(name, (int)System.Math.Round(seconds * 44100), 1, 44100, false);
+        }
+
         /// <summary>An AudioMixer asset with the parameters its author exposed, at their values.</summary>
         public static Audio.AudioMixer CreateAudioMixer(string name, string parameter, float value)
         {
@@ -110,5 +116,28 @@ namespace UnityEngine
             mixer.ExposeParameter(parameter, value);
             return mixer;
         }
+
+        /// <summary>Writes sample values into a clip from its start, as the imported sound holds them.</summary>
+        public static void SetAudioClipData(AudioClip clip, float[] samples) { clip.SetData(samples, 0); }
+
+        /// <summary>A Material asset with no properties set.</summary>
+        public static Material CreateMaterial(string name) { return new Material { name = name }; }
+
+        /// <summary>The colour a material holds under a property name (clear black if never set).</summary>
+        public static Color GetMaterialColor(Material material, string property) { return material.GetColor(property); }
+
+        /// <summary>A Mesh asset with the named blend shapes, in order, as the imported model has them.</summary>
+        public static Mesh CreateMesh(string name, params string[] blendShapes)
+        {
+            var mesh = new Mesh { name = name };
+            foreach (string shape in blendShapes) mesh.AddBlendShape(shape);
+            return mesh;
+        }
+
+        /// <summary>The weight last set on a blend shape (0 if never set).</summary>
+        public static float GetBlendShapeWeight(SkinnedMeshRenderer renderer, int index) { return renderer.GetBlendShapeWeight(index); }
+
+        /// <summary>The constant particles-per-second rate of a system's emission module.</summary>
+        public static float GetEmissionRate(ParticleSystem system) { return system.emission.rateOverTime.constant; }
     }
 }
