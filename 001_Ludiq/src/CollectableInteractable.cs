@@ -2,7 +2,6 @@ using UnityEngine;
 using NordeLix.Platformer.Interaction;
 using NordeLix.Platformer;
 using NordeLix.Platformer.Actor;
-using NordeLix.Platformer.Observer;
 using UnityEngine.Events;
 
 /// <summary>

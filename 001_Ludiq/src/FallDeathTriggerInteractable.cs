@@ -1,8 +1,6 @@
-using Faucet.Events;
 using NordeLix.Platformer;
 using NordeLix.Platformer.Actor;
 using NordeLix.Platformer.Interaction;
-using NordeLix.Platformer.Observer;
 using UnityEngine;
 using UnityEngine.Events;
 

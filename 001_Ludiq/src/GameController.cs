@@ -3,7 +3,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using static ScreenHelper;
 using NordeLix.Platformer;
 public class GameController : MonoBehaviour
 {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using NordeLix.Platformer;
 using NordeLix.Platformer.Interaction;
 
 /// <summary>

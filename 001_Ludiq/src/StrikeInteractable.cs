@@ -1,6 +1,5 @@
 using NordeLix.Platformer.Actor;
 using NordeLix.Platformer.Interaction;
-using NordeLix.Platformer.PlayerController;
 using UnityEngine;
 
 /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Collider, BoxCollider, SphereCollider, CapsuleCollider and MeshCollider (Unity engine): world-space shapes from the transform that answer bounds, closest-point and ray queries.
+// Stand-in for UnityEngine.Collider, BoxCollider, SphereCollider, CapsuleCollider and MeshCollider (Unity engine): world-space shapes from the transform that answer bounds, closest-point and ray queries, and hold their PhysicMaterial.
 using System;
 
 namespace UnityEngine
@@ -12,6 +12,9 @@ namespace UnityEngine
         public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
 
         public bool isTrigger { get { return m_IsTrigger; } set { m_IsTrigger = value; } }
+
+        /// <summary>The surface material; null stands for the project's default material.</summary>
+        public PhysicMaterial sharedMaterial { get; set; }
 
         /// <summary>The first Rigidbody on this object or one of its parents.</summary>
         public Rigidbody attachedRigidbody

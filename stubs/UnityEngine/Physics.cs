@@ -60,6 +60,51 @@ namespace UnityEngine
             return Cast(origin, direction, Math.Max(radius, 0f), out hitInfo, maxDistance, layerMask, queryTriggerInteraction);
         }
 
+        /// <summary>
+        /// Sweeps the capsule between point1 and point2 (the centers of its end spheres) along
+        /// direction: spheres of its radius, spaced at most half a radius apart along its axis, are
+        /// cast and the nearest hit wins. Colliders the capsule overlaps at the start are not hit,
+        /// as in Unity.
+        /// </summary>
+        public static bool CapsuleCast(Vector3 point1, Vector3 point2, float radius, Vector3 direction, out RaycastHit hitInfo,
+            float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers,
+            QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+        {
+            hitInfo = default(RaycastHit);
+            float len = direction.magnitude;
+            if (len < 1e-8f || maxDistance < 0f || float.IsNaN(maxDistance)) return false;
+            Vector3 d = direction / len;
+            radius = Math.Max(radius, 0f);
+            int steps = radius > 0f ? (int)Math.Ceiling((point2 - point1).magnitude / (radius * 0.5f)) : 1;
+            steps = Math.Max(1, Math.Min(steps, 64));
+            var origins = new Vector3[steps + 1];
+            for (int i = 0; i <= steps; i++) origins[i] = Vector3.Lerp(point1, point2, i / (float)steps);
+
+            bool found = false;
+            float nearest = maxDistance;
+            foreach (Collider c in LiveColliders())
+            {
+                if (!Passes(c, layerMask, queryTriggerInteraction)) continue;
+                PhysicsShape shape = c.WorldShape();
+                bool overlapping = false;
+                foreach (Vector3 o in origins)
+                {
+                    if ((shape.ClosestPoint(o) - o).magnitude < radius) { overlapping = true; break; }
+                }
+                if (overlapping) continue;
+                foreach (Vector3 o in origins)
+                {
+                    if (c.Cast(o, d, radius, nearest, out RaycastHit h) && (!found || h.distance < nearest))
+                    {
+                        hitInfo = h;
+                        nearest = h.distance;
+                        found = true;
+                    }
+                }
+            }
+            return found;
+        }
+
         public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers,
             QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
         {
