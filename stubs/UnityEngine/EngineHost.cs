@@ -94,6 +94,12 @@ namespace UnityEngine
 
         public static void AddPersistentListener<T0>(Events.UnityEvent<T0> unityEvent, Events.UnityAction<T0> call) { unityEvent.AddPersistentListener(call); }
 
+        /// <summary>A silent AudioClip asset of the given length (44.1 kHz, mono).</summary>
+        public static AudioClip CreateAudioClip(string name, float seconds)
+        {
+            return AudioClip.Create(name, (int)System.Math.Round(seconds * 44100), 1, 44100, false);
+        }
+
         /// <summary>An AudioMixer asset with the parameters its author exposed, at their values.</summary>
         public static Audio.AudioMixer CreateAudioMixer(string name, string parameter, float value)
         {
