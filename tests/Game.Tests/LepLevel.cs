@@ -38,8 +38,8 @@ namespace Game.Tests
         private static readonly (string name, float up, float boost)[] JumpTable =
         {
             ("Default", 12, 0), ("Backflip", 16, -4), ("Longjump", 8, 10), ("Dive", 4, 6), ("Skidjump", 14, 3),
-            ("Walljump", 12, 7), ("SpinJump", 8, 0), ("Bounce", 0, 0), ("Helicopter", 0, 0), ("Swim", 6, 0),
-            ("OutOfWater", 10, 0), ("PoleJump", 12, 0), ("Eject", 8, 0), ("FireAss", 10, 0),
+            ("Walljump", 12, -7), ("SpinJump", 8, 0), ("Bounce", 0, 0), ("Helicopter", 0, 0), ("Swim", 6, 0),
+            ("OutOfWater", 10, 0), ("PoleJump", 12, -6), ("Eject", 8, 0), ("FireAss", 10, 0),
         };
 
         public static LepLevel Build(Vector3 lepPosition)
@@ -60,6 +60,7 @@ namespace Game.Tests
             GameObject lep = Inactive("Lep");
             level.Lep = lep;
             lep.tag = "Player";
+            lep.layer = 3;
             lep.transform.position = lepPosition;
             GameObject art = Child("Art", lep);
             level.Animator = art.AddComponent<Animator>();

@@ -62,8 +62,8 @@ namespace NordeLix.Platformer.Actor
         public LayerMask groundLayermask = ~0;
         /// <summary>How far down a grounded actor follows the ground (down slopes and steps).</summary>
         public float groundSnapDistance = 0.5f;
-        /// <summary>Height of the hands above the actor's centre: a caught ledge is this far above it.</summary>
-        public float hangingYPos = 1f;
+        /// <summary>Height of the hands above the actor's centre (a caught ledge is this far above it), just under the top of the default capsule.</summary>
+        public float hangingYPos = 0.8f;
         public bool immuneToWind;
         public bool debugMode;
         public Transform art;
@@ -268,13 +268,14 @@ namespace NordeLix.Platformer.Actor
         }
 
         /// <summary>
-        /// Grounded actors follow the ground down to groundSnapDistance; others take ground just
-        /// under them only while not moving up.
+        /// While gravity pulls it down, a grounded actor follows the ground down to
+        /// groundSnapDistance; otherwise it takes ground just under it only while not moving up.
         /// </summary>
         private void FindGround(bool wasGrounded, bool landed)
         {
-            float reach = wasGrounded ? groundSnapDistance : Skin;
-            bool mayLand = wasGrounded || landed || Vector3.Dot(velocity, up) <= 0f;
+            bool snap = wasGrounded && Vector3.Dot(gravity, up) < 0f;
+            float reach = snap ? groundSnapDistance : Skin;
+            bool mayLand = snap || landed || Vector3.Dot(velocity, up) <= 0f;
             if (mayLand && ProbeGround(reach, out RaycastHit hit, out float gap) && IsWalkable(hit))
             {
                 transform.position -= up * (gap - Skin);
@@ -292,7 +293,6 @@ namespace NordeLix.Platformer.Actor
             currentGround.Set(hit);
             IsGrounded = true;
             velocity = SlideAlong(velocity, hit.normal);
-            ChangeStandOn(currentGround.gameObject);
             if (landing)
             {
                 wasGroundedThisFrame = true;
@@ -302,6 +302,7 @@ namespace NordeLix.Platformer.Actor
                 }
                 onGrounded?.Invoke();
             }
+            ChangeStandOn(currentGround.gameObject);
         }
 
         /// <summary>Walking off the ground keeps the ground's motion in the velocity.</summary>
