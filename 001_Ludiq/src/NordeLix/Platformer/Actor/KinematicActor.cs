@@ -155,7 +155,7 @@ namespace NordeLix.Platformer.Actor
                 {
                     carried += currentGround.tredmill.outputVelocity * dt;
                 }
-                velocity = SlideAlong(velocity, currentGround.normal);
+                velocity = StopOnGround(velocity, currentGround.normal);
             }
             else
             {
@@ -232,6 +232,9 @@ namespace NordeLix.Platformer.Actor
                 if (IsWalkable(hit))
                 {
                     landed |= Vector3.Dot(velocity, up) <= 0f;
+                    displacement = StopOnGround(displacement, hit.normal);
+                    velocity = StopOnGround(velocity, hit.normal);
+                    continue;
                 }
                 else if (Vector3.Dot(hit.normal, up) < CeilingDot)
                 {
@@ -292,7 +295,7 @@ namespace NordeLix.Platformer.Actor
             bool landing = !IsGrounded;
             currentGround.Set(hit);
             IsGrounded = true;
-            velocity = SlideAlong(velocity, hit.normal);
+            velocity = StopOnGround(velocity, hit.normal);
             if (landing)
             {
                 wasGroundedThisFrame = true;
@@ -352,6 +355,24 @@ namespace NordeLix.Platformer.Actor
             {
                 newInteractable.Interact(interactor);
             }
+        }
+
+        /// <summary>
+        /// Motion into the ground loses its downward part (a landing does not turn into a slide
+        /// down the slope); what still points into it slides along it.
+        /// </summary>
+        private Vector3 StopOnGround(Vector3 v, Vector3 normal)
+        {
+            if (Vector3.Dot(v, normal) >= 0f)
+            {
+                return v;
+            }
+            float down = Vector3.Dot(v, up);
+            if (down < 0f)
+            {
+                v -= up * down;
+            }
+            return SlideAlong(v, normal);
         }
 
         private static Vector3 SlideAlong(Vector3 v, Vector3 normal)
