@@ -134,5 +134,41 @@ namespace Game.Tests
             Assert.Equal(0, slid);
             Assert.Equal(0, refused);
         }
+
+        [Fact]
+        public void Moving_ground_and_tredmills_carry_the_actor_and_lend_it_their_motion()
+        {
+            GameObject platform = LepLevel.Box("Platform", new Vector3(0, -0.5f, 0), new Vector3(4, 1, 4));
+            platform.AddComponent<Rigidbody>().isKinematic = true;
+            KinematicActor rider = Actor(new Vector3(0, 1.02f, 0), Vector3.zero);
+            GameObject belt = LepLevel.Box("Belt", new Vector3(0, -0.5f, 20), new Vector3(40, 1, 4));
+            belt.AddComponent<NordeLix.Platformer.Tredmill>().localVelocity = new Vector3(3, 0, 0);
+            KinematicActor walker = Actor(new Vector3(0, 1.02f, 20), Vector3.zero);
+            EngineHost.RunFrames(2);
+            float beltStart = walker.transform.position.x;
+            for (int i = 0; i < 25; i++)
+            {
+                platform.transform.position += new Vector3(0.04f, 0, 0);
+                EngineHost.RunFrame();
+            }
+            Assert.True(rider.IsGrounded);
+            Assert.Equal(1f, rider.transform.position.x, 1);
+            Assert.Equal(2f, rider.inheritedVelocity.x, 2);
+            Assert.Equal(1.5f, walker.transform.position.x - beltStart, 2);
+            Assert.Equal(Vector3.zero, walker.velocity);
+
+            // Jumping keeps what it stood on readable for that frame; a fall keeps its motion.
+            rider.RemoveGround(true);
+            rider.velocity = new Vector3(0, 8, 0);
+            Assert.Equal(2f, rider.inheritedVelocity.x, 2);
+            Assert.Equal(platform, rider.currentGround.gameObject);
+            EngineHost.RunFrame();
+            Assert.Null(rider.currentGround.gameObject);
+            Assert.Equal(Vector3.zero, rider.inheritedVelocity);
+
+            walker.velocity = new Vector3(0, 0, 5);
+            Assert.True(LepLevel.RunUntil(() => !walker.IsGrounded, 60));
+            Assert.Equal(3f, walker.velocity.x, 3);
+        }
     }
 }
