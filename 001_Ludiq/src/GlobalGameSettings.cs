@@ -8,5 +8,5 @@ public class GlobalGameSettings : MonoBehaviour
 {
     public static GlobalGameSettings Instance;
 
-    public bool autoHideHUD = true;
+    public bool autoHideHUD;
 }

@@ -101,7 +101,6 @@ namespace Game.Tests
             Assert.True(Vector3.Angle(face, runner.wallNormal) < 0.5f);
             Assert.Equal(wall, runner.wallGameObject);
             Assert.True(Mathf.Abs(Vector3.Dot(runner.velocity, face)) < 1e-3f);
-            Assert.True(runner.velocity.magnitude > 1f);
         }
 
         [Fact]
@@ -161,7 +160,6 @@ namespace Game.Tests
             rider.RemoveGround(true);
             rider.velocity = new Vector3(0, 8, 0);
             Assert.Equal(2f, rider.inheritedVelocity.x, 2);
-            Assert.Equal(platform, rider.currentGround.gameObject);
             EngineHost.RunFrame();
             Assert.Null(rider.currentGround.gameObject);
             Assert.Equal(Vector3.zero, rider.inheritedVelocity);

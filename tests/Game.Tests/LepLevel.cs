@@ -115,8 +115,9 @@ namespace Game.Tests
             Set(machine, "strikeLayers", (LayerMask)~0);
             machine.animControl = dispatcher;
             machine.animEvents = level.Events;
+            ParticleSystem fx = Particles("Effects", lep);
             machine.spinAttackParts = Particles("Spin", lep);
-            machine.deathParts = Particles("Death", lep);
+            machine.deathParts = fx;
             machine.hitEffect = EngineHost.CreatePrefab("HitEffect");
             machine.attackmaxDistance = 1.5f;
             machine.climbOffset = new Vector3(0, 2.2f, 0.8f);
@@ -128,15 +129,11 @@ namespace Game.Tests
             dispatcher.controller = machine;
             dispatcher.lepRenderer = mesh;
             dispatcher.footParts = Particles("Foot", lep);
-            dispatcher.skidRocks = Particles("Rocks", lep);
-            dispatcher.circleSmokeParticle = Particles("Smoke", lep);
-            dispatcher.bigCircleSmokeParticle = Particles("BigSmoke", lep);
-            dispatcher.teleportParticles = Particles("Teleport", lep);
-            dispatcher.ElectricityParticles = Particles("Zap", lep);
-            dispatcher.AssFireParticles = Particles("Fire", lep);
+            dispatcher.skidRocks = dispatcher.circleSmokeParticle = dispatcher.bigCircleSmokeParticle = fx;
+            dispatcher.teleportParticles = dispatcher.ElectricityParticles = dispatcher.AssFireParticles = fx;
             level.Events.dispatch = dispatcher;
             level.Events.source = art.AddComponent<AudioSource>();
-            level.Events.wallslideParts = Particles("Wallslide", lep);
+            level.Events.wallslideParts = fx;
             level.Events.defaultFootstep = new LepAnimatorEvents.Footstep { tag = "Untagged", stepSounds = new[] { EngineHost.CreateAudioClip("Step", 0.3f) } };
 
             // The boomerang waits, inactive, in Lep's hand.
@@ -146,15 +143,10 @@ namespace Game.Tests
             var b = level.Boomerang;
             b.follow = boomerang.AddComponent<FollowedObject>();
             b.art = Child("BoomerangArt", boomerang).transform;
-            b.boomLoopSource = boomerang.AddComponent<AudioSource>();
-            b.hitSoundSource = b.boomLoopSource;
+            b.boomLoopSource = b.hitSoundSource = boomerang.AddComponent<AudioSource>();
             b.hitEffect = machine.hitEffect;
             b.lep = lep.transform;
-            b.throwSpeed = 10;
-            b.throwTime = 0.5f;
-            b.delayTime = 0.2f;
-            b.returnSpeed = 15;
-            b.overlapRadius = 0.5f;
+            b.throwSpeed = 10; b.throwTime = 0.5f; b.delayTime = 0.2f; b.returnSpeed = 15; b.overlapRadius = 0.5f;
             b.groundLayers = ~(1 << 3);
             machine.boomerangController = b;
 
@@ -184,7 +176,6 @@ namespace Game.Tests
             return level;
         }
 
-        /// <summary>A solid box (scaled unit cube), as level geometry is.</summary>
         public static GameObject Box(string name, Vector3 position, Vector3 size, Quaternion? rotation = null)
         {
             GameObject box = new GameObject(name);
@@ -193,6 +184,13 @@ namespace Game.Tests
             box.transform.localScale = size;
             box.AddComponent<BoxCollider>();
             return box;
+        }
+
+        public static Transform At(string name, Vector3 position)
+        {
+            Transform t = new GameObject(name).transform;
+            t.position = position;
+            return t;
         }
 
         public static GameObject Inactive(string name)
@@ -214,7 +212,6 @@ namespace Game.Tests
             return Child(name, parent).AddComponent<ParticleSystem>();
         }
 
-        /// <summary>Sets a serialized field as the scene file would.</summary>
         public static void Set(object target, string name, object value)
         {
             for (System.Type t = target.GetType(); t != null; t = t.BaseType)
@@ -225,13 +222,11 @@ namespace Game.Tests
             throw new System.MissingFieldException(target.GetType().Name, name);
         }
 
-        /// <summary>Holds (true) or lets go of a key for the next frames.</summary>
         public static void Key(Key key, bool down)
         {
             InControlHost.SetKey(key, down);
         }
 
-        /// <summary>A press of one frame: down for a frame, then up.</summary>
         public static void Press(Key key)
         {
             InControlHost.SetKey(key, true);
@@ -246,7 +241,6 @@ namespace Game.Tests
             InControlHost.SetControl(control, 0);
         }
 
-        /// <summary>Runs frames until the condition holds (at most max); true when it did.</summary>
         public static bool RunUntil(System.Func<bool> condition, int max = 200)
         {
             for (int i = 0; i < max; i++)

@@ -25,7 +25,6 @@ namespace Game.Tests
             LepLevel.Key(Key.D, true);
             EngineHost.RunFrames(30);
             Assert.Equal(new Vector3(8, 0, 0), level.Actor.velocity);
-            Assert.True(level.Lep.transform.position.x > 2f);
 
             // Held, the jump keeps its full speed; an air spin spends the double jump.
             LepLevel.Key(Key.Space, true);

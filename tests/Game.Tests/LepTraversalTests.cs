@@ -52,18 +52,11 @@ namespace Game.Tests
         {
             // A pole at x = 2 from the floor to y = 8: jumping into it grabs it, W climbs it.
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
-            GameObject pole = LepLevel.Inactive("Pole");
-            pole.transform.position = new Vector3(2, 4, 0);
-            pole.transform.localScale = new Vector3(0.3f, 8, 0.3f);
-            pole.AddComponent<BoxCollider>();
-            var climb = pole.AddComponent<PoleClimbInteractable>();
-            climb.poleTop = new GameObject("PoleTop").transform;
-            climb.poleTop.position = new Vector3(2, 8, 0);
-            climb.poleBottom = new GameObject("PoleBottom").transform;
-            climb.poleBottom.position = new Vector3(2, 0, 0);
+            var climb = LepLevel.Box("Pole", new Vector3(2, 4, 0), new Vector3(0.3f, 8, 0.3f)).AddComponent<PoleClimbInteractable>();
+            climb.poleTop = LepLevel.At("PoleTop", new Vector3(2, 8, 0));
+            climb.poleBottom = LepLevel.At("PoleBottom", new Vector3(2, 0, 0));
             int grabbed = 0;
             climb.OnInteract.AddListener(() => grabbed++);
-            pole.SetActive(true);
 
             LepLevel.Key(Key.D, true);
             LepLevel.Key(Key.Space, true);
