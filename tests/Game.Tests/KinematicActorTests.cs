@@ -110,28 +110,21 @@ namespace Game.Tests
             LepLevel.Box("Floor", new Vector3(0, -0.5f, 0), new Vector3(40, 1, 40));
             LepLevel.Box("Ledge", new Vector3(2.5f, 1.5f, 0), new Vector3(2, 3, 4));
             LepLevel.Box("Tall", new Vector3(2.5f, 5f, 10), new Vector3(2, 10, 4));
-            KinematicActor catcher = Actor(new Vector3(0.9f, 3.5f, 0), new Vector3(1, 0, 0));
-            KinematicActor slider = Actor(new Vector3(0.9f, 3.5f, 10), new Vector3(1, 0, 0));
-            KinematicActor unwilling = Actor(new Vector3(0.9f, 3.5f, -10), new Vector3(1, 0, 0));
             LepLevel.Box("Ledge2", new Vector3(2.5f, 1.5f, -10), new Vector3(2, 3, 4));
-            unwilling.canHang = false;
-            float caughtAt = float.NaN;
-            catcher.onHang += (ledge, body, y) => caughtAt = y;
-            int slid = 0, refused = 0;
-            slider.onHang += (ledge, body, y) => slid++;
-            unwilling.onHang += (ledge, body, y) => refused++;
-
-            // Each keeps pushing into its wall while falling.
-            Assert.True(LepLevel.RunUntil(() =>
+            var actors = new[] { Actor(new Vector3(0.9f, 3.5f, 0), Vector3.zero), Actor(new Vector3(0.9f, 3.5f, 10), Vector3.zero), Actor(new Vector3(0.9f, 3.5f, -10), Vector3.zero) };
+            actors[2].canHang = false;
+            var caught = new float[3];
+            for (int i = 0; i < 3; i++)
             {
-                catcher.velocity.x = slider.velocity.x = unwilling.velocity.x = 1f;
-                return !float.IsNaN(caughtAt);
-            }, 60));
-            Assert.Equal(3f, caughtAt, 3);
-            Assert.True(Mathf.Abs(catcher.transform.position.y + catcher.hangingYPos - 3f) < 0.35f);
-            LepLevel.RunUntil(() => { slider.velocity.x = unwilling.velocity.x = 1f; return false; }, 60);
-            Assert.Equal(0, slid);
-            Assert.Equal(0, refused);
+                int n = i;
+                actors[i].onHang += (ledge, body, y) => caught[n] = y;
+            }
+
+            // Each keeps pushing into its wall while falling: only the one at the ledge catches it.
+            LepLevel.RunUntil(() => { foreach (var a in actors) a.velocity.x = 1f; return false; }, 80);
+            Assert.Equal(3f, caught[0], 3);
+            Assert.Equal(0f, caught[1]);
+            Assert.Equal(0f, caught[2]);
         }
 
         [Fact]

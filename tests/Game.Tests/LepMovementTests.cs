@@ -79,8 +79,8 @@ namespace Game.Tests
             Assert.True(level.Machine.dive);
             Assert.Equal("Dive", level.Actor.currentState);
 
-            // Crouch in the air: a ground pound that holds until its clip has played, then drops
-            // at max fall and shakes the camera on landing.
+            // Crouch in the air: a ground pound that holds until its clip has played (the animator
+            // graph's part, played here), then drops at max fall until he lands.
             level = Fresh(new Vector3(0, 6f, 0));
             LepLevel.Press(Key.LeftControl);
             Assert.True(level.Machine.groundPound);
