@@ -39,6 +39,7 @@ public class DialogueSystem : MonoBehaviour
         {
             Debug.LogError("Multiple Dialogue Systems Found, Destroying One");
             Destroy(this);
+            return;
         }
 
         Instance = this;

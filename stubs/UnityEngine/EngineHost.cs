@@ -139,5 +139,18 @@ namespace UnityEngine
 
         /// <summary>The constant particles-per-second rate of a system's emission module.</summary>
         public static float GetEmissionRate(ParticleSystem system) { return system.emission.rateOverTime.constant; }
+
+        /// <summary>entered particles of the system enter its trigger: GetTriggerParticles(Enter) answers them and OnParticleTrigger is sent.</summary>
+        public static void SendParticleTrigger(ParticleSystem system, int entered)
+        {
+            system.SetTriggerParticles(ParticleSystemTriggerEventType.Enter, new System.Collections.Generic.List<ParticleSystem.Particle>(new ParticleSystem.Particle[entered]));
+            Engine.SendMessage(system.gameObject, "OnParticleTrigger", null);
+        }
+
+        /// <summary>A particle of the system hits other: OnParticleCollision(other) is sent to the system's object.</summary>
+        public static void SendParticleCollision(ParticleSystem system, GameObject other) { Engine.SendMessage(system.gameObject, "OnParticleCollision", other); }
+
+        /// <summary>The collider in a slot of the system's trigger module.</summary>
+        public static Component GetParticleTriggerCollider(ParticleSystem system, int index) { return system.GetTriggerCollider(index); }
     }
 }

@@ -147,5 +147,24 @@ namespace Game.Tests
             EngineHost.RunFrame();
             Assert.Equal(0f, values[values.Count - 1]);
         }
+
+        [Fact]
+        public void The_audio_listener_follows_Lep_and_its_rotation_track()
+        {
+            LepLevel level = LepLevel.Build(new Vector3(0, 2, 0));
+            Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded));
+            GameObject rig = Inactive("ListenerRig");
+            var listener = rig.AddComponent<ListenerController>();
+            listener.listenerObject = LepLevel.Child("Ears", rig).transform;
+            listener.listenerRotationTrack = LepLevel.At("Look", Vector3.zero);
+            listener.listenerRotationTrack.rotation = Quaternion.Euler(0, 45, 0);
+            rig.SetActive(true);
+            Assert.Null(listener.listenerObject.parent);
+
+            level.Actor.ForcePosition(new Vector3(3, level.Lep.transform.position.y, 1));
+            EngineHost.RunFrames(3);
+            Assert.True(Vector3.Distance(level.Lep.transform.position, listener.listenerObject.position) < 1e-3f);
+            Assert.Equal(Quaternion.Euler(0, 45, 0), listener.listenerObject.rotation);
+        }
     }
 }

@@ -303,5 +303,67 @@ namespace Game.Tests
             face.SetMouthOpen(150);
             Assert.Equal(100f, EngineHost.GetBlendShapeWeight(skin, mouth));
         }
+
+        [Fact]
+        public void Lod_events_follow_camera_view_and_distance_and_render_flags_are_forced()
+        {
+            GameObject camera = new GameObject("Main Camera");
+            camera.tag = "MainCamera";
+            camera.AddComponent<Camera>();
+            GameObject tree = Inactive("Tree");
+            tree.transform.position = new Vector3(0, 0, 20);
+            tree.isStatic = true;
+            new GameObject("Leaves").transform.SetParent(tree.transform);
+            tree.transform.GetChild(0).gameObject.isStatic = true;
+            tree.AddComponent<MeshRenderer>();
+            var lod = tree.AddComponent<LOD_BehaviourManager>();
+            lod.distanceCheck = true;
+            lod.disableDistance = 30;
+            Wire(lod.OnCulled, "culled");
+            Wire(lod.OnEnabled, "shown");
+            Wire(lod.OnDistanceCulled, "far");
+            Wire(lod.OnDistanceEnable, "near");
+            SetField(tree.AddComponent<MakeUnstaticOnPlay>(), "recursive", true);
+            tree.SetActive(true);
+            EngineHost.RunFrame();
+            Assert.Equal(new[] { "far", "culled", "far", "shown", "near" }, TakeLog());
+            Assert.False(tree.transform.GetChild(0).gameObject.isStatic);
+
+            tree.transform.position = new Vector3(0, 0, -20);
+            EngineHost.RunFrame();
+            Assert.Equal(new[] { "culled" }, TakeLog());
+            tree.transform.position = new Vector3(0, 0, 40);
+            EngineHost.RunFrame();
+            Assert.Equal(new[] { "shown", "far" }, TakeLog());
+
+            GameObject hud = Inactive("Hud");
+            var canvas = hud.AddComponent<Canvas>();
+            SetField(hud.AddComponent<CanvasSchwagFixer>(), "desiredChannels", AdditionalCanvasShaderChannels.TexCoord1 | AdditionalCanvasShaderChannels.Normal);
+            hud.SetActive(true);
+            EngineHost.RunFrame();
+            Assert.Equal(AdditionalCanvasShaderChannels.TexCoord1 | AdditionalCanvasShaderChannels.Normal, canvas.additionalShaderChannels);
+        }
+
+        [Fact]
+        public void Particle_events_take_Lep_as_their_trigger_and_throttle_collisions()
+        {
+            LepLevel level = LepLevel.Build(new Vector3(0, 2, 0));
+            GameObject rain = Inactive("Rain");
+            var parts = rain.AddComponent<ParticleSystem>();
+            var events = rain.AddComponent<ParticleEvents>();
+            Wire(events, "onParticleTrigger", "wet");
+            Wire(events, "onParticleCollision", "splash");
+            rain.SetActive(true);
+            Assert.Same(level.Lep.GetComponent<Collider>(), EngineHost.GetParticleTriggerCollider(parts, 0));
+
+            EngineHost.SendParticleTrigger(parts, 2);
+            Assert.Equal(new[] { "wet", "wet" }, TakeLog());
+            for (int i = 0; i < 50; i++)
+            {
+                EngineHost.SendParticleCollision(parts, level.Lep);
+                EngineHost.RunFrame();
+            }
+            Assert.Equal(5, TakeLog().Length);
+        }
     }
 }
