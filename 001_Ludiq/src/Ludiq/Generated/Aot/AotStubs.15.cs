@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
     /// reach it by reflection at run time.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The name pairs a script-facing type with an operator, but the body only touches

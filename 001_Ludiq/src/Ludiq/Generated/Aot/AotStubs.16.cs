@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	using UnityEngine.EventSystems;
 	using Altara.Threading;
 	using Altara.Threading.Tasks;
-	using Altara.Threading.Async;
+	using Altara.Threading.Asynchronous;
 	using Ludiq;
 	using Ludiq.Bolt;
 	using IEnumerator = System.Collections.IEnumerator;
@@ -27,7 +27,7 @@ namespace Ludiq.Generated.Aot
 	/// scripts reach only through reflection.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps the implicit bool conversion of UnityEngine.Object. The conversion gives false for

@@ -16,7 +16,7 @@ namespace Ludiq.Generated.Aot
 	/// compiler.
 	/// </summary>
 	[Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Stub for the inequality operator as reached through the type spelled out in the method

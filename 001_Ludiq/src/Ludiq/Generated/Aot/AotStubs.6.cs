@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
 	/// be removed from the build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub follows the same order. It declares default operands, performs the operation

@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
     /// stripped, which would take the references they hold with them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Runtime conversion of a UnityEngine.Object to bool needs two things compiled in: the

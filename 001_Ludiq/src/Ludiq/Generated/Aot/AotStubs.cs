@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
     /// value they compute.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
     /// <summary>
     /// The operator used here is declared on UnityEngine.Object, which the scene type inherits. So

@@ -500,6 +500,12 @@ namespace NordeLix.Platformer.Actor
             velocity += impulse;
         }
 
+        /// <summary>Sets the velocity across the actor's up axis, keeping its speed along it (visual-scripting graphs call it).</summary>
+        public void SetHorizontalVelocity(Vector3 newVelocity)
+        {
+            velocity = Vector3.ProjectOnPlane(newVelocity, up) + Vector3.Project(velocity, up);
+        }
+
         /// <summary>Puts the actor at position at once, shown there without a slide.</summary>
         public void ForcePosition(Vector3 position)
         {

@@ -18,6 +18,12 @@ namespace NordeLix.Platformer.Interaction
         /// <summary>The interactor of the interaction under way, if any.</summary>
         protected IInteractor currentInteraction;
 
+        /// <summary>Turns interaction on or off (visual-scripting graphs call it).</summary>
+        public void SetInteractableActive(bool interactableActive)
+        {
+            interactableEnabled = interactableActive;
+        }
+
         public virtual bool CanInteract()
         {
             return interactableEnabled;
