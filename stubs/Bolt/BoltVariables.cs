@@ -29,13 +29,13 @@ namespace Bolt
 			values[variable] = value;
 		}
 
-		// Host controls (the stand-in's own): graphs are not run here, so the host reads the values.
-		internal bool IsDefined(string variable)
+		// Bolt API members the game does not call: graphs are not run here, so the host reads the values.
+		public bool IsDefined(string variable)
 		{
 			return values.ContainsKey(variable);
 		}
 
-		internal object Get(string variable)
+		public object Get(string variable)
 		{
 			object value;
 			if (!values.TryGetValue(variable, out value))
