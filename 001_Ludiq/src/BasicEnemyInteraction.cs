@@ -1,7 +1,6 @@
 using NordeLix.Platformer;
 using NordeLix.Platformer.Actor;
 using NordeLix.Platformer.Interaction;
-using NordeLix.Platformer.Observer;
 using UnityEngine;
 using UnityEngine.Events;
 

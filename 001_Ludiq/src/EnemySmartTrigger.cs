@@ -1,7 +1,6 @@
 using NordeLix.Platformer;
 using NordeLix.Platformer.Actor;
 using NordeLix.Platformer.Interaction;
-using NordeLix.Platformer.Observer;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -127,6 +126,7 @@ public class EnemySmartTrigger : TriggerInteractable
     {
         CharacterMachine_Lep lep = actor.GetComponent<CharacterMachine_Lep>();
         lep.currentBounceSpeed = bounceSpeed;
+        lep.bounceDirection = actor.up;
         actor.transform.position += actor.up * yOverlap;
         actor.velocity.y = 0;
         lep.Jump("Bounce");

@@ -102,6 +102,7 @@ public class SnowballController : MonoBehaviour
 
     private void StopRollSound()
     {
+        rollSource.Stop();
     }
 
     public void SpawnDeathEffect()

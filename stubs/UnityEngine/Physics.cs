@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Physics (Unity engine): ray, sphere-cast and overlap queries over the live colliders, and a plain fixed step that moves rigidbodies and sends trigger/collision messages.
+// Stand-in for UnityEngine.Physics (Unity engine): ray, sphere-cast and overlap queries over the live colliders, and a plain fixed step that moves rigidbodies (a ball rolls on what it rests on) and sends trigger/collision messages.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -220,6 +220,12 @@ namespace UnityEngine
                             var key = new ColliderPair(colliders[i], colliders[j]);
                             impulses.TryGetValue(key, out float sum);
                             impulses[key] = sum - vn * body.mass;
+                        }
+                        // A ball rolls on what it rests on: its spin follows its motion along it.
+                        if (colliders[i] is SphereCollider)
+                        {
+                            float r = colliders[i].WorldShape().radius;
+                            if (r > 0f) body.angularVelocity = Vector3.Cross(normal, body.velocity) / r;
                         }
                         pushed = true;
                     }

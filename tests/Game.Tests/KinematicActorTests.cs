@@ -89,8 +89,8 @@ namespace Game.Tests
             Assert.Equal(0f, jumper.velocity.y);
             Assert.Equal(2.98f, jumper.transform.position.y, 3);
 
-            // A wall turned 30 degrees: running into it keeps the speed along it, and the normal
-            // is its face's.
+            // A wall turned 30 degrees: running into it slides the runner along it, keeps his
+            // velocity for his machine, and the normal is its face's.
             Quaternion turn = Quaternion.Euler(0, 30, 0);
             GameObject wall = LepLevel.Box("Wall", new Vector3(10, 2, 0) + turn * new Vector3(1, 0, 0), new Vector3(2, 4, 10), turn);
             KinematicActor runner = Actor(new Vector3(7, 1.02f, 0), Vector3.zero);
@@ -100,7 +100,10 @@ namespace Game.Tests
             Vector3 face = turn * Vector3.left;
             Assert.True(Vector3.Angle(face, runner.wallNormal) < 0.5f);
             Assert.Equal(wall, runner.wallGameObject);
-            Assert.True(Mathf.Abs(Vector3.Dot(runner.velocity, face)) < 1e-3f);
+            Assert.Equal(new Vector3(6, 0, 0), runner.velocity);
+            float z = runner.transform.position.z;
+            EngineHost.RunFrames(5);
+            Assert.True(runner.transform.position.z > z + 0.2f && runner.wallCollision);
         }
 
         [Fact]

@@ -262,6 +262,10 @@ namespace NordeLix.Platformer.Actor
                     {
                         response = wallNormal;
                     }
+                    // Only the motion slides along a wall: the speed into it stays in the
+                    // velocity for the machine to use (a bounce reflects it) or drop.
+                    displacement = SlideAlong(displacement, response);
+                    continue;
                 }
 
                 displacement = SlideAlong(displacement, response);
