@@ -77,7 +77,7 @@ namespace Game.Tests
         [Fact]
         public void Wanderer_patrols_notices_Lep_chases_him_and_loses_him()
         {
-            UnityEngine.Random.InitState(9);
+            UnityEngine.Random.InitState(5);
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, -20));
             WandererMachine mushroom = Enemy<WandererMachine>(new Vector3(0, 1.02f, 10), MushroomStates);
             mushroom.gameObject.SetActive(true);
@@ -368,10 +368,8 @@ namespace Game.Tests
         [Fact]
         public void A_spinning_top_spins_off_when_stomped_stops_on_the_next_stomp_and_struck_bounces_off_a_wall()
         {
-            UnityEngine.Random.InitState(3);
+            UnityEngine.Random.InitState(5);
             LepLevel level = LepLevel.Build(new Vector3(-8, 1.02f, 0));
-            GameObject wall = LepLevel.Box("Wall", new Vector3(6.5f, 1.5f, 0), new Vector3(1, 3, 20));
-            HealthBase wallHealth = wall.AddComponent<HealthBase>();
 
             // The top, as its prefab holds it: an actor whose capsule is its contact trigger, which
             // bounces Lep without dying, spinning art, sounds, and a strike target.
@@ -435,8 +433,8 @@ namespace Game.Tests
             EngineHost.RunFrames(5);
             Assert.Equal(spin, top.art.rotation);
 
-            // Lep's spin knocks it away from him into the wall, which it damages and bounces off.
-            EngineHost.RunSeconds(2f);
+            // Lep's spin knocks it away from him into a wall, which it damages and bounces off.
+            HealthBase wallHealth = LepLevel.Box("Wall", new Vector3(6.5f, 1.5f, 0), new Vector3(1, 3, 20)).AddComponent<HealthBase>();
             actor.ForcePosition(new Vector3(0, go.transform.position.y, 0));
             level.Actor.ForcePosition(new Vector3(-1.4f, 1.02f, 0));
             LepLevel.Press(InControl.InputControlType.Action3);
