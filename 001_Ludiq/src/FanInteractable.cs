@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NordeLix.Platformer;
 using NordeLix.Platformer.Actor;
 using NordeLix.Platformer.Interaction;
-using NordeLix.Platformer.Observer;
 using UnityEngine;
 using UnityEngine.Events;
 

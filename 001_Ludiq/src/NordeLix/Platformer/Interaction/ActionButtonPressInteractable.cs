@@ -1,4 +1,3 @@
-using NordeLix.Audio;
 
 namespace NordeLix.Platformer.Interaction {
     public class ActionButtonPressInteractable : Interactable {
