@@ -10,7 +10,7 @@ public class LockToTransform : MonoBehaviour
     {
         // The offset is stored in the target's local space, so it follows the target's rotation
         // and scale.
-        offsetPos = transformToLockTo.InverseTransformVector(transformToLockTo.position - transform.position);
+        offsetPos = transformToLockTo.InverseTransformVector(transform.position - transformToLockTo.position);
     }
 
     private void FixedUpdate()

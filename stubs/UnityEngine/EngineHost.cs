@@ -116,5 +116,14 @@ namespace UnityEngine
             mixer.ExposeParameter(parameter, value);
             return mixer;
         }
+
+        /// <summary>A timeline asset of the given length in seconds, for a PlayableDirector to play.</summary>
+        public static Playables.PlayableAsset CreateTimeline(string name, double seconds)
+        {
+            var timeline = ScriptableObject.CreateInstance<Playables.PlayableAsset>();
+            timeline.name = name;
+            timeline.SetDuration(seconds);
+            return timeline;
+        }
     }
 }

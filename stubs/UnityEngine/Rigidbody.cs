@@ -31,8 +31,17 @@ namespace UnityEngine
         public float mass { get { return m_Mass; } set { m_Mass = Math.Max(value, 1e-7f); } }
         public RigidbodyInterpolation interpolation { get { return m_Interpolation; } set { m_Interpolation = value; } }
 
-        /// <summary>The body's world position; setting it moves the transform at once.</summary>
-        public Vector3 position { get { return transform.position; } set { transform.position = value; m_Sleeping = false; } }
+        // Where the physics world holds the body: the transform's position as of the last physics
+        // step (transforms are synced into physics at each step, not when moved), or as last set.
+        bool m_PositionSynced;
+        Vector3 m_Position;
+
+        /// <summary>The body's world position as the last physics step left it; setting it moves the transform at once.</summary>
+        public Vector3 position
+        {
+            get { return m_PositionSynced ? m_Position : transform.position; }
+            set { transform.position = value; m_Position = value; m_PositionSynced = true; m_Sleeping = false; }
+        }
 
         /// <summary>A continuous force (mass-scaled), applied over the next step.</summary>
         public void AddForce(Vector3 force)
@@ -114,6 +123,8 @@ namespace UnityEngine
         /// <summary>After the step: a dynamic body with almost no motion left falls asleep.</summary>
         internal void UpdateSleep()
         {
+            m_Position = transform.position;
+            m_PositionSynced = true;
             if (m_IsKinematic) return;
             float energy = 0.5f * (Vector3.Dot(m_Velocity, m_Velocity) + Vector3.Dot(m_AngularVelocity, m_AngularVelocity));
             m_Sleeping = energy < SleepThreshold;
