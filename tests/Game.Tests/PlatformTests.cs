@@ -57,7 +57,8 @@ namespace Game.Tests
             Assert.True(level.Actor.IsGrounded);
             Assert.Equal(go.transform.position.x, level.Actor.transform.position.x, 1);
         }
-            [Fact]
+
+        [Fact]
         public void Rotating_waypoint_following_locked_and_chasing_platforms_move_as_told()
         {
             // A turntable at 90 degrees a second carries Lep round with it.
@@ -197,6 +198,7 @@ namespace Game.Tests
             Assert.True(go.GetComponent<BoxCollider>().enabled);
             Assert.True(standOn.interactableEnabled);
         }
+
         [Fact]
         public void A_tilting_platform_leans_toward_Lep_up_to_its_limit_carries_its_listeners_and_levels_when_left()
         {
@@ -249,5 +251,5 @@ namespace Game.Tests
             Assert.True(Quaternion.Angle(Quaternion.identity, go.transform.rotation) < 0.1f);
             Assert.Equal(Color.black, Colour(lampRenderer.material, "_EmissionColor"));
         }
-}
+    }
 }

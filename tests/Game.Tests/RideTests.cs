@@ -91,7 +91,8 @@ namespace Game.Tests
             Assert.Equal(0, second.splinePlayable.time);
             Assert.Equal(1, secondReleased);
         }
-            [Fact]
+
+        [Fact]
         public void The_minecart_carries_its_rider_along_the_track_jumps_on_Jump_and_ejects_him_at_the_end()
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
@@ -150,6 +151,7 @@ namespace Game.Tests
             Assert.True(level.Actor.enabled);
             Assert.True(level.Actor.velocity.y > 0f);
         }
+
         /// <summary>The level's pause menu and screen mask, which a teleport holds and fades.</summary>
         private static void PauseAndMask(LepLevel level)
         {
@@ -245,5 +247,5 @@ namespace Game.Tests
             Assert.True(exit.myTriggerInteractable.interactableEnabled);
             Assert.True(entry.myTriggerInteractable.interactableEnabled);
         }
-}
+    }
 }

@@ -95,6 +95,9 @@ namespace NordeLix.Platformer.Actor
 
         public Vector3 up => transform.up;
 
+        /// <summary>gravity, given for an upright actor, turned with its up (GalaxyGravity turns it).</summary>
+        private Vector3 pull => Quaternion.FromToRotation(Vector3.up, up) * gravity;
+
         /// <summary>Degrees between the ground's normal and up (0 in the air).</summary>
         public float GroundAngle => Vector3.Angle(currentGround.normal, up);
 
@@ -167,7 +170,7 @@ namespace NordeLix.Platformer.Actor
                 inheritedMovement = Vector3.zero;
                 inheritedVelocity = Vector3.zero;
                 localGroundTransform = null;
-                velocity += gravity * dt;
+                velocity += pull * dt;
             }
 
             bool landed = Move(velocity * dt + carried, wasCeiling);
@@ -276,7 +279,7 @@ namespace NordeLix.Platformer.Actor
         /// </summary>
         private void FindGround(bool wasGrounded, bool landed)
         {
-            bool snap = wasGrounded && Vector3.Dot(gravity, up) < 0f;
+            bool snap = wasGrounded && Vector3.Dot(pull, up) < 0f;
             float reach = snap ? groundSnapDistance : Skin;
             bool mayLand = snap || landed || Vector3.Dot(velocity, up) <= 0f;
             if (mayLand && ProbeGround(reach, out RaycastHit hit, out float gap) && IsWalkable(hit))

@@ -1,0 +1,59 @@
+using NordeLix.Platformer.Actor;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>Gravity zones: the physics gravity of an area, and planetoids that turn an actor's up.</summary>
+    public class GravityTests : EngineTest
+    {
+        [Fact]
+        public void A_gravity_zone_sets_the_physics_gravity_while_on_and_gives_back_what_it_found()
+        {
+            GameObject crate = LepLevel.Inactive("Crate");
+            crate.transform.position = new Vector3(0, 10, 0);
+            crate.AddComponent<BoxCollider>();
+            Rigidbody body = crate.AddComponent<Rigidbody>();
+            crate.SetActive(true);
+            GameObject zone = LepLevel.Inactive("LowGravity");
+            SetField(zone.AddComponent<GravityController>(), "gravity", new Vector3(0, -2, 0));
+            Vector3 found = Physics.gravity;
+
+            zone.SetActive(true);
+            Assert.Equal(new Vector3(0, -2, 0), Physics.gravity);
+            EngineHost.RunSeconds(1f);
+            Assert.Equal(-2f, body.velocity.y, 1);
+            zone.SetActive(false);
+            Assert.Equal(found, Physics.gravity);
+            zone.SetActive(true);
+            zone.SetActive(false);
+            Assert.Equal(found, Physics.gravity);
+        }
+
+        [Fact]
+        public void A_planetoid_turns_Lep_s_up_away_from_its_centre_so_he_falls_to_its_surface_and_stands_there()
+        {
+            GameObject planet = LepLevel.Inactive("Planetoid");
+            planet.transform.position = new Vector3(0, 20, 0);
+            planet.transform.localScale = new Vector3(10, 10, 10);
+            planet.AddComponent<SphereCollider>();
+            GameObject galaxy = LepLevel.Inactive("Galaxy");
+            galaxy.transform.SetParent(planet.transform, false);
+            var gravity = galaxy.AddComponent<GalaxyGravity>();
+            planet.SetActive(true);
+            LepLevel level = LepLevel.Build(new Vector3(8, 20, 0));
+            SetField(gravity, "actors", new[] { level.Actor });
+            galaxy.SetActive(true);
+
+            Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded, 100));
+            EngineHost.RunFrames(30);
+            Vector3 at = level.Lep.transform.position;
+            Assert.True(level.Actor.IsGrounded);
+            Assert.Equal(6f, Vector3.Distance(planet.transform.position, at), 1);
+            Assert.True(Vector3.Angle(Vector3.right, level.Actor.up) < 5f);
+            Assert.True(Vector3.Angle(at - planet.transform.position, level.Actor.up) < 0.1f);
+            EngineHost.RunFrames(20);
+            Assert.True(Vector3.Distance(at, level.Lep.transform.position) < 0.01f);
+        }
+    }
+}
