@@ -5,18 +5,16 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>Gravity zones: the physics gravity of an area, and planetoids that turn an actor's up.</summary>
-    public class GravityTests : EngineTest
+    public class GravityTests : WorldTest
     {
         [Fact]
         public void A_gravity_zone_sets_the_physics_gravity_while_on_and_gives_back_what_it_found()
         {
-            GameObject crate = LepLevel.Inactive("Crate");
-            crate.transform.position = new Vector3(0, 10, 0);
-            crate.AddComponent<BoxCollider>();
+            GameObject crate = Thing("Crate", new Vector3(0, 10, 0), Vector3.one);
             Rigidbody body = crate.AddComponent<Rigidbody>();
             crate.SetActive(true);
             GameObject zone = LepLevel.Inactive("LowGravity");
-            SetField(zone.AddComponent<GravityController>(), "gravity", new Vector3(0, -2, 0));
+            Set(zone.AddComponent<GravityController>(), "gravity", new Vector3(0, -2, 0));
             Vector3 found = Physics.gravity;
 
             zone.SetActive(true);
@@ -33,16 +31,14 @@ namespace Game.Tests
         [Fact]
         public void A_planetoid_turns_Lep_s_up_away_from_its_centre_so_he_falls_to_its_surface_and_stands_there()
         {
-            GameObject planet = LepLevel.Inactive("Planetoid");
-            planet.transform.position = new Vector3(0, 20, 0);
-            planet.transform.localScale = new Vector3(10, 10, 10);
+            GameObject planet = Thing("Planetoid", new Vector3(0, 20, 0), new Vector3(10, 10, 10), null);
             planet.AddComponent<SphereCollider>();
             GameObject galaxy = LepLevel.Inactive("Galaxy");
             galaxy.transform.SetParent(planet.transform, false);
             var gravity = galaxy.AddComponent<GalaxyGravity>();
             planet.SetActive(true);
             LepLevel level = LepLevel.Build(new Vector3(8, 20, 0));
-            SetField(gravity, "actors", new[] { level.Actor });
+            Set(gravity, "actors", new[] { level.Actor });
             galaxy.SetActive(true);
 
             Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded, 100));

@@ -8,14 +8,11 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>Ground-pound buttons, button listeners, switches, toggles and the action button.</summary>
-    public class SwitchTests : EngineTest
+    public class SwitchTests : WorldTest
     {
         private static Button_PoundInteractable Button(string name, Vector3 at, float pressTime)
         {
-            GameObject go = LepLevel.Inactive(name);
-            go.transform.position = at;
-            go.transform.localScale = new Vector3(2, 0.5f, 2);
-            go.AddComponent<BoxCollider>();
+            GameObject go = Thing(name, at, new Vector3(2, 0.5f, 2));
             var button = go.AddComponent<Button_PoundInteractable>();
             button.buttonAnimator = go.AddComponent<Animator>();
             button.pressTime = pressTime;
@@ -25,9 +22,7 @@ namespace Game.Tests
 
         private static void Pound(LepLevel level, Vector3 above)
         {
-            level.Actor.ForcePosition(above);
-            level.Actor.velocity = Vector3.zero;
-            EngineHost.RunFrames(2);
+            Put(level, above);
             LepLevel.Press(Key.LeftControl);
             level.Animator.Play("GroundPound");
             Assert.True(LepLevel.RunUntil(() => !level.Machine.groundPound, 120));
@@ -39,43 +34,37 @@ namespace Game.Tests
             Button_PoundInteractable first = Button("First", new Vector3(0, 0.25f, 0), 3);
             Button_PoundInteractable second = Button("Second", new Vector3(6, 0.25f, 0), -1);
             GameObject listenerObject = LepLevel.Inactive("Door");
-            var listener = listenerObject.AddComponent<ButtonListener>();
             AudioSource chime = listenerObject.AddComponent<AudioSource>();
-            SetField(listener, "buttons", new[] { first, second });
-            SetField(listener, "audioSource", chime);
-            int down = 0, allDown = 0, firstPressed = 0, released = 0, finished = 0;
-            GetField<UnityEvent>(listener, "OnButtonDown").AddListener(() => down++);
-            GetField<UnityEvent>(listener, "OnAllButtonsDown").AddListener(() => allDown++);
-            first.OnInteract.AddListener(() => firstPressed++);
-            first.OnEndInteract.AddListener(() => released++);
-            GetField<UnityEvent>(second, "OnButtonFinished").AddListener(() => finished++);
+            var listener = Set(listenerObject.AddComponent<ButtonListener>(), "buttons", new[] { first, second }, "audioSource", chime);
+            int[] down = Count(listener, "OnButtonDown"), allDown = Count(listener, "OnAllButtonsDown"), finished = Count(second, "OnButtonFinished");
+            int[] firstPressed = Count(first.OnInteract), released = Count(first.OnEndInteract);
             listenerObject.SetActive(true);
             LepLevel level = LepLevel.Build(new Vector3(0, 1.52f, 0));
             EngineHost.RunFrames(5);
-            Assert.Equal(0, firstPressed);
+            Assert.Equal(0, firstPressed[0]);
 
             Pound(level, new Vector3(0, 5, 0));
-            Assert.Equal(1, firstPressed);
+            Assert.Equal(1, firstPressed[0]);
             Assert.True(first.pressed);
             Assert.True(first.buttonAnimator.GetBool("Activated"));
             Assert.False(first.interactableEnabled);
-            Assert.Equal(1, down);
+            Assert.Equal(1, down[0]);
             Assert.Equal(1.2f, chime.pitch, 3);
 
             // Pounding it again while it is down does nothing.
             Pound(level, new Vector3(0, 5, 0));
-            Assert.Equal(1, firstPressed);
+            Assert.Equal(1, firstPressed[0]);
 
             // The second button (no timer) stays down: with both down the door opens.
             Pound(level, new Vector3(6, 5, 0));
-            Assert.Equal(1, finished);
+            Assert.Equal(1, finished[0]);
             EngineHost.RunFrames(2);
-            Assert.Equal(2, down);
-            Assert.Equal(1, allDown);
+            Assert.Equal(2, down[0]);
+            Assert.Equal(1, allDown[0]);
 
             // The first pops back after its time; the second never does.
             EngineHost.RunSeconds(3f);
-            Assert.Equal(1, released);
+            Assert.Equal(1, released[0]);
             Assert.False(first.pressed);
             Assert.True(first.interactableEnabled);
             Assert.False(first.buttonAnimator.GetBool("Activated"));
@@ -102,22 +91,16 @@ namespace Game.Tests
                 GetField<UnityEvent>(s, "OnSwitchOff").AddListener(() => off[n]++);
                 switches.Add(s);
             }
-            var switcher = go.AddComponent<SwitcherBehaviourBase>();
-            SetField(switcher, "switches", switches);
-            SetField(switcher, "delayBetweenSwitches", 0.5f);
-            var toggle = go.AddComponent<ToggleEvents>();
-            SetField(toggle, "stayOn", true);
-            int toggledOn = 0, toggledOff = 0, changed = 0;
-            toggle.ToggledOn.AddListener(() => toggledOn++);
-            toggle.ToggledOff.AddListener(() => toggledOff++);
-            toggle.ToggleSwitched.AddListener(() => changed++);
+            var switcher = Set(go.AddComponent<SwitcherBehaviourBase>(), "switches", switches, "delayBetweenSwitches", 0.5f);
+            var toggle = Set(go.AddComponent<ToggleEvents>(), "stayOn", true);
+            int[] toggledOn = Count(toggle.ToggledOn), toggledOff = Count(toggle.ToggledOff), changed = Count(toggle.ToggleSwitched);
             go.SetActive(true);
 
             // The toggle tells its first state two frames in.
             EngineHost.RunFrames(2);
-            Assert.Equal(0, toggledOff);
+            Assert.Equal(0, toggledOff[0]);
             EngineHost.RunFrame();
-            Assert.Equal(1, toggledOff);
+            Assert.Equal(1, toggledOff[0]);
 
             switcher.SwitchSwitchesOn();
             EngineHost.RunSeconds(0.55f);
@@ -131,15 +114,15 @@ namespace Game.Tests
             Assert.Equal(2, on[1]);
 
             toggle.SetToggled(false);
-            Assert.Equal(0, changed);
+            Assert.Equal(0, changed[0]);
             toggle.Toggle();
-            Assert.Equal(1, toggledOn);
+            Assert.Equal(1, toggledOn[0]);
             Assert.True(toggle.Locked);
             toggle.SetToggled(false);
             toggle.Toggle();
             Assert.True(toggle.toggled);
-            Assert.Equal(1, changed);
-            Assert.Equal(1, toggledOff);
+            Assert.Equal(1, changed[0]);
+            Assert.Equal(1, toggledOff[0]);
         }
 
         [Fact]
@@ -148,18 +131,17 @@ namespace Game.Tests
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
             GameObject go = LepLevel.Inactive("Crank");
             var crank = go.AddComponent<ActionButtonPressInteractable>();
-            int turned = 0;
-            crank.OnInteract.AddListener(() => turned++);
+            int[] turned = Count(crank.OnInteract);
             go.SetActive(true);
             InControlHost.SetControl(InputControlType.Action3, 1);
             EngineHost.RunFrames(5);
-            Assert.Equal(5, turned);
+            Assert.Equal(5, turned[0]);
             crank.interactableEnabled = false;
             EngineHost.RunFrames(2);
             InControlHost.SetControl(InputControlType.Action3, 0);
             crank.interactableEnabled = true;
             EngineHost.RunFrames(2);
-            Assert.Equal(5, turned);
+            Assert.Equal(5, turned[0]);
         }
     }
 }
