@@ -33,8 +33,9 @@ namespace UnityEngine
 
         // Where the physics world holds the body: the transform's position as of the last physics
         // step (transforms are synced into physics at each step, not when moved), or as last set.
-        bool m_PositionSynced;
-        Vector3 m_Position;
+        // A clone starts from its own transform.
+        [NonSerialized] bool m_PositionSynced;
+        [NonSerialized] Vector3 m_Position;
 
         /// <summary>The body's world position as the last physics step left it; setting it moves the transform at once.</summary>
         public Vector3 position
