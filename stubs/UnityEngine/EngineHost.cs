@@ -152,5 +152,14 @@ namespace UnityEngine
 
         /// <summary>The collider in a slot of the system's trigger module.</summary>
         public static Component GetParticleTriggerCollider(ParticleSystem system, int index) { return system.GetTriggerCollider(index); }
+
+        /// <summary>A timeline asset of the given length in seconds, for a PlayableDirector to play.</summary>
+        public static Playables.PlayableAsset CreateTimeline(string name, double seconds)
+        {
+            var timeline = ScriptableObject.CreateInstance<Playables.PlayableAsset>();
+            timeline.name = name;
+            timeline.SetDuration(seconds);
+            return timeline;
+        }
     }
 }
