@@ -8,16 +8,26 @@ namespace UnityEngine
             get { return true; }
         }
 
-        /// <summary>A built player, not the editor.</summary>
+        /// <summary>A built player, not the editor, unless the host says otherwise.</summary>
         public static bool isEditor
         {
-            get { return false; }
+            get { return s_Editor; }
         }
 
-        /// <summary>A desktop player.</summary>
+        /// <summary>A desktop player, unless the host says otherwise.</summary>
         public static bool isMobilePlatform
         {
-            get { return false; }
+            get { return s_Mobile; }
+        }
+
+        private static bool s_Editor;
+        private static bool s_Mobile;
+
+        /// <summary>Host control: what the game runs on.</summary>
+        internal static void SetPlatform(bool mobile, bool editor)
+        {
+            s_Mobile = mobile;
+            s_Editor = editor;
         }
 
         /// <summary>No browser here: the URL is written to the log.</summary>

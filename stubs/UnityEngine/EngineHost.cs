@@ -14,6 +14,7 @@ namespace UnityEngine
             Physics.ResetState();
             Input.Reset();
             InControl.InControlHost.Reset();
+            Application.SetPlatform(false, false);
         }
 
         /// <summary>One frame: input, fixed step, Start, Update, coroutines/Invoke, LateUpdate, end-of-frame destroys and loads.</summary>
@@ -67,6 +68,12 @@ namespace UnityEngine
             return Engine.CreatePrefab(name);
         }
 
+        /// <summary>Makes the game run on a mobile device, or in the editor (Reset: a desktop player).</summary>
+        public static void SetPlatform(bool mobile, bool editor)
+        {
+            Application.SetPlatform(mobile, editor);
+        }
+
         /// <summary>True once the game has called Application.Quit.</summary>
         public static bool QuitRequested
         {
@@ -93,6 +100,9 @@ namespace UnityEngine
         public static void AddPersistentListener(Events.UnityEvent unityEvent, Events.UnityAction call) { unityEvent.AddPersistentListener(call); }
 
         public static void AddPersistentListener<T0>(Events.UnityEvent<T0> unityEvent, Events.UnityAction<T0> call) { unityEvent.AddPersistentListener(call); }
+
+        /// <summary>A listener wired in the inspector to a method without the event's parameter.</summary>
+        public static void AddPersistentListener<T0>(Events.UnityEvent<T0> unityEvent, Events.UnityAction call) { unityEvent.AddPersistentListener(call); }
 
         /// <summary>An AudioMixer asset with the parameters its author exposed, at their values.</summary>
         public static Audio.AudioMixer CreateAudioMixer(string name, string parameter, float value)

@@ -23,5 +23,13 @@ namespace UnityEngine.Events
         {
             AddPersistentCall(call);
         }
+
+        /// <summary>
+        /// Host control: a scene-wired call to a method that takes no parameter.
+        /// </summary>
+        internal void AddPersistentListener(UnityAction call)
+        {
+            AddPersistentCall(call);
+        }
     }
 }

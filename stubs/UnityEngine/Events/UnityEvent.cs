@@ -54,7 +54,10 @@ namespace UnityEngine.Events
         {
             foreach (Delegate call in GetCallsSnapshot())
             {
-                ((UnityAction<T0>)call)(arg0);
+                // A persistent call may name a method without the parameter, as the inspector allows.
+                UnityAction noArgument = call as UnityAction;
+                if (noArgument != null) noArgument();
+                else ((UnityAction<T0>)call)(arg0);
             }
         }
     }

@@ -17,6 +17,14 @@ namespace NordeLix.UI
         protected float inputTimer = 0;
 
         /// <summary>
+        /// A wrapper the controller adds for itself has no controller set: it serves the one beside it.
+        /// </summary>
+        protected virtual void Awake()
+        {
+            if (controller == null) controller = GetComponent<UI_Controller>();
+        }
+
+        /// <summary>
         /// Only one action runs per frame, in the order confirm, back, panel direction, then
         /// direction.
         /// </summary>

@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Altara.Persistence;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// The game's settings, kept from the first scene on: the version, the names of the hub, main menu
+/// and controls scenes, and the scene list with each scene's title and clovers. The clovers
+/// collected in each scene are kept in the current save under "sceneInfo".
+/// </summary>
+public partial class GameSettings : MonoBehaviour
+{
+    public static GameSettings Instance;
+
+    #region Settings
+    public VersionInfo versionInfo = new VersionInfo { versionNumber = 0.1f };
+
+    public string hubScene = "Hub";
+    public string mainMenuScene = "MainMenu";
+    public string controlsScene = "Controls";
+
+    public List<SceneInfo> sceneInfo = new List<SceneInfo>
+    {
+        new SceneInfo
+        {
+            sceneName = "Hub", sceneTitle = "Clover Hill", numberOfClovers = 1,
+            cloverDescriptions = new[] { "Climb to the top of the old windmill." }
+        },
+        new SceneInfo
+        {
+            sceneName = "FirstScene", sceneTitle = "Meadow Path", numberOfClovers = 3,
+            cloverDescriptions = new[] { "Reach the end of the meadow.", "Look behind the waterfall.", "Collect 100 coins." }
+        },
+        new SceneInfo
+        {
+            sceneName = "SecondScene", sceneTitle = "Frosty Peaks", numberOfClovers = 3,
+            cloverDescriptions = new[] { "Ring the bell on the summit.", "Cross the frozen lake.", "Beat the snowball race." }
+        }
+    };
+    #endregion
+
+    #region Types
+    [Serializable]
+    public class VersionInfo
+    {
+        public float versionNumber;
+    }
+
+    [Serializable]
+    public class SceneInfo
+    {
+        public string sceneName;
+        public string sceneTitle;
+        public int numberOfClovers;
+        public string[] cloverDescriptions;
+    }
+
+    /// <summary>
+    /// What a save holds for one scene: one flag per clover, and whether the level was completed.
+    /// </summary>
+    [Serializable]
+    public class SceneSaveInfo
+    {
+        public string name;
+        public bool[] clovers;
+        public bool completed;
+    }
+    #endregion
+
+    /// <summary>
+    /// The first instance is kept across scene loads; one that a reloaded first scene brings again
+    /// removes itself.
+    /// </summary>
+    private void Awake()
+    {
+        if (Instance != null && Instance != this)
+        {
+            Destroy(this);
+            return;
+        }
+        Instance = this;
+        DontDestroyOnLoad(gameObject);
+    }
+
+    #region Scenes
+    public void GoToScene(string n)
+    {
+        if (string.IsNullOrEmpty(n))
+        {
+            Debug.LogError("No Scene Name");
+            return;
+        }
+        SceneManager.LoadScene(n);
+    }
+
+    /// <summary>
+    /// Goes through the loading scene to the level the title menu stored under "CurrentLevelName".
+    /// </summary>
+    public void GoToLoadingScene()
+    {
+        GlobalGameController.Instance.LoadScene(PlayerPrefs.GetString("CurrentLevelName", ""));
+    }
+
+    public SceneInfo GetSceneInfo(string s)
+    {
+        return sceneInfo.Find(info => info.sceneName == s);
+    }
+
+    /// <summary>
+    /// A scene missing from the list shows its own name.
+    /// </summary>
+    public string GetSceneTitleFromName(string s)
+    {
+        SceneInfo info = GetSceneInfo(s);
+        return info != null ? info.sceneTitle : s;
+    }
+
+    public int GetCloverCountBySceneName(string s)
+    {
+        SceneInfo info = GetSceneInfo(s);
+        return info != null ? info.numberOfClovers : 0;
+    }
+    #endregion
+
+    #region Save
+    /// <summary>
+    /// A fresh entry per listed scene, every clover uncollected.
+    /// </summary>
+    public SceneSaveInfo[] NewSceneSaveInfo()
+    {
+        SceneSaveInfo[] info = new SceneSaveInfo[sceneInfo.Count];
+        for (int i = 0; i < info.Length; i++)
+        {
+            info[i] = new SceneSaveInfo { name = sceneInfo[i].sceneName, clovers = new bool[sceneInfo[i].numberOfClovers] };
+        }
+        return info;
+    }
+
+    /// <summary>
+    /// The current save's entry for the scene, or null when it has none.
+    /// </summary>
+    public SceneSaveInfo GetSceneSaveInfo(string s)
+    {
+        SceneSaveInfo[] info = Saves.Current.Get<SceneSaveInfo[]>("sceneInfo", NewSceneSaveInfo());
+        return info == null ? null : Array.Find(info, i => i != null && i.name == s);
+    }
+
+    public SceneSaveInfo CurrentSceneInfo()
+    {
+        return GetSceneSaveInfo(SceneManager.GetActiveScene().name);
+    }
+
+    public bool[] GetCloversFromScene(string s)
+    {
+        SceneSaveInfo info = GetSceneSaveInfo(s);
+        return info != null ? info.clovers : null;
+    }
+
+    /// <summary>
+    /// Collected: the clovers the current save holds; otherwise every clover of the listed scenes.
+    /// </summary>
+    public int GetTotalCloverCount(bool collected)
+    {
+        int count = 0;
+        if (!collected)
+        {
+            foreach (SceneInfo info in sceneInfo)
+            {
+                count += info.numberOfClovers;
+            }
+            return count;
+        }
+        SceneSaveInfo[] saved = Saves.Current.Get<SceneSaveInfo[]>("sceneInfo", NewSceneSaveInfo());
+        foreach (SceneSaveInfo info in saved ?? new SceneSaveInfo[0])
+        {
+            if (info == null || info.clovers == null) continue;
+            foreach (bool clover in info.clovers)
+            {
+                if (clover) count++;
+            }
+        }
+        return count;
+    }
+
+    /// <summary>
+    /// "collected/total", as the title shows it.
+    /// </summary>
+    public string GetTotalClovers()
+    {
+        return GetTotalCloverCount(true) + "/" + GetTotalCloverCount(false);
+    }
+
+    /// <summary>
+    /// Every save is emptied and written back, so no slot keeps progress or options.
+    /// </summary>
+    public void ClearAllSaves()
+    {
+        foreach (IPersistenceModel save in new List<IPersistenceModel>(Saves.All))
+        {
+            save.DeleteAll();
+            Saves.Save(save);
+        }
+    }
+    #endregion
+
+    /// <summary>
+    /// The version number in its shortest form, e.g. "v0.1".
+    /// </summary>
+    public string GetCleanVersionString()
+    {
+        return "v" + versionInfo.versionNumber.ToString(CultureInfo.InvariantCulture);
+    }
+}
