@@ -10,7 +10,7 @@ namespace Altara.Events
     public class NamedEventsBehaviour : MonoBehaviour, INamedEvents
     {
         [Serializable]
-        private class NamedEvent
+        public class NamedEvent
         {
             public string name;
             public UnityEvent Event;
