@@ -61,7 +61,7 @@ public class BossCamera : MonoBehaviour
         currentCamHeight = Mathf.Lerp(currentCamHeight, targetHeight, Time.deltaTime * lerpSpeed);
         currentTrackedOffset = Vector3.Lerp(currentTrackedOffset, targetTrackedOffset, Time.deltaTime * lerpSpeed);
 
-        Vector3 direction = (boss.position - player.position).normalized;
+        Vector3 direction = (player.position - boss.position).normalized;
         Vector3 targetPos = player.position + (direction * currentDistanceFromPlayer);
         targetPos += (Vector3.up * currentCamHeight);
 

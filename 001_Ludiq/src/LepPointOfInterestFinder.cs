@@ -27,12 +27,12 @@ public class LepPointOfInterestFinder : MonoBehaviour
         {
             Collider[] found = new Collider[maxFoundInSweep];
             // Hits beyond maxFoundInSweep are dropped, and unused array slots stay null.
-            Physics.OverlapSphereNonAlloc(transform.position, radius, found);
+            Physics.OverlapSphereNonAlloc(transform.position, radius, found, layerMask);
 
             foreach (Collider c in found)
             {
-                // Null slots also pass this check, so a null can enter the list once.
-                if(!foundPointsOfInterest.Contains(c))
+                // Unused (null) slots are skipped.
+                if(c != null && !foundPointsOfInterest.Contains(c))
                 {
                     foundPointsOfInterest.Add(c);
                 }

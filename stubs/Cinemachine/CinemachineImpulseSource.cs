@@ -18,7 +18,7 @@ namespace Cinemachine
 		}
 
 		// Host control (the stand-in's own): the impulses generated so far.
-		internal IReadOnlyList<Vector3> GeneratedImpulses
+		public IReadOnlyList<Vector3> GeneratedImpulses
 		{
 			get { return generatedImpulses; }
 		}
