@@ -10,7 +10,7 @@ namespace UnityEngine
     /// <summary>
     /// The engine's part of a Unity player. Each frame (RunFrame): Input.NextFrame, pending
     /// Starts, one fixed step (FixedUpdate, then Physics.Simulate) when timeScale &gt; 0, pending
-    /// Starts again, Update, coroutines and Invokes that are due, LateUpdate, then the end of the
+    /// Starts again, Update, coroutines and Invokes that are due, the animators, LateUpdate, then the end of the
     /// frame: due destroys, scene loads and a requested quit. Every pass runs over a snapshot, so
     /// objects made during a pass start next frame. Exceptions thrown by game messages are logged
     /// and the loop goes on, as in Unity.
@@ -422,6 +422,14 @@ namespace UnityEngine
 
                 RunCoroutines();
                 RunInvokes();
+
+                // The animation update: state callbacks, then OnAnimatorMove to the scripts beside the animator.
+                foreach (Animator animator in Object.FindObjectsOfType<Animator>())
+                {
+                    if (!animator.isActiveAndEnabled) continue;
+                    animator.UpdateStates();
+                    SendMessage(animator.gameObject, "OnAnimatorMove", null);
+                }
 
                 foreach (MonoBehaviour mb in s_Behaviours.ToArray())
                 {

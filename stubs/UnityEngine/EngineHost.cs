@@ -171,5 +171,8 @@ namespace UnityEngine
             timeline.SetDuration(seconds);
             return timeline;
         }
+
+        /// <summary>The root motion the animator's clip gives this frame (deltaPosition, deltaRotation).</summary>
+        public static void SetRootMotion(Animator animator, Vector3 deltaPosition, Quaternion deltaRotation) { animator.SetRootMotion(deltaPosition, deltaRotation); }
     }
 }
