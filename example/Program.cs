@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Altara.Persistence;
+using Game.Tests;
 using InControl;
+using NordeLix.Platformer.Actor;
 using NordeLix.UI;
 using TMPro;
 using UnityEngine;
@@ -16,7 +18,8 @@ using UnityEngine.UI;
 /// holds, with the fields the scene file sets, loads that scene, builds each later scene when
 /// sceneLoaded names it, and runs frames. The arguments are the player's input, in order: a menu
 /// button to press (Play, Controls, Erase), Confirm, or a key to hold (Jump, Attack, Crouch, Left,
-/// Right, Up, Down, Pause). It prints what the game logs and the texts it shows.
+/// Right, Up, Down, Pause). It prints what the game logs, the texts it shows and, in a level, what
+/// the player sees of Lep after each input.
 /// </summary>
 public static class Program
 {
@@ -52,6 +55,7 @@ public static class Program
                 Console.WriteLine("(no menu button or key named " + input + ")");
                 unknown++;
             }
+            ShowLep();
             Run(1f);
         }
         return unknown == 0 ? 0 : 1;
@@ -132,18 +136,14 @@ public static class Program
         canvas.SetActive(true);
     }
 
-    /// <summary>A level: the floor, persistence and the HUD's save-backed counters.</summary>
+    /// <summary>
+    /// A level: the floor, the camera, the level's GameController and Lep standing on the floor, as
+    /// the tests build them (input and options are the title's kept objects), persistence and the
+    /// HUD's save-backed counters.
+    /// </summary>
     private static void Level()
     {
-        GameObject floor = new GameObject("Floor");
-        floor.transform.position = new Vector3(0, -0.5f, 0);
-        floor.transform.localScale = new Vector3(40, 1, 40);
-        floor.AddComponent<BoxCollider>();
-
-        // ===== The player goes here once the platformer core (issue 5) is in the build: Lep
-        // (CharacterMachine_Lep with its actor, health and interaction) standing on the floor at
-        // (0, 0, 0), as the level scene holds him. =====
-
+        LepLevel.Create(new Vector3(0, 1.02f, 0), false);
         new GameObject("[Persistence]").AddComponent<PersistenceManager>();
         GameObject hud = Inactive("HUD");
         PersistentInt_TMP coins = hud.AddComponent<PersistentInt_TMP>();
@@ -205,6 +205,15 @@ public static class Program
             EngineHost.RunFrame();
             ShowTexts();
         }
+    }
+
+    /// <summary>What the player sees of Lep, while a level holds him.</summary>
+    private static void ShowLep()
+    {
+        GameController game = GameController.Instance;
+        if (game == null) return;
+        KinematicActor actor = game.Lep.GetComponent<CharacterMachine_Lep>().actor;
+        Console.WriteLine("[Lep] position " + game.Lep.transform.position + ", grounded: " + (actor.IsGrounded ? "yes" : "no") + ", state: " + actor.currentState);
     }
 
     /// <summary>Prints each text on screen when it changes.</summary>

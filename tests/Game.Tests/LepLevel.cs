@@ -11,7 +11,8 @@ namespace Game.Tests
     /// <summary>
     /// A level scene as the scene file holds it: a floor, the main camera, input, the level's
     /// GameController with its HUD, the camera rig, and Lep with his state machine, health, hats,
-    /// interaction, animator dispatch and boomerang, standing on the floor.
+    /// interaction, animator dispatch and boomerang, standing on the floor. The tests and the
+    /// example's level scene (example/Example.csproj links this file) both build it here.
     /// </summary>
     internal sealed class LepLevel
     {
@@ -42,7 +43,20 @@ namespace Game.Tests
             ("OutOfWater", 10, 0), ("PoleJump", 12, -6), ("Eject", 8, 0), ("FireAss", 10, 0),
         };
 
+        /// <summary>The level with its own input and options objects; three frames run so Lep settles.</summary>
         public static LepLevel Build(Vector3 lepPosition)
+        {
+            LepLevel level = Create(lepPosition, true);
+            EngineHost.RunFrames(3);
+            return level;
+        }
+
+        /// <summary>
+        /// The level scene's objects, no frames run (a sceneLoaded handler calls it inside a frame).
+        /// Without globals the input and options come from the first scene's kept objects
+        /// (GlobalInputActions, GlobalGameController).
+        /// </summary>
+        public static LepLevel Create(Vector3 lepPosition, bool globals)
         {
             var level = new LepLevel();
             GameObject root = new GameObject("Level");
@@ -51,10 +65,12 @@ namespace Game.Tests
             GameObject camera = new GameObject("Main Camera");
             camera.tag = "MainCamera";
             camera.AddComponent<Camera>();
-            new GameObject("Input").AddComponent<GlobalInputActions>();
-
-            GameObject options = Inactive("Options");
-            GlobalGameController.Instance = options.AddComponent<GlobalGameController>();
+            if (globals)
+            {
+                new GameObject("Input").AddComponent<GlobalInputActions>();
+                GameObject options = Inactive("Options");
+                GlobalGameController.Instance = options.AddComponent<GlobalGameController>();
+            }
 
             // Lep, as his prefab holds him.
             GameObject lep = Inactive("Lep");
@@ -172,7 +188,6 @@ namespace Game.Tests
             gameObject.SetActive(true);
             rig.SetActive(true);
             lep.SetActive(true);
-            EngineHost.RunFrames(3);
             return level;
         }
 
