@@ -46,6 +46,7 @@ public class SnowballSpawnController : MonoBehaviour
         // of maxRadius.
         Vector3 pos = Random.insideUnitCircle * maxRadius;
         pos.z = pos.y;
+        pos.y = 0;
         pos += Vector3.up * spawnHeight;
 
         GameObject newDropPerfab = Instantiate(dropPrefab);

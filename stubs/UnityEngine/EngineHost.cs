@@ -6,11 +6,12 @@ namespace UnityEngine
         /// <summary>
         /// Drops every object (prefabs too) without messages, forgets pending destroys, loads,
         /// coroutines and Invokes, sets the clocks to 0 (timeScale 1, steps 0.02 s), makes an
-        /// empty untitled scene active and clears the sceneLoaded handlers.
+        /// empty untitled scene active, clears the sceneLoaded handlers and seeds Random with 0.
         /// </summary>
         public static void Reset()
         {
             Engine.Reset();
+            Random.InitState(0); // a run starts from the same random sequence, so a test sees the same draws every time
             Physics.ResetState();
             Input.Reset();
             InControl.InControlHost.Reset();
