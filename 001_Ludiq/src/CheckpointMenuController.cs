@@ -39,7 +39,7 @@ public class CheckpointMenuController : MonoBehaviour
         // Only triggered checkpoints show their name.
         if (checkPoint.Triggered)
         {
-            button.text.text = checkPoint.name;
+            button.text.text = checkPoint.Name;
             button.text.color = Color.white;
             button.obj.SetActive(true);
         }

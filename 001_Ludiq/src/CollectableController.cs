@@ -112,13 +112,14 @@ public class CollectableController : MonoBehaviour
     }
 
 	/// <summary>
-	/// Writes to PlayerPrefs under different keys from the save store that LoadCollectables reads.
+	/// Writes the counts to the current save under the keys LoadCollectables reads; SaveClovers
+	/// calls it before saving.
 	/// </summary>
 	void SaveCollectables()
     {
-        PlayerPrefs.SetInt("CoinsCount", coins);
-        PlayerPrefs.SetInt("GemsCount", gems);
-        PlayerPrefs.SetInt("LivesCount", lives);
+        Saves.Current.SetInt("coins", coins);
+        Saves.Current.SetInt("gems", gems);
+        Saves.Current.SetInt("lives", lives);
     }
 
     void LoadClovers()
@@ -168,6 +169,7 @@ public class CollectableController : MonoBehaviour
             }
         }
         Saves.Current.Set<GameSettings.SceneSaveInfo[]>("sceneInfo", info);
+        SaveCollectables();
         Saves.Current.Save();
     }
 
@@ -216,7 +218,7 @@ public class CollectableController : MonoBehaviour
     {
         coins = Saves.Current.GetInt("coins", 0);
         gems = Saves.Current.GetInt("gems", 0);
-        // Lives are loaded here but never shown or saved in this file.
+        // Lives are loaded and saved here but never shown in this file.
         lives = Saves.Current.GetInt("lives", 0);
         UpdateCoinText();
         UpdateGemText();

@@ -98,6 +98,15 @@ namespace UnityEngine
         /// <summary>The video reaches its end (loopPointReached is raised).</summary>
         public static void FinishVideo(Video.VideoPlayer player) { player.Finish(); }
 
+        /// <summary>A timeline asset of the given length in seconds, for a PlayableDirector to play.</summary>
+        public static Playables.PlayableAsset CreateTimeline(string name, double seconds)
+        {
+            var timeline = ScriptableObject.CreateInstance<Playables.PlayableAsset>();
+            timeline.name = name;
+            timeline.SetDuration(seconds);
+            return timeline;
+        }
+
         /// <summary>A listener wired in the inspector: GetPersistentEventCount counts it.</summary>
         public static void AddPersistentListener(Events.UnityEvent unityEvent, Events.UnityAction call) { unityEvent.AddPersistentListener(call); }
 
