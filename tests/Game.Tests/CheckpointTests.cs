@@ -136,5 +136,38 @@ namespace Game.Tests
             Assert.Equal("FFF", p.Hearts());
             Assert.Equal(0, p.Collectables.Gems);
         }
+
+        [Fact]
+        public void Lava_kills_a_body_with_health_splashes_where_it_fell_in_and_removes_it_once_it_sinks_through()
+        {
+            GameObject splash = EngineHost.CreatePrefab("Splash");
+            GameObject lavaObject = LepLevel.Inactive("Lava");
+            lavaObject.transform.position = new Vector3(100, 0, 0);
+            lavaObject.transform.localScale = new Vector3(4, 1, 4);
+            lavaObject.AddComponent<BoxCollider>().isTrigger = true;
+            var lava = lavaObject.AddComponent<FallDeathTriggerInteractable>();
+            lava.triggerPolicy = TriggerInteractable.TriggerPolicyType.HasHealth;
+            LepLevel.Set(lava, "fallDeathType", FallDeathTriggerInteractable.FallDeathType.Lava);
+            LepLevel.Set(lava, "objectToInstantiateAtTriggerPos", splash);
+            LepLevel.Set(lava, "instantiateYLocalPosOffset", 0.5f);
+            lavaObject.SetActive(true);
+
+            GameObject barrel = LepLevel.Inactive("Barrel");
+            barrel.transform.position = new Vector3(101, 3, 0);
+            barrel.AddComponent<SphereCollider>();
+            barrel.AddComponent<Rigidbody>();
+            var health = barrel.AddComponent<NordeLix.Platformer.HealthBase>();
+            health.invulnerable = true;
+            barrel.SetActive(true);
+            int died = 0;
+            health.OnDeath.AddListener(() => died++);
+
+            Assert.True(LepLevel.RunUntil(() => died > 0, 100));
+            Assert.Equal(0, health.currentHealth);
+            GameObject[] splashes = System.Array.FindAll(Object.FindObjectsOfType<GameObject>(), g => g.name.StartsWith("Splash"));
+            Assert.Single(splashes);
+            Assert.Equal(new Vector3(101, 0.5f, 0), splashes[0].transform.position);
+            Assert.True(LepLevel.RunUntil(() => barrel == null, 100));
+        }
     }
 }
