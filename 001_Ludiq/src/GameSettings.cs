@@ -85,6 +85,9 @@ public partial class GameSettings : MonoBehaviour
     }
 
     #region Scenes
+    /// <summary>
+    /// Goes through the loading scene, which loads GlobalGameController's nextScene.
+    /// </summary>
     public void GoToScene(string n)
     {
         if (string.IsNullOrEmpty(n))
@@ -92,7 +95,7 @@ public partial class GameSettings : MonoBehaviour
             Debug.LogError("No Scene Name");
             return;
         }
-        SceneManager.LoadScene(n);
+        GlobalGameController.Instance.LoadScene(n);
     }
 
     /// <summary>

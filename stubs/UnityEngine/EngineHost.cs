@@ -106,6 +106,15 @@ namespace UnityEngine
         /// <summary>The video reaches its end (loopPointReached is raised).</summary>
         public static void FinishVideo(Video.VideoPlayer player) { player.Finish(); }
 
+        /// <summary>A timeline asset of the given length in seconds, for a PlayableDirector to play.</summary>
+        public static Playables.PlayableAsset CreateTimeline(string name, double seconds)
+        {
+            var timeline = ScriptableObject.CreateInstance<Playables.PlayableAsset>();
+            timeline.name = name;
+            timeline.SetDuration(seconds);
+            return timeline;
+        }
+
         /// <summary>A listener wired in the inspector: GetPersistentEventCount counts it.</summary>
         public static void AddPersistentListener(Events.UnityEvent unityEvent, Events.UnityAction call) { unityEvent.AddPersistentListener(call); }
 
@@ -163,15 +172,6 @@ namespace UnityEngine
 
         /// <summary>The collider in a slot of the system's trigger module.</summary>
         public static Component GetParticleTriggerCollider(ParticleSystem system, int index) { return system.GetTriggerCollider(index); }
-
-        /// <summary>A timeline asset of the given length in seconds, for a PlayableDirector to play.</summary>
-        public static Playables.PlayableAsset CreateTimeline(string name, double seconds)
-        {
-            var timeline = ScriptableObject.CreateInstance<Playables.PlayableAsset>();
-            timeline.name = name;
-            timeline.SetDuration(seconds);
-            return timeline;
-        }
 
         /// <summary>The root motion the animator's clip gives this frame (deltaPosition, deltaRotation).</summary>
         public static void SetRootMotion(Animator animator, Vector3 deltaPosition, Quaternion deltaRotation) { animator.SetRootMotion(deltaPosition, deltaRotation); }

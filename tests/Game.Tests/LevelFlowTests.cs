@@ -8,7 +8,7 @@ namespace Game.Tests
     public class LevelFlowTests : StartTest
     {
         [Fact]
-        public void SimpleLevelSelect_loads_the_named_or_default_level_at_once_and_an_empty_name_loads_nothing()
+        public void SimpleLevelSelect_loads_the_named_or_default_level_through_the_loading_scene_and_an_empty_name_loads_nothing()
         {
             Global();
             var select = Add<SimpleLevelSelect>("Level Select");
@@ -18,23 +18,20 @@ namespace Game.Tests
 
             select.LoadScene("SecondScene");
             EngineHost.RunFrame();
-            Assert.Equal("SecondScene", SceneManager.GetActiveScene().name);
+            Assert.Equal("LoadingScene", SceneManager.GetActiveScene().name);
             Assert.Equal("SecondScene", GlobalGameController.Instance.nextScene);
 
             select = Add<SimpleLevelSelect>("Level Select");
             SetField(select, "defaultName", GameSettings.Instance.hubScene);
             select.LoadScene();
             EngineHost.RunFrame();
-            Assert.Equal("Hub", SceneManager.GetActiveScene().name);
+            Assert.Equal("Hub", GlobalGameController.Instance.nextScene);
 
-            GameSettings.Instance.GoToScene(GameSettings.Instance.mainMenuScene);
-            EngineHost.RunFrame();
-            Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
-
+            SceneManager.LoadScene(GameSettings.Instance.hubScene);
             select.LoadScene("");
             EngineHost.RunFrame();
             Assert.Contains("[Error] No Scene Name", Log);
-            Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+            Assert.Equal("Hub", SceneManager.GetActiveScene().name);
         }
     }
 }
