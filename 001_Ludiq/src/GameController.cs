@@ -3,6 +3,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
+using static ScreenHelper;
 using NordeLix.Platformer;
 public class GameController : MonoBehaviour
 {
