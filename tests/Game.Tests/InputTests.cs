@@ -29,7 +29,15 @@ namespace Game.Tests
             Assert.Equal(GlobalInputActions.ControlTypes.Keyboard, input.ControlType);
             InControlHost.SetDeviceName("Xbox One Controller");
             Assert.Equal(GlobalInputActions.ControlTypes.Xbox, input.ControlType);
+            var shown = new System.Collections.Generic.List<string>();
+            var prompts = Add<ControlTypeUnityEvents>("Prompts");
+            Wire(prompts, "Keyboard", () => shown.Add("Keyboard"));
+            Wire(prompts, "Xbox", () => shown.Add("Xbox"));
+            prompts.gameObject.SetActive(true);
             InControlHost.SetDeviceName("None");
+            prompts.enabled = false;
+            prompts.enabled = true;
+            Assert.Equal(new[] { "Xbox", "Keyboard" }, shown);
 
             EngineHost.SetPlatform(mobile: true, editor: false);
             input.enabled = false;
