@@ -10,7 +10,7 @@ using UnityEngine.SceneManagement;
 /// and controls scenes, and the scene list with each scene's title and clovers. The clovers
 /// collected in each scene are kept in the current save under "sceneInfo".
 /// </summary>
-public partial class GameSettings : MonoBehaviour
+public class GameSettings : MonoBehaviour
 {
     public static GameSettings Instance;
 
@@ -124,6 +124,28 @@ public partial class GameSettings : MonoBehaviour
     {
         SceneInfo info = GetSceneInfo(s);
         return info != null ? info.numberOfClovers : 0;
+    }
+
+    /// <summary>
+    /// Sets the active scene's clover count in the scene list to the golden clovers placed in it.
+    /// </summary>
+    public void UpdateCloverCountFromScene()
+    {
+        SceneInfo info = GetSceneInfo(SceneManager.GetActiveScene().name);
+        if (info == null)
+        {
+            Debug.LogError("Scene not in GameSettings");
+            return;
+        }
+        int count = 0;
+        foreach (CollectableInteractable obj in Resources.FindObjectsOfTypeAll(typeof(CollectableInteractable)))
+        {
+            if (obj.type == CollectableController.CollectableType.GoldenClover && obj.gameObject.scene == SceneManager.GetActiveScene())
+            {
+                count++;
+            }
+        }
+        info.numberOfClovers = count;
     }
     #endregion
 
