@@ -168,8 +168,7 @@ public class GameSettings : MonoBehaviour
     /// </summary>
     public SceneSaveInfo GetSceneSaveInfo(string s)
     {
-        SceneSaveInfo[] info = Saves.Current.Get<SceneSaveInfo[]>("sceneInfo", NewSceneSaveInfo());
-        return info == null ? null : Array.Find(info, i => i != null && i.name == s);
+        return Array.Find(SavedSceneInfo(), i => i != null && i.name == s);
     }
 
     public SceneSaveInfo CurrentSceneInfo()
@@ -197,8 +196,7 @@ public class GameSettings : MonoBehaviour
             }
             return count;
         }
-        SceneSaveInfo[] saved = Saves.Current.Get<SceneSaveInfo[]>("sceneInfo", NewSceneSaveInfo());
-        foreach (SceneSaveInfo info in saved ?? new SceneSaveInfo[0])
+        foreach (SceneSaveInfo info in SavedSceneInfo())
         {
             if (info == null || info.clovers == null) continue;
             foreach (bool clover in info.clovers)
@@ -207,6 +205,14 @@ public class GameSettings : MonoBehaviour
             }
         }
         return count;
+    }
+
+    /// <summary>
+    /// The current save's scene entries (fresh ones when it has none yet).
+    /// </summary>
+    private SceneSaveInfo[] SavedSceneInfo()
+    {
+        return Saves.Current.Get<SceneSaveInfo[]>("sceneInfo", NewSceneSaveInfo()) ?? new SceneSaveInfo[0];
     }
 
     /// <summary>
