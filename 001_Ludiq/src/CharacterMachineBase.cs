@@ -31,9 +31,11 @@ public class CharacterMachineBase : MonoBehaviour
 
     protected readonly Vector3 zeroVector = Vector3.zero;
 
-    /// <summary>True while inside a trigger on the "Water" layer.</summary>
-    protected bool isInWater;
+    /// <summary>The triggers on the "Water" layer the character is inside.</summary>
     private int waterTriggers;
+
+    /// <summary>True while inside a trigger on the "Water" layer.</summary>
+    protected bool isInWater => waterTriggers > 0;
 
     public bool IsInWater => isInWater;
 
@@ -74,7 +76,6 @@ public class CharacterMachineBase : MonoBehaviour
         if (other.gameObject.layer == LayerMask.NameToLayer("Water"))
         {
             waterTriggers++;
-            isInWater = true;
         }
     }
 
@@ -83,7 +84,6 @@ public class CharacterMachineBase : MonoBehaviour
         if (other.gameObject.layer == LayerMask.NameToLayer("Water") && waterTriggers > 0)
         {
             waterTriggers--;
-            isInWater = waterTriggers > 0;
         }
     }
 
