@@ -104,7 +104,7 @@ public class CharacterMachineBase : MonoBehaviour
         {
             return;
         }
-        audSource.PlayOneShot(clips[Random.Range(0, clips.Length)]);
+        NordeLix.Tools.Utilities.PlayRandomSound(clips, audSource);
     }
 
     /// <summary>Touching a wall counts as pushing it unless a subclass asks for more.</summary>
