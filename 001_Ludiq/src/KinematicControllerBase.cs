@@ -13,9 +13,8 @@ public class KinematicControllerBase : MonoBehaviour
     /// </summary>
     public class GroundInfo
     {
-        public GameObject gameObject;
         public Collider collider;
-        public Vector3 point;
+        public GameObject gameObject => collider != null ? collider.gameObject : null;
         public Vector3 normal = Vector3.up;
         /// <summary>The ground's sliding friction against the default material's (1 when equal).</summary>
         public float frictionMultiplier = 1f;
@@ -30,8 +29,6 @@ public class KinematicControllerBase : MonoBehaviour
         public void Set(RaycastHit hit)
         {
             collider = hit.collider;
-            gameObject = collider.gameObject;
-            point = hit.point;
             normal = hit.normal;
             PhysicMaterial material = collider.sharedMaterial;
             frictionMultiplier = material != null ? material.dynamicFriction / DefaultFriction : 1f;
@@ -41,9 +38,7 @@ public class KinematicControllerBase : MonoBehaviour
 
         public void Clear(Vector3 up)
         {
-            gameObject = null;
             collider = null;
-            point = Vector3.zero;
             normal = up;
             frictionMultiplier = 1f;
             accelerationMultipler = 1f;
