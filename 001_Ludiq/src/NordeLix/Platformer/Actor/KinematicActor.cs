@@ -231,13 +231,11 @@ namespace NordeLix.Platformer.Actor
                 transform.position += direction * travel;
                 displacement = direction * (distance - travel);
 
-                Vector3 response = hit.normal;
                 if (IsWalkable(hit))
                 {
                     landed |= Vector3.Dot(velocity, up) <= 0f;
                     displacement = StopOnGround(displacement, hit.normal);
                     velocity = StopOnGround(velocity, hit.normal);
-                    continue;
                 }
                 else if (Vector3.Dot(hit.normal, up) < CeilingDot)
                 {
@@ -250,6 +248,8 @@ namespace NordeLix.Platformer.Actor
                         }
                     }
                     ceilingCollision = true;
+                    displacement = SlideAlong(displacement, hit.normal);
+                    velocity = SlideAlong(velocity, hit.normal);
                 }
                 else
                 {
@@ -261,18 +261,11 @@ namespace NordeLix.Platformer.Actor
                     wallCollision = true;
                     // A wall is not climbed: only when coming down does the actor slide along its
                     // slope.
-                    if (IsGrounded || Vector3.Dot(displacement, up) >= 0f)
-                    {
-                        response = wallNormal;
-                    }
+                    Vector3 response = IsGrounded || Vector3.Dot(displacement, up) >= 0f ? wallNormal : hit.normal;
                     // Only the motion slides along a wall: the speed into it stays in the
                     // velocity for the machine to use (a bounce reflects it) or drop.
                     displacement = SlideAlong(displacement, response);
-                    continue;
                 }
-
-                displacement = SlideAlong(displacement, response);
-                velocity = SlideAlong(velocity, response);
             }
             return landed;
         }
