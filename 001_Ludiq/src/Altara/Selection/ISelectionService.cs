@@ -17,9 +17,6 @@ namespace Altara.Selection {
 
         bool IsMultiSelect { get; set; }
 
-        [Obsolete]
-        IEnumerable<T> Selection { get; }
-
         void Add(T selectable);
 
         void Remove(T selectable);
