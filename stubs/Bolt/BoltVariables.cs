@@ -30,11 +30,6 @@ namespace Bolt
 		}
 
 		// Bolt API members the game does not call: graphs are not run here, so the host reads the values.
-		public bool IsDefined(string variable)
-		{
-			return values.ContainsKey(variable);
-		}
-
 		public object Get(string variable)
 		{
 			object value;

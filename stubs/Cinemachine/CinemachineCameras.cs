@@ -63,7 +63,6 @@ namespace Cinemachine
 	public class CinemachineVirtualCamera : CinemachineVirtualCameraBase
 	{
 		public Transform m_LookAt;
-		public Transform m_Follow;
 
 		/// <summary>Aims at the look-at target, shifted by the composer's offset.</summary>
 		internal override void UpdateState()

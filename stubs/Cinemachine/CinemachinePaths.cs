@@ -13,8 +13,7 @@ namespace Cinemachine
 		public enum PositionUnits
 		{
 			PathUnits,
-			Distance,
-			Normalized
+			Distance
 		}
 
 		/// <summary>Length of the whole path in world units.</summary>

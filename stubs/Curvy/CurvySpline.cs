@@ -28,12 +28,6 @@ namespace FluffyUnderware.Curvy
 	{
 		[SerializeField] private bool closed;
 
-		public bool Closed
-		{
-			get { return closed; }
-			set { closed = value; }
-		}
-
 		/// <summary>Length in world units.</summary>
 		internal float Length
 		{

@@ -42,12 +42,6 @@ namespace InControl
 			Set(Source.Of(control), pressed ? 1f : 0f);
 		}
 
-		/// <summary>Sets a mouse control: a button's 0 or 1, or the movement in that direction.</summary>
-		public static void SetMouse(Mouse control, float value)
-		{
-			Set(Source.Of(control), value);
-		}
-
 		/// <summary>Names the active device; "None" means keyboard and mouse only.</summary>
 		public static void SetDeviceName(string name)
 		{

@@ -1,4 +1,4 @@
-// Stand-in for RogoDigital.Lipsync (LipSync Pro asset): LipSync plays a clip's audio and reports playing until it ends; BlendSystem holds its ready state.
+// Stand-in for RogoDigital.Lipsync (LipSync Pro asset): LipSync plays a clip's audio, which Stop ends while the line lasts; BlendSystem holds its ready state.
 using UnityEngine;
 
 namespace RogoDigital.Lipsync
@@ -84,12 +84,6 @@ namespace RogoDigital.Lipsync
 			{
 				playingData = null;
 			}
-		}
-
-		// Host control (the stand-in's own): nothing in the game asks, a test may.
-		internal bool IsPlaying
-		{
-			get { return playingData != null; }
 		}
 	}
 

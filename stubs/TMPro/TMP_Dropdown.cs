@@ -23,12 +23,6 @@ namespace TMPro
             {
                 m_Text = text;
             }
-
-            public string text
-            {
-                get { return m_Text; }
-                set { m_Text = value; }
-            }
         }
 
         [Serializable]
@@ -49,12 +43,6 @@ namespace TMPro
         {
             get { return m_Options; }
             set { m_Options = value ?? new List<OptionData>(); }
-        }
-
-        public DropdownEvent onValueChanged
-        {
-            get { return m_OnValueChanged; }
-            set { m_OnValueChanged = value; }
         }
 
         /// <summary>

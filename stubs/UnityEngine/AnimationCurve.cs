@@ -25,10 +25,6 @@ namespace UnityEngine
             }
         }
 
-        public int length { get { return m_Keys.Length; } }
-
-        public Keyframe this[int index] { get { return m_Keys[index]; } }
-
         // No keys: 0. Before the first or after the last key: that key's value.
         public float Evaluate(float time)
         {
@@ -60,13 +56,6 @@ namespace UnityEngine
             if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
             float slope = (valueEnd - valueStart) / (timeEnd - timeStart);
             return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, slope), new Keyframe(timeEnd, valueEnd, slope, 0f));
-        }
-
-        // A smooth S-curve with flat ends.
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
         }
 
         public static AnimationCurve Constant(float timeStart, float timeEnd, float value)

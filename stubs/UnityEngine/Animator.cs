@@ -7,24 +7,16 @@ namespace UnityEngine
     /// <summary>
     /// Holds parameters and, per layer, the current state, an optional cross-fade target and the
     /// clock time each started. The clock advances lazily from Time.time (Time.unscaledTime in
-    /// UnscaledTime mode) times speed while the animator is active and enabled. A state not declared
-    /// by the host is 1 s long and untagged. As in Unity, during a cross-fade the current state is
+    /// UnscaledTime mode) times speed while the animator is active and enabled. With no controller
+    /// asset here, every state is 1 s long and untagged. As in Unity, during a cross-fade the current state is
     /// still the source and the next state is the target; StateMachineBehaviours get OnStateEnter
     /// when their state starts (a cross-fade's start) and OnStateExit when it is left (a
     /// cross-fade's end, which is noticed at the next query).
     /// </summary>
     public class Animator : Behaviour
     {
-        private sealed class StateDef
-        {
-            public int layer;
-            public float length = 1f;
-            public string tag;
-        }
-
         private sealed class Layer
         {
-            public string defaultState;
             public string current;
             public float currentStart;
             public string next;
@@ -32,12 +24,10 @@ namespace UnityEngine
             public float transitionEnd;
         }
 
-        private readonly Dictionary<string, StateDef> states = new Dictionary<string, StateDef>();
         private readonly Dictionary<int, Layer> layers = new Dictionary<int, Layer>();
         private readonly List<AnimatorControllerParameter> parameterList = new List<AnimatorControllerParameter>();
         private readonly Dictionary<string, float> parameterValues = new Dictionary<string, float>();
         private readonly Dictionary<string, List<StateMachineBehaviour>> stateBehaviours = new Dictionary<string, List<StateMachineBehaviour>>();
-        private readonly Dictionary<HumanBodyBones, Transform> bones = new Dictionary<HumanBodyBones, Transform>();
 
         private float clock;
         private float lastSample;
@@ -77,7 +67,7 @@ namespace UnityEngine
 
         public float GetFloat(string name) { return GetValue(name); }
 
-        /// <summary>Stays set until the host consumes it (no transition reads it here).</summary>
+        /// <summary>Stays set (no transition reads it here).</summary>
         public void SetTrigger(string name) { SetValue(name, AnimatorControllerParameterType.Trigger, 1f); }
 
         private void SetValue(string name, AnimatorControllerParameterType type, float value)
@@ -122,19 +112,19 @@ namespace UnityEngine
         public Quaternion deltaRotation { get { return rootDeltaRotation; } }
 
         /// <summary>
-        /// Layer -1 means the layer the state was declared on (0 if undeclared). With the default
+        /// Layer -1 means layer 0. With the default
         /// normalizedTime, playing the state that is already current changes nothing.
         /// </summary>
         public void Play(string stateName, int layer = -1, float normalizedTime = float.NegativeInfinity)
         {
             Sample();
-            int index = LayerOf(stateName, layer);
+            int index = Math.Max(layer, 0);
             Layer l = GetLayer(index);
             if (float.IsNegativeInfinity(normalizedTime) && l.next == null && l.current == stateName)
             {
                 return;
             }
-            float offset = float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime * LengthOf(stateName);
+            float offset = float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime;
             JumpTo(l, index, stateName, offset);
         }
 
@@ -145,15 +135,15 @@ namespace UnityEngine
         public void CrossFade(string stateName, float normalizedTransitionDuration, int layer = -1, float normalizedTimeOffset = float.NegativeInfinity)
         {
             Sample();
-            int index = LayerOf(stateName, layer);
+            int index = Math.Max(layer, 0);
             Layer l = GetLayer(index);
-            float offset = float.IsNegativeInfinity(normalizedTimeOffset) ? 0f : normalizedTimeOffset * LengthOf(stateName);
+            float offset = float.IsNegativeInfinity(normalizedTimeOffset) ? 0f : normalizedTimeOffset;
             if (l.next != null)
             {
                 l.transitionEnd = clock;
                 Settle(l, index);
             }
-            float duration = l.current == null ? 0f : normalizedTransitionDuration * LengthOf(l.current);
+            float duration = l.current == null ? 0f : normalizedTransitionDuration;
             if (duration <= 0f)
             {
                 JumpTo(l, index, stateName, offset);
@@ -200,19 +190,19 @@ namespace UnityEngine
             return new AnimatorTransitionInfo(fullPath, shortName);
         }
 
+        /// <summary>No humanoid avatar is set up here: null, as Unity answers for a generic rig.</summary>
         public Transform GetBoneTransform(HumanBodyBones humanBoneId)
         {
-            Transform bone;
-            return bones.TryGetValue(humanBoneId, out bone) ? bone : null;
+            return null;
         }
 
-        /// <summary>Returns every layer to its default state (the first declared) and every parameter to its default.</summary>
+        /// <summary>Returns every layer to its default state (none: no controller asset names one) and every parameter to its default.</summary>
         public void Rebind()
         {
             Sample();
             foreach (Layer l in layers.Values)
             {
-                l.current = l.defaultState;
+                l.current = null;
                 l.currentStart = clock;
                 l.next = null;
             }
@@ -292,22 +282,6 @@ namespace UnityEngine
             return l;
         }
 
-        private int LayerOf(string stateName, int layer)
-        {
-            StateDef def;
-            if (layer >= 0)
-            {
-                return layer;
-            }
-            return states.TryGetValue(stateName, out def) ? def.layer : 0;
-        }
-
-        private float LengthOf(string stateName)
-        {
-            StateDef def;
-            return stateName != null && states.TryGetValue(stateName, out def) ? def.length : 1f;
-        }
-
         private static string FullPath(int layerIndex, string stateName)
         {
             // Layer 0 is Unity's "Base Layer"; other layers get "Layer N".
@@ -320,12 +294,8 @@ namespace UnityEngine
             {
                 return default(AnimatorStateInfo);
             }
-            StateDef def;
-            states.TryGetValue(stateName, out def);
-            float length = def != null ? def.length : 1f;
-            int tagHash = StringToHash(def != null ? def.tag : null);
-            float normalized = length > 0f ? (clock - start) / length : 0f;
-            return new AnimatorStateInfo(StringToHash(FullPath(layerIndex, stateName)), StringToHash(stateName), tagHash, normalized, length);
+            // A 1 s state: the normalized time is the time since it started.
+            return new AnimatorStateInfo(StringToHash(FullPath(layerIndex, stateName)), StringToHash(stateName), clock - start);
         }
 
         private enum NotifyKind { Enter, Update, Exit }
@@ -350,26 +320,6 @@ namespace UnityEngine
 
         #region Host controls
 
-        /// <summary>
-        /// Declares a state's layer, length in seconds and tag. The first state declared on a layer
-        /// is its default state and becomes current at once if the layer has none.
-        /// </summary>
-        internal void DeclareState(string stateName, int layer = 0, float length = 1f, string tag = null)
-        {
-            Sample();
-            states[stateName] = new StateDef { layer = layer, length = length, tag = tag };
-            Layer l = GetLayer(layer);
-            if (l.defaultState == null)
-            {
-                l.defaultState = stateName;
-            }
-            if (l.current == null && l.next == null)
-            {
-                l.current = l.defaultState;
-                l.currentStart = clock;
-            }
-        }
-
         /// <summary>Declares a parameter, as the controller asset would; its value starts at the default (0/false).</summary>
         internal void AddParameter(string name, AnimatorControllerParameterType type)
         {
@@ -381,17 +331,6 @@ namespace UnityEngine
             parameterValues[name] = 0f;
         }
 
-        /// <summary>True if the trigger was set; it is reset, as a transition taking it would.</summary>
-        internal bool ConsumeTrigger(string name)
-        {
-            bool set = GetValue(name) != 0f;
-            if (parameterValues.ContainsKey(name))
-            {
-                parameterValues[name] = 0f;
-            }
-            return set;
-        }
-
         internal void AddStateBehaviour(string stateName, StateMachineBehaviour behaviour)
         {
             List<StateMachineBehaviour> list;
@@ -401,11 +340,6 @@ namespace UnityEngine
                 stateBehaviours[stateName] = list;
             }
             list.Add(behaviour);
-        }
-
-        internal void SetBoneTransform(HumanBodyBones bone, Transform transform)
-        {
-            bones[bone] = transform;
         }
 
         internal void SetRootMotion(Vector3 deltaPosition, Quaternion deltaRotation)

@@ -38,11 +38,7 @@ namespace UnityEngine
             return true;
         }
 
-        internal int samples { get { return sampleCount; } }
-
         internal int frequency { get { return sampleRate; } }
-
-        internal int channels { get { return channelCount; } }
 
         #region Host controls
 

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Camera (Unity engine): Camera.main and a plain perspective projection over the host-set screen size.
+// Stand-in for UnityEngine.Camera (Unity engine): Camera.main and a plain perspective projection over the screen size (1920 x 1080).
 using System;
 
 namespace UnityEngine

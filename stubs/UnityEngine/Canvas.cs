@@ -11,11 +11,7 @@ namespace UnityEngine
     [Flags]
     public enum AdditionalCanvasShaderChannels
     {
-        None = 0,
         TexCoord1 = 1,
-        TexCoord2 = 2,
-        TexCoord3 = 4,
-        Normal = 8,
-        Tangent = 16
+        Normal = 8
     }
 }

@@ -32,11 +32,6 @@ namespace UnityEngine
             return engineGameObject.GetComponent<T>();
         }
 
-        public Component GetComponent(Type type)
-        {
-            return engineGameObject.GetComponent(type);
-        }
-
         public T[] GetComponents<T>()
         {
             return engineGameObject.GetComponents<T>();
@@ -47,29 +42,14 @@ namespace UnityEngine
             return engineGameObject.GetComponentInChildren<T>(false);
         }
 
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            return engineGameObject.GetComponentInChildren<T>(includeInactive);
-        }
-
         public T[] GetComponentsInChildren<T>()
         {
             return engineGameObject.GetComponentsInChildren<T>(false);
         }
 
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
-        {
-            return engineGameObject.GetComponentsInChildren<T>(includeInactive);
-        }
-
         public T[] GetComponentsInParent<T>()
         {
             return engineGameObject.GetComponentsInParent<T>(false);
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive)
-        {
-            return engineGameObject.GetComponentsInParent<T>(includeInactive);
         }
     }
 

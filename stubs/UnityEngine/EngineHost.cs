@@ -75,12 +75,6 @@ namespace UnityEngine
             Application.SetPlatform(mobile, editor);
         }
 
-        /// <summary>True once the game has called Application.Quit.</summary>
-        public static bool QuitRequested
-        {
-            get { return Engine.QuitRequested; }
-        }
-
         // ================================================================== forwards to other parts' controls
 
         /// <summary>Holds a key down (true) or lets it go; GetKeyDown answers in the next frame.</summary>
@@ -93,9 +87,6 @@ namespace UnityEngine
         public static void SetMouseButton(int button, bool down) { Input.SetMouseButton(button, down); }
 
         public static void SetMousePosition(Vector3 position) { Input.SetMousePosition(position); }
-
-        /// <summary>Names a layer, as the project's tag and layer settings do.</summary>
-        public static void SetLayerName(int layer, string name) { LayerMask.SetLayerName(layer, name); }
 
         /// <summary>A StateMachineBehaviour on a state, as the animator controller asset holds it.</summary>
         public static void AddStateBehaviour(Animator animator, string stateName, StateMachineBehaviour behaviour) { animator.AddStateBehaviour(stateName, behaviour); }

@@ -122,11 +122,6 @@ namespace UnityEngine
             return (T)Engine.AddComponent(this, typeof(T));
         }
 
-        public Component AddComponent(Type componentType)
-        {
-            return Engine.AddComponent(this, componentType);
-        }
-
         public T GetComponent<T>()
         {
             return (T)(object)GetComponent(typeof(T));
@@ -170,11 +165,6 @@ namespace UnityEngine
             var result = new List<T>();
             CollectInChildren(engineTransform, includeInactive, result);
             return result.ToArray();
-        }
-
-        public T[] GetComponentsInParent<T>()
-        {
-            return GetComponentsInParent<T>(false);
         }
 
         /// <summary>This object and its ancestors, nearest first.</summary>

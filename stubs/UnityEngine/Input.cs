@@ -135,16 +135,9 @@ namespace UnityEngine
         #endregion
     }
 
-    /// <summary>Only the keys a host is likely to press (Unity's values); the game names none.</summary>
+    /// <summary>The keys a host presses (Unity's values); the game names none.</summary>
     public enum KeyCode
     {
-        None = 0,
-        Return = 13,
-        Escape = 27,
-        Space = 32,
-        UpArrow = 273,
-        DownArrow = 274,
-        RightArrow = 275,
-        LeftArrow = 276
+        Return = 13
     }
 }

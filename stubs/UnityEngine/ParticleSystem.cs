@@ -156,9 +156,6 @@ namespace UnityEngine
 
     public enum ParticleSystemTriggerEventType
     {
-        Inside = 0,
-        Outside = 1,
-        Enter = 2,
-        Exit = 3
+        Enter = 2
     }
 }

@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.QualitySettings (Unity engine): the current quality level among host-set level names, and vSyncCount.
+// Stand-in for UnityEngine.QualitySettings (Unity engine): the current quality level among three levels (Low, Medium, High), and vSyncCount.
 namespace UnityEngine
 {
     public static class QualitySettings
     {
-        private static string[] levelNames = { "Low", "Medium", "High" };
+        private static readonly string[] levelNames = { "Low", "Medium", "High" };
         private static int level = 2;
 
         /// <summary>Starts at the last (highest) level.</summary>
@@ -24,21 +24,5 @@ namespace UnityEngine
         }
 
         public static int vSyncCount { get; set; } = 1;
-
-        #region Host controls
-
-        internal static string[] names
-        {
-            get { return (string[])levelNames.Clone(); }
-        }
-
-        /// <summary>Replaces the level names; the current level becomes the last one.</summary>
-        internal static void SetNames(params string[] names)
-        {
-            levelNames = names == null || names.Length == 0 ? new[] { "Default" } : (string[])names.Clone();
-            level = levelNames.Length - 1;
-        }
-
-        #endregion
     }
 }

@@ -29,8 +29,6 @@ namespace UnityEngine
             }
         }
 
-        public void Normalize() { this = normalized; }
-
         public static Quaternion Inverse(Quaternion rotation)
         {
             return new Quaternion(-rotation.x, -rotation.y, -rotation.z, rotation.w);
@@ -194,13 +192,6 @@ namespace UnityEngine
         {
             float dot = Math.Min(Math.Abs(Dot(a, b)), 1f);
             return dot > 0.999999f ? 0f : (float)Math.Acos(dot) * 2f * Mathf.Rad2Deg;
-        }
-
-        public static Quaternion RotateTowards(Quaternion from, Quaternion to, float maxDegreesDelta)
-        {
-            float angle = Angle(from, to);
-            if (angle == 0f) return to;
-            return SlerpUnclamped(from, to, Math.Min(1f, maxDegreesDelta / angle));
         }
 
         public static Quaternion operator *(Quaternion lhs, Quaternion rhs)

@@ -178,11 +178,5 @@ namespace UnityEngine
             }
             return count;
         }
-
-        /// <summary>Host control: one point of the line.</summary>
-        internal Vector3 GetPosition(int index)
-        {
-            return points[index];
-        }
     }
 }

@@ -3,14 +3,8 @@ namespace UnityEngine
 {
     internal static class Screen
     {
-        internal static int width { get; private set; } = 1920;
+        internal static int width { get; } = 1920;
 
-        internal static int height { get; private set; } = 1080;
-
-        internal static void SetSize(int width, int height)
-        {
-            Screen.width = width;
-            Screen.height = height;
-        }
+        internal static int height { get; } = 1080;
     }
 }

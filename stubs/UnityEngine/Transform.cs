@@ -86,20 +86,6 @@ namespace UnityEngine
             set { rotation = Quaternion.FromToRotation(Vector3.up, value); }
         }
 
-        public Matrix4x4 localToWorldMatrix
-        {
-            get
-            {
-                Matrix4x4 local = Matrix4x4.TRS(engineLocalPosition, engineLocalRotation, engineLocalScale);
-                return (object)engineParent != null ? engineParent.localToWorldMatrix * local : local;
-            }
-        }
-
-        public Matrix4x4 worldToLocalMatrix
-        {
-            get { return localToWorldMatrix.inverse; }
-        }
-
         // ------------------------------------------------------------------ conversions
 
         public Vector3 TransformPoint(Vector3 position)
@@ -269,16 +255,6 @@ namespace UnityEngine
             return (object)engineParent != null ? engineParent.engineChildren.IndexOf(this) : 0;
         }
 
-        public Transform root
-        {
-            get
-            {
-                Transform t = this;
-                while ((object)t.engineParent != null) t = t.engineParent;
-                return t;
-            }
-        }
-
         /// <summary>True for the transform itself and for any ancestor.</summary>
         public bool IsChildOf(Transform parent)
         {
@@ -287,23 +263,6 @@ namespace UnityEngine
                 if (ReferenceEquals(t, parent)) return true;
             }
             return false;
-        }
-
-        /// <summary>A direct child by name, or a path of names separated by '/'.</summary>
-        public Transform Find(string n)
-        {
-            Transform current = this;
-            foreach (string part in n.Split('/'))
-            {
-                Transform next = null;
-                foreach (Transform child in current.engineChildren)
-                {
-                    if (child.name == part) { next = child; break; }
-                }
-                if ((object)next == null) return null;
-                current = next;
-            }
-            return current;
         }
 
         /// <summary>The direct children, as they were when the loop started.</summary>

@@ -5,18 +5,16 @@ using UnityEngine.Events;
 
 namespace UnityEngine.EventSystems
 {
-    /// <summary>The events this stand-in's EventSystem sends, with Unity's numbers.</summary>
+    /// <summary>The events this stand-in's EventSystem sends, with Unity's numbers (PointerClick: a new entry's default).</summary>
     public enum EventTriggerType
     {
-        PointerEnter = 0,
-        PointerExit = 1,
         PointerClick = 4,
         Select = 9,
         Deselect = 10,
         Submit = 15
     }
 
-    public class EventTrigger : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler, IPointerClickHandler, ISelectHandler, IDeselectHandler, ISubmitHandler
+    public class EventTrigger : MonoBehaviour, ISelectHandler, IDeselectHandler, ISubmitHandler
     {
         [Serializable]
         public class TriggerEvent : UnityEvent<BaseEventData>
@@ -49,12 +47,6 @@ namespace UnityEngine.EventSystems
                 }
             }
         }
-
-        public virtual void OnPointerEnter(PointerEventData eventData) { Execute(EventTriggerType.PointerEnter, eventData); }
-
-        public virtual void OnPointerExit(PointerEventData eventData) { Execute(EventTriggerType.PointerExit, eventData); }
-
-        public virtual void OnPointerClick(PointerEventData eventData) { Execute(EventTriggerType.PointerClick, eventData); }
 
         public virtual void OnSelect(BaseEventData eventData) { Execute(EventTriggerType.Select, eventData); }
 

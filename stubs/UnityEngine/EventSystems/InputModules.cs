@@ -26,12 +26,6 @@ namespace UnityEngine.EventSystems
         [SerializeField]
         private string m_SubmitButton = "Submit";
 
-        public string submitButton
-        {
-            get { return m_SubmitButton; }
-            set { m_SubmitButton = value; }
-        }
-
         public override void Process()
         {
             EventSystem system = eventSystem;

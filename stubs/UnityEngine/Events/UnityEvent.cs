@@ -45,11 +45,6 @@ namespace UnityEngine.Events
             AddRuntimeCall(call);
         }
 
-        public void RemoveListener(UnityAction<T0> call)
-        {
-            RemoveRuntimeCall(call);
-        }
-
         public void Invoke(T0 arg0)
         {
             foreach (Delegate call in GetCallsSnapshot())

@@ -1,11 +1,11 @@
-// Stand-in for UnityEngine.UI.Button (Unity UI package): raises onClick when clicked or submitted.
+// Stand-in for UnityEngine.UI.Button (Unity UI package): raises its click event (m_OnClick) when submitted.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Button : Selectable, IPointerClickHandler, ISubmitHandler
+    public class Button : Selectable, ISubmitHandler
     {
         [Serializable]
         public class ButtonClickedEvent : UnityEvent
@@ -14,17 +14,6 @@ namespace UnityEngine.UI
 
         [SerializeField]
         private ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
-
-        public ButtonClickedEvent onClick
-        {
-            get { return m_OnClick; }
-            set { m_OnClick = value; }
-        }
-
-        public virtual void OnPointerClick(PointerEventData eventData)
-        {
-            Press();
-        }
 
         public virtual void OnSubmit(BaseEventData eventData)
         {

@@ -5,7 +5,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Toggle : Selectable, IPointerClickHandler, ISubmitHandler
+    public class Toggle : Selectable, ISubmitHandler
     {
         [Serializable]
         public class ToggleEvent : UnityEvent<bool>
@@ -40,11 +40,6 @@ namespace UnityEngine.UI
                 m_IsOn = value;
                 m_OnValueChanged.Invoke(m_IsOn);
             }
-        }
-
-        public virtual void OnPointerClick(PointerEventData eventData)
-        {
-            Flip();
         }
 
         public virtual void OnSubmit(BaseEventData eventData)

@@ -29,11 +29,6 @@ namespace UnityEngine.Video
             }
         }
 
-        internal void Stop()
-        {
-            isPlaying = false;
-        }
-
         /// <summary>The video reached its end: playback stops and loopPointReached is raised.</summary>
         internal void Finish()
         {
