@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using Altara.Persistence;
 using Game.Tests;
 using InControl;
@@ -90,7 +89,7 @@ public static class Program
         title.cloverCountText = Label<Text>(canvas, "Clover Count");
         title.sceneToLoad = "FirstScene";
 
-        GameObject menu = Child(canvas, "Menu");
+        GameObject menu = Child("Menu", canvas);
         UI_Panel panel = menu.AddComponent<UI_Panel>();
         UI_Selectable play = MenuButton(menu, "Play", title.PlayButtonPressed);
         UI_Selectable controls = MenuButton(menu, "Controls", title.ControlsScene);
@@ -98,13 +97,13 @@ public static class Program
         Link(play, controls);
         Link(controls, erase);
         Link(erase, play);
-        Set(panel, "selectables", new List<UI_Selectable> { play, controls, erase });
+        SetField(panel, "selectables", new List<UI_Selectable> { play, controls, erase });
 
-        GameObject events = Child(canvas, "EventSystem");
+        GameObject events = Child("EventSystem", canvas);
         events.AddComponent<EventSystem>();
         UI_Controller ui = events.AddComponent<UI_Controller>();
-        Set(ui, "focusedPanel", panel);
-        Set(events.AddComponent<UI_Input_LepActions>(), "controller", ui);
+        SetField(ui, "focusedPanel", panel);
+        SetField(events.AddComponent<UI_Input_LepActions>(), "controller", ui);
         canvas.SetActive(true);
     }
 
@@ -114,12 +113,12 @@ public static class Program
         GameObject canvas = Inactive("Loading Canvas");
         canvas.AddComponent<EventSystem>();
         LoadingScreenController screen = canvas.AddComponent<LoadingScreenController>();
-        Set(screen, "loadingText", Label<TextMeshProUGUI>(canvas, "Progress"));
-        Set(screen, "sceneTitleText", Label<TextMeshProUGUI>(canvas, "Level Title"));
+        SetField(screen, "loadingText", Label<TextMeshProUGUI>(canvas, "Progress"));
+        SetField(screen, "sceneTitleText", Label<TextMeshProUGUI>(canvas, "Level Title"));
         TextMeshProUGUI prompt = Label<TextMeshProUGUI>(canvas, "Prompt", "Press Jump to play");
         prompt.gameObject.SetActive(false);
-        EngineHost.AddPersistentListener(Get<UnityEvent>(screen, "OnLoaded"), () => prompt.gameObject.SetActive(true));
-        EngineHost.AddPersistentListener(Get<UnityEvent>(canvas.AddComponent<GlobalInput_UnityEvents>(), "OnJump"), screen.Finish);
+        EngineHost.AddPersistentListener(GetField<UnityEvent>(screen, "OnLoaded"), () => prompt.gameObject.SetActive(true));
+        EngineHost.AddPersistentListener(GetField<UnityEvent>(canvas.AddComponent<GlobalInput_UnityEvents>(), "OnJump"), screen.Finish);
 
         GameObject icon = EngineHost.CreatePrefab("Clover Icon");
         icon.AddComponent<Image>();
@@ -127,12 +126,12 @@ public static class Program
         var select = new EventTrigger.Entry { eventID = EventTriggerType.Select };
         EngineHost.AddPersistentListener(select.callback, icon.AddComponent<CloverImage>().Select);
         icon.AddComponent<EventTrigger>().triggers.Add(select);
-        GameObject clovers = Child(canvas, "Clovers");
+        GameObject clovers = Child("Clovers", canvas);
         LoadingScreenCloverView view = clovers.AddComponent<LoadingScreenCloverView>();
-        Set(view, "cloverIconParent", clovers.transform);
-        Set(view, "cloverIconPrefab", icon);
-        Set(view, "descriptionText", Label<TextMeshProUGUI>(canvas, "Clover Description"));
-        Set(view, "audSource", clovers.AddComponent<AudioSource>());
+        SetField(view, "cloverIconParent", clovers.transform);
+        SetField(view, "cloverIconPrefab", icon);
+        SetField(view, "descriptionText", Label<TextMeshProUGUI>(canvas, "Clover Description"));
+        SetField(view, "audSource", clovers.AddComponent<AudioSource>());
         canvas.SetActive(true);
     }
 
@@ -147,11 +146,11 @@ public static class Program
         new GameObject("[Persistence]").AddComponent<PersistenceManager>();
         GameObject hud = Inactive("HUD");
         PersistentInt_TMP coins = hud.AddComponent<PersistentInt_TMP>();
-        Set(coins, "key", "coins");
-        Set(coins, "prefix", "Coins: ");
-        Set(coins, "textElement", Label<TextMeshProUGUI>(hud, "Coins"));
+        SetField(coins, "key", "coins");
+        SetField(coins, "prefix", "Coins: ");
+        SetField(coins, "textElement", Label<TextMeshProUGUI>(hud, "Coins"));
         TextMeshProUGUI cloverText = Label<TextMeshProUGUI>(hud, "Clovers");
-        EngineHost.AddPersistentListener(Get<UnityEvent<string>>(hud.AddComponent<CloverCountController>(), "CountUpdateString"), s => cloverText.text = "Clovers: " + s);
+        EngineHost.AddPersistentListener(GetField<UnityEvent<string>>(hud.AddComponent<CloverCountController>(), "CountUpdateString"), s => cloverText.text = "Clovers: " + s);
         hud.SetActive(true);
     }
 
@@ -236,23 +235,9 @@ public static class Program
     #endregion
     #region Scene building
 
-    private static GameObject Inactive(string name)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        return go;
-    }
-
-    private static GameObject Child(GameObject parent, string name)
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent.transform, false);
-        return go;
-    }
-
     private static T Label<T>(GameObject parent, string name, string text = "") where T : Component
     {
-        T label = Child(parent, name).AddComponent<T>();
+        T label = Child(name, parent).AddComponent<T>();
         if (label is Text) (label as Text).text = text;
         if (label is TMP_Text) (label as TMP_Text).text = text;
         return label;
@@ -260,37 +245,16 @@ public static class Program
 
     private static UI_Selectable MenuButton(GameObject menu, string name, UnityAction onConfirm)
     {
-        UI_Selectable button = Child(menu, name).AddComponent<UI_Selectable>();
-        EngineHost.AddPersistentListener(Get<UnityEvent>(button, "OnConfirm"), onConfirm);
-        EngineHost.AddPersistentListener(Get<UnityEvent>(button, "Focused"), () => Console.WriteLine("[Menu] > " + name));
+        UI_Selectable button = Child(name, menu).AddComponent<UI_Selectable>();
+        EngineHost.AddPersistentListener(GetField<UnityEvent>(button, "OnConfirm"), onConfirm);
+        EngineHost.AddPersistentListener(GetField<UnityEvent>(button, "Focused"), () => Console.WriteLine("[Menu] > " + name));
         return button;
     }
 
     private static void Link(UI_Selectable up, UI_Selectable down)
     {
-        Set(up, "downSelectable", down);
-        Set(down, "upSelectable", up);
-    }
-
-    /// <summary>A serialized field, set as the scene file sets it.</summary>
-    private static void Set(object target, string name, object value)
-    {
-        Field(target, name).SetValue(target, value);
-    }
-
-    private static T Get<T>(object target, string name)
-    {
-        return (T)Field(target, name).GetValue(target);
-    }
-
-    private static FieldInfo Field(object target, string name)
-    {
-        for (Type t = target.GetType(); t != null; t = t.BaseType)
-        {
-            FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-            if (f != null) return f;
-        }
-        throw new MissingFieldException(target.GetType().Name, name);
+        SetField(up, "downSelectable", down);
+        SetField(down, "upSelectable", up);
     }
 
     #endregion

@@ -22,13 +22,13 @@ namespace Game.Tests
             roll.clip = EngineHost.CreateAudioClip("Roll", 1f);
             roll.loop = true;
             SnowballController snowball = ball.AddComponent<SnowballController>();
-            LepLevel.Set(snowball, "requiredGroundTag", "Snow");
-            LepLevel.Set(snowball, "groundLayermask", (LayerMask)~(1 << 3));
-            LepLevel.Set(snowball, "growSpeed", 0.05f);
-            LepLevel.Set(snowball, "deathEffect", breakEffect);
-            LepLevel.Set(snowball, "rollSource", roll);
-            LepLevel.Set(snowball, "rollPitchCurve", new AnimationCurve(new Keyframe(0, 1), new Keyframe(20, 1.5f)));
-            LepLevel.Set(snowball, "rollVolumeCurve", new AnimationCurve(new Keyframe(0, 0.5f), new Keyframe(20, 1)));
+            SetField(snowball, "requiredGroundTag", "Snow");
+            SetField(snowball, "groundLayermask", (LayerMask)~(1 << 3));
+            SetField(snowball, "growSpeed", 0.05f);
+            SetField(snowball, "deathEffect", breakEffect);
+            SetField(snowball, "rollSource", roll);
+            SetField(snowball, "rollPitchCurve", new AnimationCurve(new Keyframe(0, 1), new Keyframe(20, 1.5f)));
+            SetField(snowball, "rollVolumeCurve", new AnimationCurve(new Keyframe(0, 0.5f), new Keyframe(20, 1)));
             TriggerDamage damage = ball.AddComponent<TriggerDamage>();
             damage.triggerPolicy = TriggerInteractable.TriggerPolicyType.HasHealth;
             EngineHost.AddPersistentListener(damage.OnInteract, snowball.SpawnDeathEffect);
@@ -44,14 +44,14 @@ namespace Game.Tests
             slope.tag = "Snow";
             GameObject breakEffect = EngineHost.CreatePrefab("Puff");
 
-            GameObject go = LepLevel.Inactive("Snowballs");
+            GameObject go = Inactive("Snowballs");
             SnowballSpawnController spawner = go.AddComponent<SnowballSpawnController>();
-            LepLevel.Set(spawner, "currentDroppedPrefabs", new List<GameObject>());
-            LepLevel.Set(spawner, "target", LepLevel.At("Drop", new Vector3(0, 2.5f, 6)));
-            LepLevel.Set(spawner, "maxItems", 2);
-            LepLevel.Set(spawner, "maxRadius", 1f);
-            LepLevel.Set(spawner, "spawnHeight", 4f);
-            LepLevel.Set(spawner, "minimumY", -5f);
+            SetField(spawner, "currentDroppedPrefabs", new List<GameObject>());
+            SetField(spawner, "target", LepLevel.At("Drop", new Vector3(0, 2.5f, 6)));
+            SetField(spawner, "maxItems", 2);
+            SetField(spawner, "maxRadius", 1f);
+            SetField(spawner, "spawnHeight", 4f);
+            SetField(spawner, "minimumY", -5f);
             spawner.DropPrefab = SnowballPrefab(breakEffect);
             go.SetActive(true);
 
@@ -100,13 +100,13 @@ namespace Game.Tests
         public void The_boss_health_bar_starts_hidden_and_shows_one_segment_per_point()
         {
             GameObject prefab = EngineHost.CreatePrefab("Pip");
-            GameObject go = LepLevel.Inactive("BossHealth");
-            Transform panel = LepLevel.Child("Panel", go).transform;
-            Transform title = LepLevel.Child("Title", go).transform;
+            GameObject go = Inactive("BossHealth");
+            Transform panel = Child("Panel", go).transform;
+            Transform title = Child("Title", go).transform;
             LayoutGroupManager_BossHealth bar = go.AddComponent<LayoutGroupManager_BossHealth>();
-            LepLevel.Set(bar, "childPrefab", prefab);
-            LepLevel.Set(bar, "panel", panel);
-            LepLevel.Set(bar, "title", title);
+            SetField(bar, "childPrefab", prefab);
+            SetField(bar, "panel", panel);
+            SetField(bar, "title", title);
             int on = 0, off = 0;
             GetField<UnityEngine.Events.UnityEvent>(bar, "On").AddListener(() => on++);
             GetField<UnityEngine.Events.UnityEvent>(bar, "Off").AddListener(() => off++);

@@ -44,12 +44,6 @@ namespace Game.Tests
     /// <summary>The Cinemachine player camera: following, input, options, triggers, bounce.</summary>
     public class PlayerCameraTests : CameraTest
     {
-        public override void Dispose()
-        {
-            NordeLix.GlobalController.timeScale = 1;
-            base.Dispose();
-        }
-
         [Fact]
         public void Camera_follows_Lep_turns_with_input_steers_him_and_switches_classic_and_modern()
         {
@@ -99,7 +93,7 @@ namespace Game.Tests
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
             CinemachineCameraController cameras = Rig(level);
-            GameObject controllerObject = LepLevel.Inactive("CameraTriggers");
+            GameObject controllerObject = Inactive("CameraTriggers");
             controllerObject.AddComponent<CameraTriggerController>();
             controllerObject.SetActive(true);
             // Two volumes along z, turned 30 degrees right and left; on Lep's line (x = 0) the first
@@ -147,7 +141,7 @@ namespace Game.Tests
 
         private static CameraEaseTrigger EaseTrigger(string name, float z, float heading)
         {
-            GameObject go = LepLevel.Inactive(name);
+            GameObject go = Inactive(name);
             go.transform.position = new Vector3(0, 1, z);
             go.transform.rotation = Quaternion.Euler(0, heading, 0);
             go.transform.localScale = new Vector3(4, 2, 4);
@@ -246,7 +240,7 @@ namespace Game.Tests
         public void Points_of_interest_near_Lep_are_found_on_their_layer_on_scheduled_frames()
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
-            GameObject finderObject = LepLevel.Child("PointOfInterestFinder", level.Lep);
+            GameObject finderObject = Child("PointOfInterestFinder", level.Lep);
             finderObject.SetActive(false);
             var scheduler = finderObject.AddComponent<FrameSchedulerBehaviour>();
             SetField(scheduler, "frameInterval", 4);
@@ -290,7 +284,7 @@ namespace Game.Tests
             orbit.rotationInputSpeed = 90;
             orbit.zoomInputSpeed = 1;
 
-            GameObject followObject = LepLevel.Inactive("FollowCamera");
+            GameObject followObject = Inactive("FollowCamera");
             follow = followObject.AddComponent<LepCameraController>();
             follow.actor = level.Actor;
             follow.controller = level.Machine;
@@ -353,7 +347,7 @@ namespace Game.Tests
             Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded, 120));
 
             // Hanging under a bar, they come up to him.
-            GameObject bar = LepLevel.Inactive("Bar");
+            GameObject bar = Inactive("Bar");
             bar.transform.position = new Vector3(0, 4, 0);
             bar.AddComponent<SphereCollider>().isTrigger = true;
             bar.AddComponent<HangbarInteractable>().triggerPolicy = TriggerInteractable.TriggerPolicyType.HasInteraction;
@@ -425,7 +419,7 @@ namespace Game.Tests
             Transform boss = LepLevel.At("Boss", new Vector3(0, 1, 10));
 
             // The boss camera waits switched off; the boss graph switches it on for the fight.
-            GameObject camObject = LepLevel.Inactive("BossCam");
+            GameObject camObject = Inactive("BossCam");
             camObject.transform.position = new Vector3(0, 10, 0);
             var vcam = camObject.AddComponent<CinemachineVirtualCamera>();
             vcam.m_Priority = 20;

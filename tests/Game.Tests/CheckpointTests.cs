@@ -1,6 +1,7 @@
 using Altara.Persistence;
 using InControl;
 using UnityEngine;
+using UnityEngine.Events;
 using Xunit;
 
 namespace Game.Tests
@@ -13,12 +14,6 @@ namespace Game.Tests
         private static void AssertLepAt(ProgressLevel p, Vector3 flag)
         {
             Assert.True(Vector3.Distance(p.Level.Lep.transform.position, flag + new Vector3(0, 1.02f, 0)) < 0.1f, p.Level.Lep.transform.position.ToString());
-        }
-
-        private static void Tap(Key key)
-        {
-            LepLevel.Press(key);
-            EngineHost.RunFrame();
         }
 
         private static void Confirm()
@@ -34,7 +29,7 @@ namespace Game.Tests
         {
             ProgressLevel p = ProgressLevel.Build(Flags);
             int looks = 0;
-            ProgressLevel.GetEvent(p.Points[1], "OnLookTriggered").AddListener(() => looks++);
+            GetField<UnityEvent>(p.Points[1], "OnLookTriggered").AddListener(() => looks++);
 
             p.MoveLep(Flags[1]);
             Assert.True(p.Points[1].Triggered);
@@ -87,13 +82,13 @@ namespace Game.Tests
             ProgressLevel p = ProgressLevel.Build(Flags);
             p.MoveLep(Flags[1]);
             p.Collectables.SetAmount(CollectableController.CollectableType.Gem, 150);
-            GameObject pitObject = LepLevel.Inactive("Pit");
+            GameObject pitObject = Inactive("Pit");
             pitObject.transform.position = new Vector3(5, 0.5f, 0);
             pitObject.AddComponent<BoxCollider>().isTrigger = true;
             pitObject.AddComponent<FallDeathTriggerInteractable>().triggerPolicy = TriggerInteractable.TriggerPolicyType.HasInteraction;
             pitObject.SetActive(true);
             int deaths = 0;
-            ProgressLevel.GetEvent(p.Game, "OnDeath").AddListener(() => deaths++);
+            GetField<UnityEvent>(p.Game, "OnDeath").AddListener(() => deaths++);
 
             // Into the pit: the music stops, and 2 s later the fall kills him.
             p.MoveLep(new Vector3(5, 0, 0));
@@ -141,18 +136,18 @@ namespace Game.Tests
         public void Lava_kills_a_body_with_health_splashes_where_it_fell_in_and_removes_it_once_it_sinks_through()
         {
             GameObject splash = EngineHost.CreatePrefab("Splash");
-            GameObject lavaObject = LepLevel.Inactive("Lava");
+            GameObject lavaObject = Inactive("Lava");
             lavaObject.transform.position = new Vector3(100, 0, 0);
             lavaObject.transform.localScale = new Vector3(4, 1, 4);
             lavaObject.AddComponent<BoxCollider>().isTrigger = true;
             var lava = lavaObject.AddComponent<FallDeathTriggerInteractable>();
             lava.triggerPolicy = TriggerInteractable.TriggerPolicyType.HasHealth;
-            LepLevel.Set(lava, "fallDeathType", FallDeathTriggerInteractable.FallDeathType.Lava);
-            LepLevel.Set(lava, "objectToInstantiateAtTriggerPos", splash);
-            LepLevel.Set(lava, "instantiateYLocalPosOffset", 0.5f);
+            SetField(lava, "fallDeathType", FallDeathTriggerInteractable.FallDeathType.Lava);
+            SetField(lava, "objectToInstantiateAtTriggerPos", splash);
+            SetField(lava, "instantiateYLocalPosOffset", 0.5f);
             lavaObject.SetActive(true);
 
-            GameObject barrel = LepLevel.Inactive("Barrel");
+            GameObject barrel = Inactive("Barrel");
             barrel.transform.position = new Vector3(101, 3, 0);
             barrel.AddComponent<SphereCollider>();
             barrel.AddComponent<Rigidbody>();

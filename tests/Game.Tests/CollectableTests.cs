@@ -1,6 +1,7 @@
 using Altara.Persistence;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.Events;
 using Xunit;
 using Type = CollectableController.CollectableType;
 
@@ -49,13 +50,13 @@ namespace Game.Tests
             int opened = 0, refused = 0;
             foreach (float x in new[] { 20f, 23f })
             {
-                GameObject go = LepLevel.Inactive("Door");
+                GameObject go = Inactive("Door");
                 go.transform.position = new Vector3(x, 1, 0);
                 go.AddComponent<BoxCollider>().isTrigger = true;
                 var door = go.AddComponent<TriggerInteractableKey>();
                 door.requiredTag = "Player";
                 door.OnInteract.AddListener(() => opened++);
-                ProgressLevel.GetEvent(door, "OnFailed").AddListener(() => refused++);
+                GetField<UnityEvent>(door, "OnFailed").AddListener(() => refused++);
                 go.SetActive(true);
                 p.MoveLep(new Vector3(x, 0, 0));
             }
@@ -92,7 +93,7 @@ namespace Game.Tests
                 {
                     clover = ProgressLevel.Pickup(Type.GoldenClover, new Vector3(15, 1, 3 * i), i);
                     int number = i;
-                    ProgressLevel.GetEvent(clover, "OnCloverAlreadyCollected").AddListener(() => seenTaken += 1 + 10 * number);
+                    GetField<UnityEvent>(clover, "OnCloverAlreadyCollected").AddListener(() => seenTaken += 1 + 10 * number);
                 }
             });
             Assert.Equal(11, seenTaken);
@@ -106,20 +107,20 @@ namespace Game.Tests
         {
             ProgressLevel p = ProgressLevel.Build(OneCheckpoint);
             var items = new System.Collections.Generic.List<GameObject>();
-            GameObject setObject = LepLevel.Inactive("TimedCoins");
+            GameObject setObject = Inactive("TimedCoins");
             TimedCollectableSet set = setObject.AddComponent<TimedCollectableSet>();
             for (int i = 0; i < 3; i++)
             {
                 GameObject item = ProgressLevel.Pickup(Type.Coin, new Vector3(3 + 3 * i, 1, 0), reusable: true).gameObject;
-                ProgressLevel.GetEvent(item.GetComponent<CollectableInteractable>(), "OnInteract").AddListener(() => set.CollectableCollected(item));
+                GetField<UnityEvent>(item.GetComponent<CollectableInteractable>(), "OnInteract").AddListener(() => set.CollectableCollected(item));
                 items.Add(item);
             }
             int rewards = 0, fails = 0;
-            LepLevel.Set(set, "audSource", setObject.AddComponent<AudioSource>());
-            LepLevel.Set(set, "collectables", items);
-            LepLevel.Set(set, "time", 3f);
-            ProgressLevel.GetEvent(set, "OnCollectStopSuccess").AddListener(() => rewards++);
-            ProgressLevel.GetEvent(set, "OnCollectStopFail").AddListener(() => fails++);
+            SetField(set, "audSource", setObject.AddComponent<AudioSource>());
+            SetField(set, "collectables", items);
+            SetField(set, "time", 3f);
+            GetField<UnityEvent>(set, "OnCollectStopSuccess").AddListener(() => rewards++);
+            GetField<UnityEvent>(set, "OnCollectStopFail").AddListener(() => fails++);
             setObject.SetActive(true);
             Assert.All(items, i => Assert.False(i.activeSelf));
 
@@ -158,7 +159,7 @@ namespace Game.Tests
             ProgressLevel p = ProgressLevel.Build(OneCheckpoint);
             CollectableController c = p.Collectables;
             int hundred = 0;
-            ProgressLevel.GetEvent(c, "OnHundredCoins").AddListener(() => hundred++);
+            GetField<UnityEvent>(c, "OnHundredCoins").AddListener(() => hundred++);
 
             ProgressLevel.Pickup(Type.GoldenClover, new Vector3(3, 1, 0), 5, quick: true);
             p.MoveLep(new Vector3(3, 0, 0));

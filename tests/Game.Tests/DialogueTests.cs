@@ -15,36 +15,30 @@ namespace Game.Tests
         private TextMeshProUGUI nameText, lineText;
         private GameObject indicator;
 
-        public override void Dispose()
-        {
-            GlobalController.timeScale = 1; // the game's clock is static: a dialogue left open would hold it
-            base.Dispose();
-        }
-
         private DialogueTrigger Scene(params string[] lines)
         {
             SetStatic(typeof(DialogueSystem), "Instance", null);
             level = LepLevel.Build(new Vector3(0, 2, 0));
             Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded));
 
-            GameObject ui = LepLevel.Inactive("Dialogue");
+            GameObject ui = Inactive("Dialogue");
             system = ui.AddComponent<DialogueSystem>();
-            system.textBox = LepLevel.Child("TextBox", ui).transform;
+            system.textBox = Child("TextBox", ui).transform;
             system.textBox.gameObject.SetActive(false);
-            system.nameText = nameText = LepLevel.Child("Name", system.textBox.gameObject).AddComponent<TextMeshProUGUI>();
-            system.dialogueText = lineText = LepLevel.Child("Line", system.textBox.gameObject).AddComponent<TextMeshProUGUI>();
+            system.nameText = nameText = Child("Name", system.textBox.gameObject).AddComponent<TextMeshProUGUI>();
+            system.dialogueText = lineText = Child("Line", system.textBox.gameObject).AddComponent<TextMeshProUGUI>();
             system.audioSource = ui.AddComponent<AudioSource>();
             system.textBlipSound = EngineHost.CreateAudioClip("blip", 0.05f);
             SetField(system, "lettersPerSecond", 50f);
             ui.SetActive(true);
 
-            GameObject npc = LepLevel.Inactive("Mole");
+            GameObject npc = Inactive("Mole");
             npc.transform.position = new Vector3(0, 1, 6);
             npc.transform.localScale = new Vector3(4, 4, 6);
             npc.AddComponent<BoxCollider>().isTrigger = true;
             var trigger = npc.AddComponent<DialogueTrigger>();
             trigger.dialogue = new Dialogue { name = "Mole", sentences = lines };
-            trigger.canTalkIndicator = indicator = LepLevel.Child("Bubble", npc);
+            trigger.canTalkIndicator = indicator = Child("Bubble", npc);
             indicator.SetActive(false);
             SetField(trigger, "voiceSource", npc.AddComponent<AudioSource>());
             SetField(trigger, "randomVoices", new[] { EngineHost.CreateAudioClip("hm", 0.4f), EngineHost.CreateAudioClip("oh", 0.4f) });

@@ -5,7 +5,6 @@ using System.Threading;
 using Altara;
 using Altara.Core;
 using Altara.Scheduling;
-using Altara.Threading.Asynchronous;
 using Altara.Threading.Asynchronous.Scheduler;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -19,8 +18,6 @@ namespace Game.Tests
         public DistanceSchedulingTests()
         {
             // Static services outlive a test's scene, as they would outlive a scene file.
-            MainSchedulerService.Inject(null);
-            SetStatic(typeof(Async).Assembly.GetType("Altara.Threading.Asynchronous.AOS"), "_instance", null);
             SetStatic(typeof(DistanceCalculatorService), "_instance", null);
             SetStatic(typeof(DistanceEventService), "_instance", null);
         }

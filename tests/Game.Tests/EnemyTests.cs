@@ -17,20 +17,20 @@ namespace Game.Tests
         /// </summary>
         private static T Enemy<T>(Vector3 at, (string name, float accel, float speed, float turn)[] states, bool shielded = false) where T : WandererMachine
         {
-            GameObject go = LepLevel.Inactive(typeof(T).Name);
+            GameObject go = Inactive(typeof(T).Name);
             go.transform.position = at;
             KinematicActor actor = go.AddComponent<KinematicActor>();
             actor.gravity = new Vector3(0, -20, 0);
             actor.groundLayermask = ~(1 << 3);
             go.GetComponent<CapsuleCollider>().isTrigger = true;
-            GameObject art = LepLevel.Child("Art", go);
+            GameObject art = Child("Art", go);
             Animator animator = art.AddComponent<Animator>();
             HealthBase health = shielded ? go.AddComponent<HealthShield>() : go.AddComponent<HealthBase>();
             health.currentHealth = shielded ? 3 : 1;
             if (shielded)
             {
-                LepLevel.Set(health, "art", art.transform);
-                LepLevel.Set(health, "minAngle", 60f);
+                SetField(health, "art", art.transform);
+                SetField(health, "minAngle", 60f);
             }
             go.AddComponent<BasicEnemyInteraction>();
             EnemySmartTrigger trigger = go.AddComponent<EnemySmartTrigger>();
@@ -49,7 +49,7 @@ namespace Game.Tests
                 stateType.GetField("turnSpeed").SetValue(s, states[i].turn);
                 array.SetValue(s, i);
             }
-            LepLevel.Set(machine, "states", array);
+            SetField(machine, "states", array);
             return machine;
         }
 
@@ -198,7 +198,7 @@ namespace Game.Tests
             EngineHost.RunFrame();
             Assert.True(bounced.GetComponent<KinematicActor>().velocity.y > 10f);
 
-            GameObject pit = LepLevel.Inactive("Pit");
+            GameObject pit = Inactive("Pit");
             pit.transform.position = new Vector3(-10, 0.5f, 0);
             pit.transform.localScale = new Vector3(2, 1, 2);
             pit.AddComponent<BoxCollider>().isTrigger = true;
@@ -277,10 +277,10 @@ namespace Game.Tests
             GameObject wall = LepLevel.Box("Wall", new Vector3(0, 1.5f, 4), new Vector3(6, 3, 1));
             HealthBase wallHealth = wall.AddComponent<HealthBase>();
             var charger = Enemy<WandererMachine_Charger>(new Vector3(0, 1.02f, 0), MushroomStates, shielded: true);
-            ParticleSystem run = LepLevel.Child("Run", charger.gameObject).AddComponent<ParticleSystem>();
-            LepLevel.Set(charger, "runParticles", run);
-            LepLevel.Set(charger, "footStepAudioSource", charger.gameObject.AddComponent<AudioSource>());
-            LepLevel.Set(charger, "collisionSound", EngineHost.CreateAudioClip("Bump", 0.3f));
+            ParticleSystem run = Child("Run", charger.gameObject).AddComponent<ParticleSystem>();
+            SetField(charger, "runParticles", run);
+            SetField(charger, "footStepAudioSource", charger.gameObject.AddComponent<AudioSource>());
+            SetField(charger, "collisionSound", EngineHost.CreateAudioClip("Bump", 0.3f));
             HealthShield shield = charger.GetComponent<HealthShield>();
             EngineHost.AddPersistentListener(GetField<UnityEngine.Events.UnityEvent>(shield, "OnBlock"), () => charger.Blocked(false));
             charger.gameObject.SetActive(true);
@@ -322,7 +322,7 @@ namespace Game.Tests
             LepLevel level = LepLevel.Build(new Vector3(5, 1.02f, 5));
             var turret = Enemy<ShooterMachine>(new Vector3(0, 1.02f, 0), MushroomStates);
             turret.gameObject.tag = "Enemy";
-            Transform muzzle = LepLevel.Child("Muzzle", turret.art.gameObject).transform;
+            Transform muzzle = Child("Muzzle", turret.art.gameObject).transform;
             muzzle.localPosition = new Vector3(0, 0.5f, 1f);
             turret.projectileSpawnTransform = muzzle;
             turret.shootSpeed = 12;
@@ -334,7 +334,7 @@ namespace Game.Tests
             shot.AddComponent<ProjectileBase>();
             TriggerDamage damage = shot.AddComponent<TriggerDamage>();
             damage.triggerPolicy = TriggerInteractable.TriggerPolicyType.HasHealth;
-            LepLevel.Set(damage, "ignoredTags", new[] { "Enemy" });
+            SetField(damage, "ignoredTags", new[] { "Enemy" });
             turret.projectile = shot;
             int shots = 0;
             turret.OnShoot.AddListener(() => shots++);
@@ -373,7 +373,7 @@ namespace Game.Tests
 
             // The top, as its prefab holds it: an actor whose capsule is its contact trigger, which
             // bounces Lep without dying, spinning art, sounds, and a strike target.
-            GameObject go = LepLevel.Inactive("Top");
+            GameObject go = Inactive("Top");
             go.transform.position = new Vector3(0, 1.02f, 0);
             KinematicActor actor = go.AddComponent<KinematicActor>();
             actor.gravity = new Vector3(0, -20, 0);
@@ -382,10 +382,10 @@ namespace Game.Tests
             go.AddComponent<AudioSource>();
             EnemySmartTrigger contact = go.AddComponent<EnemySmartTrigger>();
             contact.triggerPolicy = TriggerInteractable.TriggerPolicyType.HasHealth;
-            LepLevel.Set(contact, "squishKills", false);
+            SetField(contact, "squishKills", false);
             StrikeInteractable strike = go.AddComponent<StrikeInteractable>();
             SpinningTopMachine top = go.AddComponent<SpinningTopMachine>();
-            top.art = LepLevel.Child("Art", go).transform;
+            top.art = Child("Art", go).transform;
             top.rotator = top.art.gameObject.AddComponent<UnityStandardAssets.Utility.AutoMoveAndRotate>();
             top.spinRotationVector = new Vector3(0, 720, 0);
             top.spinningAudioSource = top.art.gameObject.AddComponent<AudioSource>();
@@ -401,7 +401,7 @@ namespace Game.Tests
                 stateType.GetField("speed").SetValue(state, i == 0 ? 0f : 6f);
                 states.SetValue(state, i);
             }
-            LepLevel.Set(top, "states", states);
+            SetField(top, "states", states);
             EngineHost.AddPersistentListener(contact.OnSquish, top.BouncedOn);
             EngineHost.AddPersistentListener(strike.OnInteract, top.OnStrike);
             go.SetActive(true);

@@ -15,13 +15,6 @@ namespace Game.Tests
     {
         protected readonly List<string> Log = new List<string>();
 
-        protected static GameObject Inactive(string name)
-        {
-            var go = new GameObject(name);
-            go.SetActive(false);
-            return go;
-        }
-
         /// <summary>Sets the serialized array or list field to n entries with their serializer defaults.</summary>
         protected static object[] Entries(object owner, string field, int n)
         {

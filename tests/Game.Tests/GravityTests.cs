@@ -13,7 +13,7 @@ namespace Game.Tests
             GameObject crate = Thing("Crate", new Vector3(0, 10, 0), Vector3.one);
             Rigidbody body = crate.AddComponent<Rigidbody>();
             crate.SetActive(true);
-            GameObject zone = LepLevel.Inactive("LowGravity");
+            GameObject zone = Inactive("LowGravity");
             Set(zone.AddComponent<GravityController>(), "gravity", new Vector3(0, -2, 0));
             Vector3 found = Physics.gravity;
 
@@ -33,7 +33,7 @@ namespace Game.Tests
         {
             GameObject planet = Thing("Planetoid", new Vector3(0, 20, 0), new Vector3(10, 10, 10), null);
             planet.AddComponent<SphereCollider>();
-            GameObject galaxy = LepLevel.Inactive("Galaxy");
+            GameObject galaxy = Inactive("Galaxy");
             galaxy.transform.SetParent(planet.transform, false);
             var gravity = galaxy.AddComponent<GalaxyGravity>();
             planet.SetActive(true);

@@ -18,17 +18,17 @@ namespace Game.Tests
             int[] hit = Count(lava.OnInteract);
             lava.interactableEnabled = false;
             lava.gameObject.SetActive(true);
-            Put(level, new Vector3(4, 1.02f, 0), 3);
+            level.Put(new Vector3(4, 1.02f, 0), 3);
             Assert.Equal(3, level.Health.currentHealth);
 
-            Put(level, home, 3);
+            level.Put(home, 3);
             lava.interactableEnabled = true;
-            Put(level, new Vector3(4, 1.02f, 0));
+            level.Put(new Vector3(4, 1.02f, 0));
             Assert.Equal(2, level.Health.currentHealth);
             Assert.True(level.Machine.fireAss);
             // While he blinks, going back in does not hurt.
-            Put(level, home, 3);
-            Put(level, new Vector3(4, 1.02f, 0), 3);
+            level.Put(home, 3);
+            level.Put(new Vector3(4, 1.02f, 0), 3);
             Assert.Equal(2, hit[0]);
             Assert.Equal(2, level.Health.currentHealth);
 
@@ -36,10 +36,10 @@ namespace Game.Tests
             EngineHost.RunSeconds(2.5f);
             TriggerDamage shy = Set(Zone<TriggerDamage>("Shy", new Vector3(-4, 0.5f, 0), Vector3.one), "ignoredTags", new[] { "Player" });
             shy.gameObject.SetActive(true);
-            Put(level, new Vector3(-4, 1.02f, 0), 3);
+            level.Put(new Vector3(-4, 1.02f, 0), 3);
             Assert.Equal(2, level.Health.currentHealth);
             LepLevel.Box("Plate", new Vector3(0, 0.1f, 8), new Vector3(2, 0.2f, 2)).AddComponent<StandOnInteractable_Damage>();
-            Put(level, new Vector3(0, 1.5f, 8), 0);
+            level.Put(new Vector3(0, 1.5f, 8), 0);
             Assert.True(LepLevel.RunUntil(() => level.Health.currentHealth == 1, 30));
         }
 
@@ -63,7 +63,7 @@ namespace Game.Tests
         public void Spike_groups_peek_rise_and_fall_in_turn_and_hurt_only_when_up()
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
-            GameObject trap = LepLevel.Inactive("SpikeTrap");
+            GameObject trap = Inactive("SpikeTrap");
             var controller = trap.AddComponent<SpikeController>();
             controller.aud = trap.AddComponent<AudioSource>();
             controller.offsetTime = controller.warningTime = 0.5f;
@@ -176,7 +176,7 @@ namespace Game.Tests
             Assert.Equal(x, crate.transform.position.x, 2);
 
             // A whirl pulls him across its plane to its centre.
-            Put(level, new Vector3(-27, 1.02f, 0), 30);
+            level.Put(new Vector3(-27, 1.02f, 0), 30);
             Set(Fan<FanInteractable_Suck>("Whirl", new Vector3(-30, 1, 0), new Vector3(10, 2, 10), Vector3.zero, 1), "projectVectorLocal", Vector3.up).gameObject.SetActive(true);
             EngineHost.RunSeconds(0.4f);
             Vector3 at = level.Lep.transform.position;
@@ -225,7 +225,7 @@ namespace Game.Tests
             EngineHost.RunSeconds(0.5f);
             Assert.Equal(1, atMax[0]);
             // With him gone it stays put, unless pushed from outside.
-            Put(level, new Vector3(5, 1.02f, 0), 0);
+            level.Put(new Vector3(5, 1.02f, 0), 0);
             log.AddRotation(-0.5f);
             EngineHost.RunFrames(2);
             Assert.Equal(0.5f, logObject.transform.position.z, 2);
@@ -249,7 +249,7 @@ namespace Game.Tests
             GameObject heli = Thing("HeliPad", new Vector3(-12, 0.25f, 0), new Vector3(2, 0.5f, 2));
             Set(heli.AddComponent<BounceInteractable>(), "helicopter", true).bounceSpeed = 20;
             heli.SetActive(true);
-            Put(level, new Vector3(-12, 2f, 0), 0);
+            level.Put(new Vector3(-12, 2f, 0), 0);
             Assert.True(LepLevel.RunUntil(() => level.Actor.currentState == "Helicopter", 60));
             Assert.Equal(14f, level.Machine.currentBounceSpeed, 3);
             Assert.True(level.Animator.GetBool("IsHelicopter"));

@@ -93,7 +93,7 @@ namespace Game.Tests
         {
             var options = Global();
             var loader = Add<InControlLoader>("InControl");
-            var touchCamera = Inactive("Touch Camera", loader.transform);
+            var touchCamera = Child("Touch Camera", loader.gameObject);
             var stick = touchCamera.AddComponent<TouchStickControl>();
             SetField(loader, "touchCamera", touchCamera);
             SetField(loader, "touchStick", stick);

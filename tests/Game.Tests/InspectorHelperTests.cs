@@ -2,7 +2,6 @@ using System.Linq;
 using Altara;
 using Altara.Core;
 using Altara.Core.UnityEvents;
-using Altara.Threading.Asynchronous;
 using Altara.Threading.Asynchronous.Scheduler;
 using TMPro;
 using UnityEngine;
@@ -166,8 +165,6 @@ namespace Game.Tests
         [Fact]
         public void A_list_view_shows_one_view_per_entry_once_the_scheduler_has_made_it()
         {
-            MainSchedulerService.Inject(null);
-            SetStatic(typeof(Async).Assembly.GetType("Altara.Threading.Asynchronous.AOS"), "_instance", null);
             new GameObject("Scheduler").AddComponent<MainScheduler>();
             GameObject prefab = EngineHost.CreatePrefab("Row");
             var row = prefab.AddComponent<FloatView>();

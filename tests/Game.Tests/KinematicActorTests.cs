@@ -9,7 +9,7 @@ namespace Game.Tests
     {
         private static KinematicActor Actor(Vector3 at, Vector3 velocity)
         {
-            GameObject go = LepLevel.Inactive("Actor");
+            GameObject go = Inactive("Actor");
             go.transform.position = at;
             KinematicActor actor = go.AddComponent<KinematicActor>();
             actor.gravity = new Vector3(0, -20, 0);

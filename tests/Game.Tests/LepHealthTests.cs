@@ -71,7 +71,7 @@ namespace Game.Tests
         [Fact]
         public void HealthBase_ignores_hits_while_invulnerable_or_dead_and_never_heals_past_max()
         {
-            GameObject go = LepLevel.Inactive("Crate");
+            GameObject go = Inactive("Crate");
             KinematicActor actor = go.AddComponent<KinematicActor>();
             HealthBase health = go.AddComponent<HealthBase>();
             go.SetActive(true);

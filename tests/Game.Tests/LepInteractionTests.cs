@@ -11,7 +11,7 @@ namespace Game.Tests
     {
         private static T Trigger<T>(string name, Vector3 at, Vector3 size) where T : TriggerInteractable
         {
-            GameObject go = LepLevel.Inactive(name);
+            GameObject go = Inactive(name);
             go.transform.position = at;
             go.transform.localScale = size;
             go.AddComponent<BoxCollider>().isTrigger = true;
@@ -59,7 +59,7 @@ namespace Game.Tests
             Assert.True(level.Actor.velocity.y > 0f);
 
             // Attack with something to interact with: it accepts, so both sides fire.
-            GameObject sign = LepLevel.Inactive("Sign");
+            GameObject sign = Inactive("Sign");
             sign.transform.position = new Vector3(0, 1, 5);
             Interactable readable = sign.AddComponent<Interactable>();
             sign.SetActive(true);

@@ -85,7 +85,7 @@ namespace Game.Tests
             AudioSource voice = lep.AddComponent<AudioSource>();
             lep.AddComponent<DW_CharacterRipples_Faucet>();
             level.Interaction = lep.AddComponent<LepInteraction>();
-            Set(level.Interaction, "audSource", voice);
+            SetField(level.Interaction, "audSource", voice);
             level.States = lep.AddComponent<LepStateMachine>();
             level.Health = lep.AddComponent<LepHealthController>();
             level.Machine = lep.AddComponent<CharacterMachine_Lep>();
@@ -115,7 +115,7 @@ namespace Game.Tests
             boomerangHat.SetActive(false);
             GameObject mesh = Child("Mesh", art);
             mesh.AddComponent<MeshRenderer>();
-            Set(level.Health, "machine", level.Machine);
+            SetField(level.Health, "machine", level.Machine);
             level.Health.hatStates = new[]
             {
                 new LepHealthController.Hat { name = "Normal", hatReference = hat },
@@ -126,9 +126,9 @@ namespace Game.Tests
 
             var machine = level.Machine;
             machine.CameraTracker = new GameObject("CameraTracker").transform;
-            Set(machine, "CameraLookTracker", new GameObject("CameraLookTracker").transform);
-            Set(machine, "lipSync", lep.AddComponent<LipSync>());
-            Set(machine, "strikeLayers", (LayerMask)~0);
+            SetField(machine, "CameraLookTracker", new GameObject("CameraLookTracker").transform);
+            SetField(machine, "lipSync", lep.AddComponent<LipSync>());
+            SetField(machine, "strikeLayers", (LayerMask)~0);
             machine.animControl = dispatcher;
             machine.animEvents = level.Events;
             ParticleSystem fx = Particles("Effects", lep);
@@ -208,33 +208,17 @@ namespace Game.Tests
             return t;
         }
 
-        public static GameObject Inactive(string name)
-        {
-            GameObject go = new GameObject(name);
-            go.SetActive(false);
-            return go;
-        }
-
-        public static GameObject Child(string name, GameObject parent)
-        {
-            GameObject go = new GameObject(name);
-            go.transform.SetParent(parent.transform, false);
-            return go;
-        }
-
         private static ParticleSystem Particles(string name, GameObject parent)
         {
             return Child(name, parent).AddComponent<ParticleSystem>();
         }
 
-        public static void Set(object target, string name, object value)
+        /// <summary>Puts Lep somewhere, still, and runs frames.</summary>
+        public void Put(Vector3 at, int frames = 2)
         {
-            for (System.Type t = target.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
-                if (f != null) { f.SetValue(target, value); return; }
-            }
-            throw new System.MissingFieldException(target.GetType().Name, name);
+            Actor.ForcePosition(at);
+            Actor.velocity = Vector3.zero;
+            EngineHost.RunFrames(frames);
         }
 
         public static void Key(Key key, bool down)

@@ -94,7 +94,7 @@ namespace Game.Tests
 
             // A spin on the ground strikes what has health within reach, and tells the level.
             level = Fresh(new Vector3(0, 1.02f, 0));
-            GameObject enemy = LepLevel.Inactive("Enemy");
+            GameObject enemy = Inactive("Enemy");
             enemy.transform.position = new Vector3(1.2f, 1f, 0);
             enemy.AddComponent<SphereCollider>();
             HealthBase enemyHealth = enemy.AddComponent<HealthBase>();

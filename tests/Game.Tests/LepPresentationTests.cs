@@ -52,7 +52,7 @@ namespace Game.Tests
         public void With_the_boomerang_hat_a_spin_throws_it_it_strikes_and_comes_back()
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
-            GameObject target = LepLevel.Inactive("Enemy");
+            GameObject target = Inactive("Enemy");
             target.transform.position = new Vector3(0, 1.5f, 3);
             target.AddComponent<SphereCollider>();
             HealthBase targetHealth = target.AddComponent<HealthBase>();

@@ -79,7 +79,7 @@ namespace Game.Tests
             // A bar above him: jumping into it from below hangs him under it; Jump lets go.
             EngineHost.Reset();
             level = LepLevel.Build(new Vector3(0, 1.02f, 0));
-            GameObject bar = LepLevel.Inactive("Bar");
+            GameObject bar = Inactive("Bar");
             bar.transform.position = new Vector3(0, 4, 0);
             bar.AddComponent<SphereCollider>().isTrigger = true;
             var hangbar = bar.AddComponent<HangbarInteractable>();

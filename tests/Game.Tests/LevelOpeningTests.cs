@@ -2,6 +2,7 @@ using Altara.Persistence;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.SceneManagement;
+using UnityEngine.Events;
 using Xunit;
 
 namespace Game.Tests
@@ -15,7 +16,7 @@ namespace Game.Tests
         public void The_opening_plays_the_timeline_and_the_poof_then_frees_Lep_and_an_area_shows_its_title_and_music()
         {
             ProgressLevel p = ProgressLevel.Build(OneCheckpoint);
-            GameObject pot = LepLevel.Inactive("Pot");
+            GameObject pot = Inactive("Pot");
             BeginLevelController begin = pot.AddComponent<BeginLevelController>();
             begin.areaTitle = "Clover Meadow";
             begin.levelStartDirector = pot.AddComponent<PlayableDirector>();
@@ -25,9 +26,9 @@ namespace Game.Tests
             begin.poofSoundSource.clip = EngineHost.CreateAudioClip("Poof", 1);
             begin.poofParticleSystem = pot.AddComponent<ParticleSystem>();
             int cutscenes = 0, poofs = 0;
-            ProgressLevel.GetEvent(begin, "cutsceneStart").AddListener(() => cutscenes++);
-            ProgressLevel.GetEvent(begin, "OnPoof").AddListener(() => poofs++);
-            EngineHost.AddPersistentListener(ProgressLevel.GetEvent(begin, "PostPoof"), pot.AddComponent<LepEventControl>().UnlockLep);
+            GetField<UnityEvent>(begin, "cutsceneStart").AddListener(() => cutscenes++);
+            GetField<UnityEvent>(begin, "OnPoof").AddListener(() => poofs++);
+            EngineHost.AddPersistentListener(GetField<UnityEvent>(begin, "PostPoof"), pot.AddComponent<LepEventControl>().UnlockLep);
             pot.SetActive(true);
 
             EngineHost.RunFrame();
@@ -50,7 +51,7 @@ namespace Game.Tests
             Assert.False(p.Game.areaTextObject.activeSelf);
 
             // Walking into the cave: its title and the secondary music.
-            GameObject cave = LepLevel.Inactive("Cave");
+            GameObject cave = Inactive("Cave");
             AreaController area = cave.AddComponent<AreaController>();
             area.showTitleOnEnable = true;
             area.areaTitle = "Echo Cave";

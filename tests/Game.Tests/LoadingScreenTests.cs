@@ -82,7 +82,7 @@ namespace Game.Tests
         {
             var loader = Add<LoadLevelController>("Loader");
             loader.levelText = Add<Text>("Level", loader.transform);
-            loader.cloverLayout = Inactive("Layout", loader.transform).transform;
+            loader.cloverLayout = Child("Layout", loader.gameObject).transform;
             loader.cloverIconPrefab = icon;
             loader.gameObject.SetActive(true);
             return loader;

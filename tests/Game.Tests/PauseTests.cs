@@ -1,6 +1,7 @@
 using InControl;
 using NordeLix;
 using UnityEngine;
+using UnityEngine.Events;
 using Xunit;
 
 namespace Game.Tests
@@ -8,18 +9,12 @@ namespace Game.Tests
     /// <summary>Job 10: the pause menu and the game's time scale.</summary>
     public class PauseTests : PersistenceTest
     {
-        public override void Dispose()
-        {
-            GlobalController.timeScale = 1; // the game's clock is static
-            base.Dispose();
-        }
-
         [Fact]
         public void The_pause_button_stops_both_clocks_and_Lep_and_a_second_press_resumes()
         {
             ProgressLevel p = ProgressLevel.Build(new[] { new Vector3(-10, 0, 0) });
-            GameObject listener = LepLevel.Inactive("Pause Listener");
-            EngineHost.AddPersistentListener(ProgressLevel.GetEvent(listener.AddComponent<GlobalInput_PauseListener>(), "OnPause"), p.Pause.TogglePaused);
+            GameObject listener = Inactive("Pause Listener");
+            EngineHost.AddPersistentListener(GetField<UnityEvent>(listener.AddComponent<GlobalInput_PauseListener>(), "OnPause"), p.Pause.TogglePaused);
             listener.SetActive(true);
 
             LepLevel.Press(Key.Escape);

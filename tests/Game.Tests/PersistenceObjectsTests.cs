@@ -70,7 +70,7 @@ namespace Game.Tests
             {
                 var door = Inactive("Door");
                 door.AddComponent<PersistentId>();
-                var panel = Inactive("Panel", Inactive("Hinge", door.transform).transform);
+                var panel = Child("Panel", Child("Hinge", door));
                 panel.AddComponent<PersistentChildTransform>();
                 IdCache((door, "door"));
                 door.SetActive(true);

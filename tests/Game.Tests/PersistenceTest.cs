@@ -46,24 +46,6 @@ namespace Game.Tests
             ResetGame();
         }
 
-        /// <summary>
-        /// An object as a scene file holds it before it wakes: add components and set fields, then
-        /// SetActive(true) runs Awake and OnEnable.
-        /// </summary>
-        protected static GameObject Inactive(string name, Transform parent = null)
-        {
-            var go = new GameObject(name);
-            if (parent != null)
-            {
-                go.transform.SetParent(parent, false);
-            }
-            else
-            {
-                go.SetActive(false);
-            }
-            return go;
-        }
-
         /// <summary>The scene's PersistentIdCache with the ids its serialized list holds.</summary>
         protected static PersistentIdCache IdCache(params (GameObject go, string id)[] ids)
         {

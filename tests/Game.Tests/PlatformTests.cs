@@ -63,7 +63,7 @@ namespace Game.Tests
             block.AddComponent<MovingObjectBase>();
             block.GetComponent<Rigidbody>().isKinematic = true;
             int[] arrived = Count(follow, "onArrivedAtPoint");
-            GameObject lid = LepLevel.Child("Lid", block);
+            GameObject lid = Child("Lid", block);
             lid.transform.position = new Vector3(10, 2, 0);
             Set(lid.AddComponent<FixedConstraint>(), "contraintParent", block.transform);
             GameObject rail = Thing("Rail", new Vector3(12, 1, 0), Vector3.one, null);
@@ -139,7 +139,7 @@ namespace Game.Tests
             GameObject go = Thing("Crumble", new Vector3(0, 3, 0), new Vector3(3, 0.5f, 3));
             var standOn = go.AddComponent<StandOnInteractable>();
             MeshRenderer look = go.AddComponent<MeshRenderer>();
-            look.sharedMaterial = NewMaterial();
+            look.sharedMaterial = EngineHost.CreateMaterial("Look");
             var shrink = Set(go.AddComponent<ShrinkingPlatBehaviour>(), "aud", go.AddComponent<AudioSource>(), "parts", go.AddComponent<ParticleSystem>(),
                 "renderer", look, "boxCollider", go.GetComponent<BoxCollider>(), "interactable", standOn, "triggeredEmissionColor", new Color(1, 0, 0),
                 "baseColor", Color.white, "shrinkDelay", 0.5f, "shrinkTime", 0.5f, "respawnDelay", 1f, "respawnTime", 0.5f);
@@ -148,14 +148,14 @@ namespace Game.Tests
             LepLevel level = LepLevel.Build(new Vector3(0, 4.5f, 0));
             Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded));
             Assert.False(standOn.interactableEnabled);
-            Assert.Equal(new Color(1, 0, 0), Colour(look.material, "_BaseColor"));
+            Assert.Equal(new Color(1, 0, 0), EngineHost.GetMaterialColor(look.material, "_BaseColor"));
 
             EngineHost.RunSeconds(0.7f);
             Assert.True(go.transform.localScale.x < 3f && go.transform.localScale.x > 0f);
             Assert.True(LepLevel.RunUntil(() => go.transform.localScale == Vector3.zero, 30));
             Assert.False(go.GetComponent<BoxCollider>().enabled);
             Assert.True(go.GetComponent<ParticleSystem>().isPlaying);
-            Assert.Equal(Color.white, Colour(look.material, "_BaseColor"));
+            Assert.Equal(Color.white, EngineHost.GetMaterialColor(look.material, "_BaseColor"));
             EngineHost.RunSeconds(0.9f);
             Assert.True(level.Actor.IsGrounded && level.Lep.transform.position.y < 1.1f);
             Assert.False(go.GetComponent<BoxCollider>().enabled || standOn.interactableEnabled);
@@ -176,9 +176,9 @@ namespace Game.Tests
         [Fact]
         public void A_tilting_platform_leans_toward_Lep_up_to_its_limit_drives_its_listeners_and_levels_when_left()
         {
-            GameObject lamp = LepLevel.Inactive("Lamp");
+            GameObject lamp = Inactive("Lamp");
             var bulb = lamp.AddComponent<MeshRenderer>();
-            bulb.sharedMaterial = NewMaterial();
+            bulb.sharedMaterial = EngineHost.CreateMaterial("Bulb");
             var glow = Set(lamp.AddComponent<TiltListener_EmissionController>(), "tiltEmissionMats", new[]
                 { new TiltListener_EmissionController.TiltEmissionMaterial { rend = bulb, minEmission = Color.black, maxEmission = Color.white } });
             lamp.SetActive(true);
@@ -186,7 +186,7 @@ namespace Game.Tests
             Set(tilt, "tiltListeners", new List<TiltListener> { glow });
             tilt.gameObject.SetActive(true);
             // A cart on a track whose speed the tilt sets.
-            GameObject cartObject = LepLevel.Inactive("Cart");
+            GameObject cartObject = Inactive("Cart");
             var cart = Set(cartObject.AddComponent<Cinemachine.DollyCart_Extended>(), "tiltListener", tilt);
             cart.m_Path = Path(Vector3.zero, new Vector3(0, 0, 50));
             cart.m_UpdateMethod = Cinemachine.CinemachineDollyCart.UpdateMethod.LateUpdate;
@@ -202,12 +202,12 @@ namespace Game.Tests
             Assert.Equal(20f, tilt.currentTilt, 3);
             Assert.True(cart.m_Position > 1f);
             Assert.True(level.Actor.IsGrounded);
-            Assert.Equal(Color.white, Colour(bulb.material, "_EmissionColor"));
+            Assert.Equal(Color.white, EngineHost.GetMaterialColor(bulb.material, "_EmissionColor"));
 
-            Put(level, new Vector3(10, 1.02f, 0), 150);
+            level.Put(new Vector3(10, 1.02f, 0), 150);
             Assert.Equal(0f, tilt.currentTilt, 2);
             Assert.True(Quaternion.Angle(Quaternion.identity, tilt.transform.rotation) < 0.1f);
-            Assert.Equal(Color.black, Colour(bulb.material, "_EmissionColor"));
+            Assert.Equal(Color.black, EngineHost.GetMaterialColor(bulb.material, "_EmissionColor"));
         }
 
         [Fact]
@@ -225,7 +225,7 @@ namespace Game.Tests
             Assert.Equal(2, on[0]);
             Assert.Equal(0f, tilt.currentTilt, 3);
 
-            Put(level, new Vector3(-10, 1.02f, 0), 25);
+            level.Put(new Vector3(-10, 1.02f, 0), 25);
             Assert.Equal(1, off[0]);
             Assert.True(tilt.currentTilt < -1f);
         }

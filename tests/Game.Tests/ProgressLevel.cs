@@ -44,7 +44,7 @@ namespace Game.Tests
             SceneManager.LoadScene(Scene);
             scenery?.Invoke();
             var p = new ProgressLevel();
-            GameObject settingsObject = LepLevel.Inactive("GameSettings");
+            GameObject settingsObject = Inactive("GameSettings");
             GameSettings settings = settingsObject.AddComponent<GameSettings>();
             settings.hubScene = "Hub";
             settings.mainMenuScene = "Menu";
@@ -63,46 +63,46 @@ namespace Game.Tests
             p.Level.Machine.Voice_deathSound.clip = EngineHost.CreateAudioClip("Ow", 1);
             p.Level.Machine.animControl.teleportParticles.gameObject.AddComponent<AudioSource>();
 
-            GameObject music = LepLevel.Inactive("Music");
+            GameObject music = Inactive("Music");
             music.transform.SetParent(root.transform);
             p.MusicSource = music.AddComponent<AudioSource>();
             p.Music = music.AddComponent<MusicController>();
             p.MainMusic = EngineHost.CreateAudioClip("Main", 60);
             p.SecondaryMusic = EngineHost.CreateAudioClip("Cave", 60);
             p.TimerMusic = EngineHost.CreateAudioClip("Hurry", 60);
-            LepLevel.Set(p.Music, "mainStageMusic", p.MainMusic);
-            LepLevel.Set(p.Music, "secondaryStageMusic", p.SecondaryMusic);
-            LepLevel.Set(p.Music, "timerMusic", p.TimerMusic);
+            SetField(p.Music, "mainStageMusic", p.MainMusic);
+            SetField(p.Music, "secondaryStageMusic", p.SecondaryMusic);
+            SetField(p.Music, "timerMusic", p.TimerMusic);
 
             // The HUD canvas: mask, titles, timer, pause menu, level complete panel.
-            GameObject hud = LepLevel.Inactive("HUD");
+            GameObject hud = Inactive("HUD");
             p.Pause = hud.AddComponent<PauseMenu>();
-            p.Pause.pauseMenuObject = LepLevel.Child("PausePanel", hud);
+            p.Pause.pauseMenuObject = Child("PausePanel", hud);
             p.Mask = hud.AddComponent<MaskFade_Controller>();
-            p.MaskImage = LepLevel.Child("Mask", hud).AddComponent<Image>();
-            LepLevel.Set(p.Mask, "maskImage", p.MaskImage);
-            LepLevel.Set(p.Mask, "maskMaterial", EngineHost.CreateMaterial("Mask"));
+            p.MaskImage = Child("Mask", hud).AddComponent<Image>();
+            SetField(p.Mask, "maskImage", p.MaskImage);
+            SetField(p.Mask, "maskMaterial", EngineHost.CreateMaterial("Mask"));
             GameController game = p.Game;
-            LepLevel.Set(game, "maskFadeController", p.Mask);
-            game.areaTextObject = LepLevel.Child("AreaTitle", hud);
+            SetField(game, "maskFadeController", p.Mask);
+            game.areaTextObject = Child("AreaTitle", hud);
             game.areaText = game.areaTextObject.AddComponent<Text>();
             game.areaTextAnimator = game.areaTextObject.AddComponent<Animator>();
-            game.checkpointTextObject = LepLevel.Child("CheckpointTitle", hud);
+            game.checkpointTextObject = Child("CheckpointTitle", hud);
             game.checkpointText = game.checkpointTextObject.AddComponent<Text>();
             game.checkpointTextAnimator = game.checkpointTextObject.AddComponent<Animator>();
-            game.levelCompletePanel = LepLevel.Child("LevelComplete", hud);
+            game.levelCompletePanel = Child("LevelComplete", hud);
             game.levelCompletePanel.SetActive(false);
-            GameObject timer = LepLevel.Child("Timer", hud);
-            LepLevel.Set(game, "timerText", timer.AddComponent<TextMeshProUGUI>());
+            GameObject timer = Child("Timer", hud);
+            SetField(game, "timerText", timer.AddComponent<TextMeshProUGUI>());
             timer.SetActive(false);
-            LepLevel.Set(game, "risingHits", new[] { EngineHost.CreateAudioClip("Hit0", 0.5f), EngineHost.CreateAudioClip("Hit1", 0.5f) });
+            SetField(game, "risingHits", new[] { EngineHost.CreateAudioClip("Hit0", 0.5f), EngineHost.CreateAudioClip("Hit1", 0.5f) });
             // The heart row: the container's frame image, then one heart per health point.
             game.heartContainer.gameObject.AddComponent<Image>();
             game.fullHeartSprite = new Sprite { name = "Full" };
             game.emptyHeartSprite = new Sprite { name = "Empty" };
             for (int i = 0; i < 3; i++)
             {
-                GameObject heart = LepLevel.Child("Heart", game.heartContainer.gameObject);
+                GameObject heart = Child("Heart", game.heartContainer.gameObject);
                 heart.AddComponent<Image>().sprite = game.fullHeartSprite;
                 heart.AddComponent<Animator>();
             }
@@ -111,77 +111,77 @@ namespace Game.Tests
             game.finishedLevelJingle = EngineHost.CreateAudioClip("Jingle", 3);
 
             // The collectable counters and clover icons.
-            GameObject counters = LepLevel.Inactive("Collectables");
+            GameObject counters = Inactive("Collectables");
             counters.transform.SetParent(root.transform);
             counters.AddComponent<AudioSource>();
             CollectableController c = counters.AddComponent<CollectableController>();
             p.Collectables = c;
-            LepLevel.Set(c, "coinImageAnimator", counters.AddComponent<Animator>());
-            LepLevel.Set(c, "coinsText", LepLevel.Child("Coins", hud).AddComponent<TextMeshProUGUI>());
-            LepLevel.Set(c, "gemsText", LepLevel.Child("Gems", hud).AddComponent<TextMeshProUGUI>());
-            LepLevel.Set(c, "livesText", LepLevel.Child("Lives", hud).AddComponent<TextMeshProUGUI>());
-            c.UI_CoinsAnimator = c.UI_GemsAnimator = c.UI_LivesAnimator = LepLevel.Child("Counters", hud).AddComponent<Animator>();
-            c.cloverPanel = LepLevel.Child("CloverPanel", hud);
+            SetField(c, "coinImageAnimator", counters.AddComponent<Animator>());
+            SetField(c, "coinsText", Child("Coins", hud).AddComponent<TextMeshProUGUI>());
+            SetField(c, "gemsText", Child("Gems", hud).AddComponent<TextMeshProUGUI>());
+            SetField(c, "livesText", Child("Lives", hud).AddComponent<TextMeshProUGUI>());
+            c.UI_CoinsAnimator = c.UI_GemsAnimator = c.UI_LivesAnimator = Child("Counters", hud).AddComponent<Animator>();
+            c.cloverPanel = Child("CloverPanel", hud);
             c.cloverPanel.SetActive(false);
             c.cloverNameText = c.cloverPanel.AddComponent<Text>();
             c.cloverAnimator = c.cloverPanel.AddComponent<Animator>();
-            c.cloverIconParent = LepLevel.Child("CloverIcons", hud).transform;
+            c.cloverIconParent = Child("CloverIcons", hud).transform;
             c.cloverIconPrefab = EngineHost.CreatePrefab("CloverIcon");
             c.cloverIconPrefab.AddComponent<Image>();
             c.coinSound = c.gemSound = c.gotCloverSound = c.lifeSound = EngineHost.CreateAudioClip("Ding", 0.2f);
-            GameObject cloverCamera = LepLevel.Child("CloverCamera", counters);
-            LepLevel.Set(c, "CloverCamera", cloverCamera.AddComponent<CinemachineVirtualCamera>());
+            GameObject cloverCamera = Child("CloverCamera", counters);
+            SetField(c, "CloverCamera", cloverCamera.AddComponent<CinemachineVirtualCamera>());
             cloverCamera.GetComponent<CinemachineVirtualCamera>().enabled = false;
 
             // The checkpoints, each a trigger volume wired to its Trigger, and the warp menu.
-            GameObject menuObject = LepLevel.Inactive("CheckpointMenu");
+            GameObject menuObject = Inactive("CheckpointMenu");
             menuObject.AddComponent<EventSystem>();
             p.Ui = menuObject.AddComponent<UI_Controller>();
             var uiInput = menuObject.AddComponent<UI_Input_UnityLegacy>();
-            LepLevel.Set(uiInput, "controller", p.Ui);
+            SetField(uiInput, "controller", p.Ui);
             p.Ui.Input = uiInput;
             p.Menu = menuObject.AddComponent<CheckpointMenuController>();
-            GameObject button = LepLevel.Child("WarpButton", menuObject);
+            GameObject button = Child("WarpButton", menuObject);
             var selectable = button.AddComponent<UI_Selectable>();
             p.Menu.button = new CheckpointMenuController.CheckpointButton { obj = button, selectable = selectable, text = button.AddComponent<TextMeshProUGUI>() };
             button.SetActive(false);
-            EngineHost.AddPersistentListener(GetEvent(selectable, "OnConfirm"), p.Menu.SelectCheckpoint);
-            LepLevel.Set(p.Menu, "pauseMenu", p.Pause);
-            LepLevel.Set(p.Menu, "uiController", p.Ui);
+            EngineHost.AddPersistentListener(GetField<UnityEngine.Events.UnityEvent>(selectable, "OnConfirm"), p.Menu.SelectCheckpoint);
+            SetField(p.Menu, "pauseMenu", p.Pause);
+            SetField(p.Menu, "uiController", p.Ui);
             game.checkpointMenuController = p.Menu;
 
-            GameObject pointsObject = LepLevel.Inactive("Checkpoints");
+            GameObject pointsObject = Inactive("Checkpoints");
             p.Checkpoints = pointsObject.AddComponent<CheckPointController>();
-            LepLevel.Set(p.Menu, "controller", p.Checkpoints);
-            LepLevel.Set(p.Checkpoints, "menu", p.Menu);
+            SetField(p.Menu, "controller", p.Checkpoints);
+            SetField(p.Checkpoints, "menu", p.Menu);
             for (int i = 0; i < checkpoints.Length; i++)
             {
-                GameObject point = LepLevel.Inactive("Checkpoint " + i);
+                GameObject point = Inactive("Checkpoint " + i);
                 point.transform.position = checkpoints[i] + new Vector3(0, 1, 0);
                 point.transform.localScale = new Vector3(1, 2, 1);
                 point.AddComponent<BoxCollider>().isTrigger = true;
                 CheckPoint checkPoint = point.AddComponent<CheckPoint>();
-                LepLevel.Set(checkPoint, "checkpointName", "Flag " + i);
-                LepLevel.Set(checkPoint, "spawnOffset", new Vector3(0, 0.02f, 0));
+                SetField(checkPoint, "checkpointName", "Flag " + i);
+                SetField(checkPoint, "spawnOffset", new Vector3(0, 0.02f, 0));
                 var volume = point.AddComponent<TriggerInteractable>();
                 volume.requiredTag = "Player";
                 EngineHost.AddPersistentListener(volume.OnInteract, checkPoint.Trigger);
                 p.Points.Add(checkPoint);
             }
-            LepLevel.Set(p.Checkpoints, "sceneCheckpoints", new List<CheckPoint>(p.Points));
-            LepLevel.Set(p.Checkpoints, "currentCheckpoint", p.Points[0]);
+            SetField(p.Checkpoints, "sceneCheckpoints", new List<CheckPoint>(p.Points));
+            SetField(p.Checkpoints, "currentCheckpoint", p.Points[0]);
 
-            GameObject loader = LepLevel.Inactive("LevelLoader");
-            LepLevel.Set(game, "inGamelevelLoad", loader.AddComponent<InGameLevelLoad>());
+            GameObject loader = Inactive("LevelLoader");
+            SetField(game, "inGamelevelLoad", loader.AddComponent<InGameLevelLoad>());
             p.Events = loader.AddComponent<GlobalGameController_EventsHelper>();
             foreach (CheckPoint point in p.Points)
             {
                 // Back from the dark after a respawn.
-                EngineHost.AddPersistentListener(GetEvent(point, "OnSpawned"), p.Events.RemoveCloverFade);
+                EngineHost.AddPersistentListener(GetField<UnityEngine.Events.UnityEvent>(point, "OnSpawned"), p.Events.RemoveCloverFade);
             }
 
             // The save is loaded as the level starts; its Loaded event reloads the checkpoints.
-            GameObject persistence = LepLevel.Inactive("Persistence");
+            GameObject persistence = Inactive("Persistence");
             persistence.AddComponent<PersistenceManager>();
             var persistenceEvents = persistence.AddComponent<Persistence_UnityEvents>();
             EngineHost.AddPersistentListener(persistenceEvents.Loaded, p.Checkpoints.Load);
@@ -204,7 +204,7 @@ namespace Game.Tests
         /// </summary>
         public static CollectableInteractable Pickup(CollectableController.CollectableType type, Vector3 position, int cloverNumber = 0, bool quick = false, bool reusable = false)
         {
-            GameObject go = LepLevel.Inactive(type.ToString());
+            GameObject go = Inactive(type.ToString());
             go.transform.position = position;
             go.AddComponent<BoxCollider>().isTrigger = true;
             CollectableInteractable pickup = go.AddComponent<CollectableInteractable>();
@@ -212,7 +212,7 @@ namespace Game.Tests
             pickup.requiredTag = "Player";
             pickup.cloverNumberLevel = cloverNumber;
             pickup.cloverName = "Clover " + cloverNumber;
-            LepLevel.Set(pickup, "quickClover", quick);
+            SetField(pickup, "quickClover", quick);
             EngineHost.AddPersistentListener(pickup.OnInteract, reusable ? () => go.SetActive(false) : pickup.Destroy);
             go.SetActive(true);
             return pickup;
@@ -232,21 +232,9 @@ namespace Game.Tests
         /// <summary>Lep put down at a point, standing still.</summary>
         public void MoveLep(Vector3 position)
         {
-            Level.Actor.ForcePosition(position + new Vector3(0, 1.02f, 0));
-            Level.Actor.velocity = Vector3.zero;
-            EngineHost.RunFrames(2);
+            Level.Put(position + new Vector3(0, 1.02f, 0));
         }
 
-        public bool LepLocked => (bool)typeof(CharacterMachine_Lep).GetField("lockMovement", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Level.Machine);
-
-        public static UnityEngine.Events.UnityEvent GetEvent(object target, string name)
-        {
-            for (System.Type t = target.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
-                if (f != null) return (UnityEngine.Events.UnityEvent)f.GetValue(target);
-            }
-            throw new System.MissingFieldException(target.GetType().Name, name);
-        }
+        public bool LepLocked => GetField<bool>(Level.Machine, "lockMovement");
     }
 }

@@ -40,7 +40,7 @@ namespace Game.Tests
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
             CanonSplineInteractable cannon = Cannon(new Vector3(5, 1, 0), new Vector3(5, 11, 10));
             int[] launched = Count(cannon.OnPlayerLaunched), released = Count(cannon.OnPlayerReleased);
-            Put(level, new Vector3(5, 1.02f, 0), 10);
+            level.Put(new Vector3(5, 1.02f, 0), 10);
             Assert.Equal(cannon.splineCart, level.Lep.transform.parent);
             Assert.False(level.Actor.enabled);
             Assert.Equal(new Vector3(5, 1, 0), level.Lep.transform.position);
@@ -64,7 +64,7 @@ namespace Game.Tests
             unlock.playable = second.splinePlayable;
             unlock.resetTimeline = true;
             released = Count(second.OnPlayerReleased);
-            Put(level, new Vector3(-5, 1.02f, 0), 3);
+            level.Put(new Vector3(-5, 1.02f, 0), 3);
             LepLevel.Press(Key.Space);
             EngineHost.RunSeconds(0.5f);
             unlock.unlockPlayer = true;
@@ -87,10 +87,10 @@ namespace Game.Tests
             dolly.m_Path = Path(new Vector3(0, 1, 4), new Vector3(0, 1, 24));
             dolly.m_Speed = 5;
             dolly.enabled = false;
-            GameObject body = LepLevel.Child("Body", rig);
+            GameObject body = Child("Body", rig);
             var cart = Set(body.AddComponent<MinecartController>(), "jumpSpeed", 8f, "gravity", -30f);
             cart.enabled = false;
-            Transform seat = LepLevel.Child("Seat", body).transform;
+            Transform seat = Child("Seat", body).transform;
             var ride = Set(rig.AddComponent<TriggerRidable>(), "rideParent", seat);
             ride.triggerPolicy = TriggerInteractable.TriggerPolicyType.HasInteraction;
             EngineHost.AddPersistentListener(ride.OnInteract, () => dolly.enabled = cart.enabled = true);
@@ -98,7 +98,7 @@ namespace Game.Tests
             int[] landed = Count(cart, "OnMinecartLand"), ended = Count(cart, "OnMinecartEnd");
             rig.SetActive(true);
 
-            Put(level, new Vector3(0, 1.02f, 4), 3);
+            level.Put(new Vector3(0, 1.02f, 4), 3);
             Assert.Equal(seat, level.Lep.transform.parent);
             Assert.Equal(1, started[0]);
             EngineHost.RunSeconds(1f);
@@ -129,9 +129,9 @@ namespace Game.Tests
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
             new GameObject("PauseMenu").AddComponent<PauseMenu>();
-            GameObject mask = LepLevel.Inactive("Mask");
+            GameObject mask = Inactive("Mask");
             SetField(level.Game, "maskFadeController", Set(mask.AddComponent<MaskFade_Controller>(),
-                "maskImage", mask.AddComponent<UnityEngine.UI.Image>(), "maskMaterial", NewMaterial()));
+                "maskImage", mask.AddComponent<UnityEngine.UI.Image>(), "maskMaterial", EngineHost.CreateMaterial("Mask")));
             mask.SetActive(true);
             return level;
         }
@@ -190,7 +190,7 @@ namespace Game.Tests
             entry.exitTeleport = exit;
             int[] ended = Count(entry.myTriggerInteractable.OnEndInteract), exitUsed = Count(exit.myTriggerInteractable.OnInteract);
 
-            Put(level, new Vector3(4, 1.02f, 0), 12);
+            level.Put(new Vector3(4, 1.02f, 0), 12);
             Assert.False(level.Lep.activeSelf);
             Assert.False(entry.myTriggerInteractable.interactableEnabled || exit.myTriggerInteractable.interactableEnabled);
             Assert.True(LepLevel.RunUntil(() => level.Lep.activeSelf, 150));
@@ -212,7 +212,7 @@ namespace Game.Tests
             LepLevel.Box("Floor", new Vector3(0, -0.5f, 0), new Vector3(40, 1, 40));
             GameObject go = Thing("Teleporter", new Vector3(0, 1, 0), new Vector3(2, 2, 2), true);
             var teleporter = go.AddComponent<Teleporter>();
-            teleporter.enabledPart = LepLevel.Inactive("Glow");
+            teleporter.enabledPart = Inactive("Glow");
             int[] fired = Count(teleporter.OnTeleport);
             go.SetActive(true);
             GameObject walker = Thing("Walker", new Vector3(0, 1.02f, 0), Vector3.one, null);
@@ -236,9 +236,9 @@ namespace Game.Tests
         {
             GameObject rail = new GameObject("Rail");
             var spline = rail.AddComponent<CurvySpline>();
-            LepLevel.Child("P0", rail);
-            LepLevel.Child("P1", rail).transform.position = new Vector3(10, 0, 0);
-            GameObject leadObject = LepLevel.Inactive("Lead"), tailObject = LepLevel.Inactive("Tail");
+            Child("P0", rail);
+            Child("P1", rail).transform.position = new Vector3(10, 0, 0);
+            GameObject leadObject = Inactive("Lead"), tailObject = Inactive("Tail");
             var lead = leadObject.AddComponent<SplineController>();
             lead.Spline = spline;
             lead.PositionMode = CurvyPositionMode.WorldUnits;
@@ -258,7 +258,7 @@ namespace Game.Tests
             var cart = new GameObject("Cart").AddComponent<CinemachineDollyCart>();
             cart.m_Path = Path(Vector3.zero, new Vector3(0, 0, 10));
             cart.m_Speed = 3;
-            GameObject gear = LepLevel.Inactive("Gear");
+            GameObject gear = Inactive("Gear");
             Set(gear.AddComponent<PathPositionActions>(), "cart", cart, "rotationAction", true, "localRotationPathPositionMultiplier", new Vector3(0, 10, 0));
             gear.SetActive(true);
             EngineHost.RunSeconds(1f);

@@ -13,9 +13,9 @@ namespace Game.Tests
         {
             var slot = Add<SaveFileViewController>(slotName);
             SetField(slot, "slotName", slotName);
-            savedPanel = Inactive("Saved", slot.transform);
+            savedPanel = Child("Saved", slot.gameObject);
             savedPanel.SetActive(false);
-            var newPanel = Inactive("New", slot.transform);
+            var newPanel = Child("New", slot.gameObject);
             SetField(slot, "newFilePanel", newPanel);
             SetField(slot, "savedFilePanel", savedPanel);
             SetField(slot, "cloverText", cloverText = Tmp("Clovers", slot.transform));

@@ -155,7 +155,7 @@ namespace Game.Tests
             Assert.True(LepLevel.RunUntil(() => level.Actor.IsGrounded));
             GameObject rig = Inactive("ListenerRig");
             var listener = rig.AddComponent<ListenerController>();
-            listener.listenerObject = LepLevel.Child("Ears", rig).transform;
+            listener.listenerObject = Child("Ears", rig).transform;
             listener.listenerRotationTrack = LepLevel.At("Look", Vector3.zero);
             listener.listenerRotationTrack.rotation = Quaternion.Euler(0, 45, 0);
             rig.SetActive(true);

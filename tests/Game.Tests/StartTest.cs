@@ -37,7 +37,6 @@ namespace Game.Tests
             UI_Controller.Instance = null;
             LoadingScreenCloverView.Instance = null;
             CinemachineCameraController.Instance = null;
-            NordeLix.GlobalController.timeScale = 1;
         }
 
         /// <summary>What the game has logged so far.</summary>
@@ -72,7 +71,7 @@ namespace Game.Tests
 
         protected static T Add<T>(string name, Transform parent = null) where T : Component
         {
-            return Inactive(name, parent).AddComponent<T>();
+            return (parent == null ? Inactive(name) : Child(name, parent.gameObject)).AddComponent<T>();
         }
 
         protected static TMP_Text Tmp(string name, Transform parent = null)
@@ -91,15 +90,6 @@ namespace Game.Tests
         protected static void Wire<T>(object target, string unityEvent, UnityAction<T> call)
         {
             EngineHost.AddPersistentListener(GetField<UnityEvent<T>>(target, unityEvent), call);
-        }
-
-        /// <summary>Holds the InControl key down for one frame, then lets it go.</summary>
-        protected static void Tap(InControl.Key key)
-        {
-            InControl.InControlHost.SetKey(key, true);
-            EngineHost.RunFrame();
-            InControl.InControlHost.SetKey(key, false);
-            EngineHost.RunFrame();
         }
     }
 }

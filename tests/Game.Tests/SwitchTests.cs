@@ -22,7 +22,7 @@ namespace Game.Tests
 
         private static void Pound(LepLevel level, Vector3 above)
         {
-            Put(level, above);
+            level.Put(above);
             LepLevel.Press(Key.LeftControl);
             level.Animator.Play("GroundPound");
             Assert.True(LepLevel.RunUntil(() => !level.Machine.groundPound, 120));
@@ -33,7 +33,7 @@ namespace Game.Tests
         {
             Button_PoundInteractable first = Button("First", new Vector3(0, 0.25f, 0), 3);
             Button_PoundInteractable second = Button("Second", new Vector3(6, 0.25f, 0), -1);
-            GameObject listenerObject = LepLevel.Inactive("Door");
+            GameObject listenerObject = Inactive("Door");
             AudioSource chime = listenerObject.AddComponent<AudioSource>();
             var listener = Set(listenerObject.AddComponent<ButtonListener>(), "buttons", new[] { first, second }, "audioSource", chime);
             int[] down = Count(listener, "OnButtonDown"), allDown = Count(listener, "OnAllButtonsDown"), finished = Count(second, "OnButtonFinished");
@@ -80,7 +80,7 @@ namespace Game.Tests
         [Fact]
         public void Switchers_switch_their_switches_one_by_one_and_toggles_fire_on_change_and_can_lock_on()
         {
-            GameObject go = LepLevel.Inactive("Panel");
+            GameObject go = Inactive("Panel");
             var switches = new List<SwitchBehaviourBase>();
             int[] on = new int[3], off = new int[3];
             for (int i = 0; i < 3; i++)
@@ -129,7 +129,7 @@ namespace Game.Tests
         public void An_action_button_interacts_every_frame_the_attack_button_is_held_while_enabled()
         {
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
-            GameObject go = LepLevel.Inactive("Crank");
+            GameObject go = Inactive("Crank");
             var crank = go.AddComponent<ActionButtonPressInteractable>();
             int[] turned = Count(crank.OnInteract);
             go.SetActive(true);

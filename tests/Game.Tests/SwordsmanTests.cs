@@ -18,10 +18,10 @@ namespace Game.Tests
             LepLevel.Box("Wall", new Vector3(8, 1.5f, 0), new Vector3(1, 3, 10));
 
             // The swordsman, as his prefab holds him.
-            GameObject go = LepLevel.Inactive("Swordsman");
+            GameObject go = Inactive("Swordsman");
             go.transform.position = new Vector3(0, 1.02f, 0);
             KinematicActor actor = go.AddComponent<KinematicActor>();
-            GameObject art = LepLevel.Child("Art", go);
+            GameObject art = Child("Art", go);
             actor.art = art.transform;
             Animator animator = art.AddComponent<Animator>();
             var dispatcher = go.AddComponent<SwordsmanAnimatorDispatcher>();

@@ -63,13 +63,6 @@ namespace Game.Tests
 
     public class MainSchedulerTests : EngineTest
     {
-        public MainSchedulerTests()
-        {
-            // The service and the chosen object service are static: a new scene starts them afresh.
-            MainSchedulerService.Inject(null);
-            SetStatic(typeof(Async).Assembly.GetType("Altara.Threading.Asynchronous.AOS"), "_instance", null);
-        }
-
         /// <summary>The scene's scheduler; 0 ms means no per-frame limit.</summary>
         private static void AddScheduler(int maxFrameTimeMS = 0)
         {

@@ -119,7 +119,7 @@ namespace Game.Tests
         public void Pickers_cycle_through_a_list_or_pick_one_of_theirs()
         {
             var list = Inactive("List").AddComponent<ObjectListBehaviour>();
-            Material red = NewMaterial("Red"), blue = NewMaterial("Blue");
+            Material red = EngineHost.CreateMaterial("Red"), blue = EngineHost.CreateMaterial("Blue");
             SetField(list, "objects", new List<Object> { red, blue });
             list.gameObject.SetActive(true);
             for (int i = 0; i < 3; i++)
@@ -143,14 +143,6 @@ namespace Game.Tests
 
             Assert.Contains(Log.Single(), new[] { "material:Red", "material:Blue" });
             Assert.Single(children, c => c.gameObject.activeSelf);
-        }
-
-        /// <summary>A material asset (the stand-in makes them only for renderers).</summary>
-        private static Material NewMaterial(string name)
-        {
-            var material = (Material)System.Activator.CreateInstance(typeof(Material), true);
-            material.name = name;
-            return material;
         }
     }
 }

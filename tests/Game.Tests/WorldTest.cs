@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Cinemachine;
 using UnityEngine;
 using UnityEngine.Events;
@@ -34,7 +33,7 @@ namespace Game.Tests
         /// <summary>An inactive object at a place and size, with a box collider (a trigger, or none).</summary>
         protected static GameObject Thing(string name, Vector3 at, Vector3 size, bool? trigger = false)
         {
-            GameObject go = LepLevel.Inactive(name);
+            GameObject go = Inactive(name);
             go.transform.position = at;
             go.transform.localScale = size;
             if (trigger != null)
@@ -64,24 +63,5 @@ namespace Game.Tests
             return path;
         }
 
-        /// <summary>Puts Lep somewhere, still.</summary>
-        internal static void Put(LepLevel level, Vector3 at, int frames = 2)
-        {
-            level.Actor.ForcePosition(at);
-            level.Actor.velocity = Vector3.zero;
-            EngineHost.RunFrames(frames);
-        }
-
-        /// <summary>A material asset, as a scene's renderer holds one.</summary>
-        protected static Material NewMaterial()
-        {
-            return (Material)System.Activator.CreateInstance(typeof(Material), true);
-        }
-
-        /// <summary>A colour the game set on a material (the shader's part).</summary>
-        protected static Color Colour(Material material, string name)
-        {
-            return GetField<Dictionary<string, Color>>(material, "colors")[name];
-        }
     }
 }
