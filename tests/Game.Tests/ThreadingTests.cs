@@ -45,18 +45,13 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void A_thrown_exception_is_kept_and_the_task_ends_faulted()
+        public void A_thrown_exception_is_kept_and_the_task_ends_faulted_and_a_null_action_is_rejected()
         {
             ITask task = AltaraTask.Run(() => throw new InvalidOperationException("boom"));
             WaitFor(task);
 
             Assert.True(task.IsFaulted);
             Assert.Equal("boom", task.Exception.Message);
-        }
-
-        [Fact]
-        public void A_null_action_is_rejected()
-        {
             Assert.Throws<ArgumentNullException>(() => new AltaraTask(null));
         }
     }
@@ -74,7 +69,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void Run_instantiate_and_destroy_are_done_during_frames()
+        public void Run_instantiate_and_destroy_are_done_during_frames_and_destroying_nothing_is_rejected()
         {
             AddScheduler();
             GameObject prefab = EngineHost.CreatePrefab("Coin");
@@ -97,6 +92,8 @@ namespace Game.Tests
             Assert.Equal(new Vector3(1, 2, 3), clone.Result.transform.position);
             Assert.Same(clone.Result, readied);
             Assert.True(doomed == null);
+            Assert.Throws<ArgumentNullException>(() => Async.Destroy<GameObject>(null));
+            Assert.Throws<ArgumentNullException>(() => Async.Destroy(doomed));
         }
 
         [Fact]
@@ -149,16 +146,6 @@ namespace Game.Tests
 
             Assert.True(clone.IsCompleted);
             Assert.Equal("Gem(Clone)", clone.Result.name);
-        }
-
-        [Fact]
-        public void Destroying_nothing_is_rejected()
-        {
-            GameObject gone = new GameObject();
-            UnityEngine.Object.Destroy(gone);
-            EngineHost.RunFrame();
-            Assert.Throws<ArgumentNullException>(() => Async.Destroy<GameObject>(null));
-            Assert.Throws<ArgumentNullException>(() => Async.Destroy(gone));
         }
     }
 
