@@ -106,31 +106,22 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>Unity's default box: a unit cube at the centre, so the transform's scale sizes it.</summary>
     public class BoxCollider : Collider
     {
-        /// <summary>Host control: the box center in local space.</summary>
-        internal Vector3 center = Vector3.zero;
-        /// <summary>Host control: the box size in local space.</summary>
-        internal Vector3 size = Vector3.one;
-
         internal override PhysicsShape WorldShape()
         {
-            Vector3 s = Vector3.Scale(Abs(transform.lossyScale), size);
-            return PhysicsShape.Box(transform.TransformPoint(center), transform.rotation, s * 0.5f);
+            return PhysicsShape.Box(transform.position, transform.rotation, Abs(transform.lossyScale) * 0.5f);
         }
     }
 
+    /// <summary>Unity's default sphere: radius 0.5 at the centre, scaled by the largest lossy-scale component.</summary>
     public class SphereCollider : Collider
     {
-        /// <summary>Host control: the sphere center in local space.</summary>
-        internal Vector3 center = Vector3.zero;
-        /// <summary>Host control: the radius before scaling (scaled by the largest lossy-scale component).</summary>
-        internal float radius = 0.5f;
-
         internal override PhysicsShape WorldShape()
         {
-            Vector3 c = transform.TransformPoint(center);
-            return PhysicsShape.Capsule(c, c, radius * MaxAbs(transform.lossyScale));
+            Vector3 c = transform.position;
+            return PhysicsShape.Capsule(c, c, 0.5f * MaxAbs(transform.lossyScale));
         }
     }
 
@@ -139,42 +130,27 @@ namespace UnityEngine
         float m_Radius = 0.5f;
         float m_Height = 2f;
 
-        /// <summary>Host control: the capsule center in local space.</summary>
-        internal Vector3 center = Vector3.zero;
-        /// <summary>Host control: the axis, 0 = X, 1 = Y, 2 = Z.</summary>
-        internal int direction = 1;
-
         public float radius { get { return m_Radius; } set { m_Radius = value; } }
         public float height { get { return m_Height; } set { m_Height = value; } }
 
+        /// <summary>Unity's default capsule: at the centre, along the local Y axis.</summary>
         internal override PhysicsShape WorldShape()
         {
             Vector3 scale = Abs(transform.lossyScale);
-            Vector3 localAxis;
-            float axisScale, radiusScale;
-            switch (direction)
-            {
-                case 0: localAxis = Vector3.right; axisScale = scale.x; radiusScale = Math.Max(scale.y, scale.z); break;
-                case 2: localAxis = Vector3.forward; axisScale = scale.z; radiusScale = Math.Max(scale.x, scale.y); break;
-                default: localAxis = Vector3.up; axisScale = scale.y; radiusScale = Math.Max(scale.x, scale.z); break;
-            }
-            float r = m_Radius * radiusScale;
-            float halfSegment = Math.Max(m_Height * axisScale * 0.5f - r, 0f);
-            Vector3 c = transform.TransformPoint(center);
-            Vector3 axis = (transform.rotation * localAxis).normalized;
+            float r = m_Radius * Math.Max(scale.x, scale.z);
+            float halfSegment = Math.Max(m_Height * scale.y * 0.5f - r, 0f);
+            Vector3 c = transform.position;
+            Vector3 axis = (transform.rotation * Vector3.up).normalized;
             return PhysicsShape.Capsule(c - axis * halfSegment, c + axis * halfSegment, r);
         }
     }
 
+    /// <summary>The mesh stands as a unit box at the centre (no mesh data here), sized by the transform's scale.</summary>
     public class MeshCollider : Collider
     {
-        /// <summary>Host control: the mesh's local bounds, which stand for its shape (default a unit box).</summary>
-        internal Bounds localBounds = new Bounds(Vector3.zero, Vector3.one);
-
         internal override PhysicsShape WorldShape()
         {
-            Vector3 s = Vector3.Scale(Abs(transform.lossyScale), localBounds.size);
-            return PhysicsShape.Box(transform.TransformPoint(localBounds.center), transform.rotation, s * 0.5f);
+            return PhysicsShape.Box(transform.position, transform.rotation, Abs(transform.lossyScale) * 0.5f);
         }
     }
 }
