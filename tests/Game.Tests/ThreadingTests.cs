@@ -152,6 +152,27 @@ namespace Game.Tests
     public class AsyncDataStructureTests
     {
         [Fact]
+        public void List_keeps_the_order_items_were_added_in_from_many_threads_until_cleared()
+        {
+            var list = new AsyncList<int>();
+            var threads = Enumerable.Range(0, 4).Select(t => new Thread(() =>
+            {
+                for (int i = 0; i < 500; i++) list.Add(t * 1000 + i);
+            })).ToList();
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+
+            var seen = new List<int>();
+            list.ForEach(seen.Add);
+            Assert.Equal(2000, seen.Distinct().Count());
+            Assert.All(Enumerable.Range(0, 4), t =>
+                Assert.Equal(Enumerable.Range(t * 1000, 500), seen.Where(v => v / 1000 == t)));
+
+            list.Clear();
+            list.ForEach(v => Assert.Fail("cleared"));
+        }
+
+        [Fact]
         public void Priority_queue_is_first_in_first_out_and_skips_removed_items()
         {
             var queue = new AsyncPriorityQueue<string, int>();
