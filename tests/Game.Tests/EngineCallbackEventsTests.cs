@@ -31,6 +31,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void Platform_editor_and_animation_event_callbacks_reach_their_events()
+        {
+            GameObject go = Inactive("Build");
+            var platform = go.AddComponent<Platform_UnityEvents>();
+            Wire(platform.Standalone, "standalone");
+            Wire(platform.Mac, "mac");
+            Wire(platform.Windows, "windows");
+            Wire(platform.Mobile, "mobile");
+            Wire(platform.DebugBuild, "debug");
+            var editor = go.AddComponent<EditorUnityEvents>();
+            Wire(editor, "IsEditor", "editor");
+            Wire(editor, "NotEditor", "not editor");
+            var clip = go.AddComponent<AnimatorEvents>();
+            string[] numbers = { "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten" };
+            foreach (string n in numbers) Wire(clip, "Event" + n, n);
+            go.SetActive(true);
+            Assert.Equal(new[] { "standalone", "mac", "debug", "not editor" }, TakeLog());
+
+            // An animation event calls its method by name on the animated object.
+            for (int i = 1; i <= 10; i++) typeof(AnimatorEvents).GetMethod("Event" + i).Invoke(clip, null);
+            Assert.Equal(numbers, TakeLog());
+        }
+
+        [Fact]
         public void Animator_states_reach_their_events_on_the_frames_the_scheduler_allows()
         {
             GameObject go = Inactive("Npc");

@@ -130,6 +130,43 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void Helpers_keep_a_rotation_override_the_animator_and_destroy_a_second_after_hiding()
+        {
+            GameObject go = Inactive("Sign");
+            go.transform.rotation = Quaternion.Euler(0, 30, 0);
+            go.AddComponent<LockRotation>();
+            var animator = go.AddComponent<Animator>();
+            var overrides = go.AddComponent<AnimatorOverrides>();
+            SetField(overrides, "overrideOnEnable", true);
+            SetField(overrides, "speedOverride", 0.5f);
+            SetField(overrides, "overrideBools", new[]
+            {
+                new AnimatorOverrides.OverrideBool { name = "Open", value = false },
+                new AnimatorOverrides.OverrideBool { name = "Open", value = true }, // the last one wins
+            });
+            SetField(overrides, "overrideFloats", new[] { new AnimatorOverrides.OverrideFloat { name = "Blend", value = 0.3f } });
+            var destroyer = go.AddComponent<DestroyEventHelper>();
+            Wire(destroyer, "onDestroy", "destroyed");
+            go.SetActive(true);
+
+            Assert.Equal(0.5f, animator.speed);
+            Assert.True(animator.GetBool("Open"));
+            Assert.Equal(0.3f, animator.GetFloat("Blend"));
+            go.transform.rotation = Quaternion.Euler(0, 120, 0);
+            EngineHost.RunFrame();
+            Assert.Equal(30f, go.transform.eulerAngles.y, 3);
+
+            var crate = new GameObject("Crate");
+            destroyer.Destroy(crate);
+            Assert.False(crate.activeSelf);
+            Assert.Equal(new[] { "destroyed" }, TakeLog());
+            EngineHost.RunSeconds(0.9f);
+            Assert.True(crate != null);
+            EngineHost.RunSeconds(0.2f);
+            Assert.True(crate == null);
+        }
+
+        [Fact]
         public void Layers_tags_cameras_and_resources_are_handed_to_objects()
         {
             GameObject root = Inactive("Root");

@@ -82,6 +82,32 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void The_pointer_focuses_a_button_and_one_can_open_another_panel_at_its_first_button()
+        {
+            var controller = Menu(out UI_Selectable[] buttons, false, "Play", "Options");
+            var main = GetField<UI_Panel>(controller, "focusedPanel");
+            Wire(main, "UnFocused", () => heard.Add("Main hidden"));
+            var options = Add<UI_Panel>("Options Panel");
+            Wire(options, "Focused", () => heard.Add("Options shown"));
+            var back = Add<UI_Selectable>("Back", options.transform);
+            Wire(back, "Focused", () => heard.Add("Focus Back"));
+            SetField(options, "selectables", new List<UI_Selectable> { back });
+            Wire(buttons[1], "OnConfirm", () => controller.SetFocused(options)); // the scene's wiring
+            options.gameObject.SetActive(true);
+
+            buttons[1].OnPointerEnter(new PointerEventData(EventSystem.current));
+            Assert.Same(buttons[1], controller.Focused);
+            Assert.Same(buttons[1].gameObject, EventSystem.current.currentSelectedGameObject);
+            EngineHost.SetButton("Jump", true);
+            EngineHost.RunFrame();
+
+            Assert.Same(back, controller.Focused);
+            Assert.Equal(new[] { "Focus Options", "Focus Options", "Confirm Options", "Main hidden", "Options shown", "Focus Back" }, heard);
+            back.OnPointerExit(new PointerEventData(EventSystem.current));
+            Assert.Null(controller.Focused);
+        }
+
+        [Fact]
         public void The_input_module_raises_confirm_back_and_escape_and_the_helpers_select_and_colour()
         {
             var module = Add<UI_InputModule>("EventSystem");

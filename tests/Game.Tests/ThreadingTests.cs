@@ -68,6 +68,16 @@ namespace Game.Tests
             go.SetActive(true);
         }
 
+        /// <summary>What the engine's console log received while the action ran.</summary>
+        private static string Logged(Action action)
+        {
+            var log = new System.IO.StringWriter();
+            System.IO.TextWriter console = Console.Out;
+            Console.SetOut(log);
+            try { action(); } finally { Console.SetOut(console); }
+            return log.ToString();
+        }
+
         [Fact]
         public void Run_instantiate_and_destroy_are_done_during_frames_and_destroying_nothing_is_rejected()
         {
@@ -118,8 +128,7 @@ namespace Game.Tests
             ITask bad = Async.Run(() => throw new InvalidOperationException("bad"));
             Async.Run(() => after = true);
 
-            EngineHost.RunFrame();
-
+            Assert.Contains("[Error] System.InvalidOperationException: bad", Logged(EngineHost.RunFrame));
             Assert.True(bad.IsFaulted);
             Assert.True(after);
         }
@@ -142,10 +151,15 @@ namespace Game.Tests
         [Fact]
         public void Without_a_scheduler_in_the_scene_instantiation_is_synchronous()
         {
-            Async<GameObject> clone = Async.Instantiate(EngineHost.CreatePrefab("Gem"));
+            Async<GameObject> clone = null;
+            Assert.Contains("[Error] MainScheduler is missing in scene", Logged(() => clone = Async.Instantiate(EngineHost.CreatePrefab("Gem"))));
 
             Assert.True(clone.IsCompleted);
             Assert.Equal("Gem(Clone)", clone.Result.name);
+
+            // The fallback is chosen once: a scheduler added later does not queue creation.
+            AddScheduler();
+            Assert.True(Async.Instantiate(EngineHost.CreatePrefab("Gem")).IsCompleted);
         }
     }
 
