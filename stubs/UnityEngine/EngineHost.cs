@@ -151,6 +151,9 @@ namespace UnityEngine
         /// <summary>The constant particles-per-second rate of a system's emission module.</summary>
         public static float GetEmissionRate(ParticleSystem system) { return system.emission.rateOverTime.constant; }
 
+        /// <summary>The particles emitted with Emit so far.</summary>
+        public static int GetParticleCount(ParticleSystem system) { return system.particleCount; }
+
         /// <summary>entered particles of the system enter its trigger: GetTriggerParticles(Enter) answers them and OnParticleTrigger is sent.</summary>
         public static void SendParticleTrigger(ParticleSystem system, int entered)
         {

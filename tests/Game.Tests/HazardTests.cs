@@ -150,6 +150,7 @@ namespace Game.Tests
             Fan<FanInteractable>("Updraft", new Vector3(0, 3, 0), new Vector3(3, 6, 3), Vector3.up, 45).gameObject.SetActive(true);
             EngineHost.RunFrames(5);
             Assert.Equal("Whirlwind", level.Actor.currentState);
+            Assert.True(CinemachineCameraController.Instance.IsEasingY && CinemachineCameraController.Instance.EaseYValue == 1f);
             Assert.False(level.Actor.IsGrounded);
             Assert.True(level.Actor.velocity.y > 0f);
             Assert.True(LepLevel.RunUntil(() => level.Lep.transform.position.y > 5f, 60));

@@ -40,14 +40,18 @@ namespace Game.Tests
             LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
             CanonSplineInteractable cannon = Cannon(new Vector3(5, 1, 0), new Vector3(5, 11, 10));
             int[] launched = Count(cannon.OnPlayerLaunched), released = Count(cannon.OnPlayerReleased);
+            var shakes = CinemachineCameraController.Instance.impulseSource.GeneratedImpulses;
             level.Put(new Vector3(5, 1.02f, 0), 10);
             Assert.Equal(cannon.splineCart, level.Lep.transform.parent);
             Assert.False(level.Actor.enabled);
             Assert.Equal(new Vector3(5, 1, 0), level.Lep.transform.position);
             Assert.Equal(0, launched[0]);
+            Assert.Single(shakes);
 
+            // Jump launches him, and the camera shakes again.
             LepLevel.Press(Key.Space);
             Assert.Equal(1, launched[0]);
+            Assert.Equal(2, shakes.Count);
             EngineHost.RunSeconds(0.7f);
             Assert.True(level.Lep.transform.position.y > 4f && level.Lep.transform.position.z > 3f);
             Assert.Equal(0, released[0]);
@@ -189,12 +193,15 @@ namespace Game.Tests
             entry.fastTeleportTime = 1;
             entry.exitTeleport = exit;
             int[] ended = Count(entry.myTriggerInteractable.OnEndInteract), exitUsed = Count(exit.myTriggerInteractable.OnInteract);
+            CinemachineFreeLook view = CinemachineCameraController.Instance.orbitalCamera;
+            view.m_XAxis.Value = 90;
 
             level.Put(new Vector3(4, 1.02f, 0), 12);
             Assert.False(level.Lep.activeSelf);
             Assert.False(entry.myTriggerInteractable.interactableEnabled || exit.myTriggerInteractable.interactableEnabled);
             Assert.True(LepLevel.RunUntil(() => level.Lep.activeSelf, 150));
             Assert.Equal(new Vector3(20, 1.02f, 0), level.Lep.transform.position);
+            Assert.Equal(0.5f, view.m_XAxis.Value); // the camera turned back behind him
             EngineHost.RunFrames(3);
             Assert.Equal(0, exitUsed[0]);
             Assert.True(Locked(level));
