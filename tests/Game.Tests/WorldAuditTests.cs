@@ -1,12 +1,49 @@
+using System.Collections.Generic;
+using NordeLix.Platformer;
 using NordeLix.Platformer.Actor;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>The interactable rules the world's objects rest on: several riders, props meeting pads and bumpers.</summary>
+    /// <summary>What the world's objects rest on: curve-timed platforms, several riders, props meeting pads and bumpers.</summary>
     public class WorldAuditTests : WorldTest
     {
+        [Fact]
+        public void A_platform_on_its_motion_curve_takes_distance_over_speed_to_each_waypoint_shaped_by_the_curve()
+        {
+            Vector3 a = new Vector3(8, 2, 0), b = new Vector3(0, 2, 0);
+            GameObject go = Thing("Lift", b, new Vector3(3, 0.5f, 3));
+            var lift = go.AddComponent<MovingObject>();
+            lift.waypoints = new List<Transform> { LepLevel.At("A", a), LepLevel.At("B", b) };
+            lift.moveSpeed = 4;
+            lift.motionCurve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(1, 1)); // eased in and out
+            go.AddComponent<InterpolatedTransformUpdater>();
+            go.SetActive(true);
+
+            // A quarter of the way in time, the eased curve gives 0.156 of the way along.
+            EngineHost.RunSeconds(0.5f);
+            Assert.True(Vector3.Distance(Vector3.Slerp(b, a, 0.15625f), go.transform.position) < 0.15f);
+
+            // It turns back within 0.1 of A, about distance over speed after setting off, and
+            // likewise at B.
+            float Leg(Vector3 target, float seconds)
+            {
+                Vector3 last;
+                do
+                {
+                    last = go.transform.position;
+                    EngineHost.RunFrame();
+                    seconds += EngineHost.FrameStep;
+                }
+                while (Vector3.Distance(go.transform.position, target) < Vector3.Distance(last, target));
+                Assert.True(Vector3.Distance(last, target) < 0.1f);
+                return seconds;
+            }
+            Assert.InRange(Leg(a, 0.5f), 1.9f, 2.02f);
+            Assert.InRange(Leg(b, 0), 1.8f, 2.02f);
+        }
+
         [Fact]
         public void A_stand_on_platform_with_two_riders_ends_its_interaction_only_after_the_last_leaves()
         {
