@@ -28,6 +28,7 @@ namespace UnityEngine
         private readonly List<AnimatorControllerParameter> parameterList = new List<AnimatorControllerParameter>();
         private readonly Dictionary<string, float> parameterValues = new Dictionary<string, float>();
         private readonly Dictionary<string, List<StateMachineBehaviour>> stateBehaviours = new Dictionary<string, List<StateMachineBehaviour>>();
+        private readonly Dictionary<HumanBodyBones, Transform> bones = new Dictionary<HumanBodyBones, Transform>();
 
         private float clock;
         private float lastSample;
@@ -190,10 +191,17 @@ namespace UnityEngine
             return new AnimatorTransitionInfo(fullPath, shortName);
         }
 
-        /// <summary>No humanoid avatar is set up here: null, as Unity answers for a generic rig.</summary>
+        /// <summary>The bone the humanoid avatar maps; null for a bone it lacks or a generic rig, as in Unity.</summary>
         public Transform GetBoneTransform(HumanBodyBones humanBoneId)
         {
-            return null;
+            Transform bone;
+            return bones.TryGetValue(humanBoneId, out bone) ? bone : null;
+        }
+
+        /// <summary>Host control: the avatar maps a humanoid bone to one of the rig's transforms.</summary>
+        internal void SetBoneTransform(HumanBodyBones bone, Transform transform)
+        {
+            bones[bone] = transform;
         }
 
         /// <summary>Returns every layer to its default state (none: no controller asset names one) and every parameter to its default.</summary>

@@ -77,5 +77,6 @@ namespace UnityEngine
     /// <summary>Unity's humanoid bone ids: the game names none (a scene file sets the number).</summary>
     public enum HumanBodyBones
     {
+        Head = 10
     }
 }

@@ -91,6 +91,9 @@ namespace UnityEngine
         /// <summary>A StateMachineBehaviour on a state, as the animator controller asset holds it.</summary>
         public static void AddStateBehaviour(Animator animator, string stateName, StateMachineBehaviour behaviour) { animator.AddStateBehaviour(stateName, behaviour); }
 
+        /// <summary>The humanoid avatar maps the bone to one of the rig's transforms.</summary>
+        public static void SetBoneTransform(Animator animator, HumanBodyBones bone, Transform transform) { animator.SetBoneTransform(bone, transform); }
+
         /// <summary>The video starts playing (started is raised).</summary>
         public static void PlayVideo(Video.VideoPlayer player) { player.Play(); }
 

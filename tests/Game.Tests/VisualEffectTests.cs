@@ -10,6 +10,32 @@ namespace Game.Tests
         private static readonly Color Red = new Color(1, 0, 0, 1), Blue = new Color(0, 0, 1, 1), Green = new Color(0, 1, 0, 1);
 
         [Fact]
+        public void A_bone_child_moves_under_its_bone_keeping_its_local_place_and_stays_put_without_one()
+        {
+            GameObject lep = new GameObject("Lep");
+            Animator animator = lep.AddComponent<Animator>();
+            Transform head = new GameObject("Head").transform;
+            head.SetParent(lep.transform);
+            head.localPosition = new Vector3(0, 2, 0);
+            EngineHost.SetBoneTransform(animator, HumanBodyBones.Head, head);
+
+            GameObject hat = Inactive("Hat");
+            hat.transform.SetParent(lep.transform);
+            hat.transform.localPosition = new Vector3(0, 0.5f, 0);
+            SetField(hat.AddComponent<HumanoidBoneChild>(), "bone", HumanBodyBones.Head);
+            GameObject scarf = Inactive("Scarf"); // its bone (the default, Hips) is not in the avatar
+            scarf.transform.SetParent(lep.transform);
+            scarf.AddComponent<HumanoidBoneChild>();
+            hat.SetActive(true);
+            scarf.SetActive(true);
+            EngineHost.RunFrame();
+
+            Assert.Same(head, hat.transform.parent);
+            Assert.Equal(new Vector3(0, 2.5f, 0), hat.transform.position);
+            Assert.Same(lep.transform, scarf.transform.parent);
+        }
+
+        [Fact]
         public void Mask_fades_reach_their_scale_over_their_time_while_the_game_is_paused()
         {
             GameObject go = Inactive("Fade");
