@@ -133,10 +133,39 @@ namespace UnityEngine
                 if (t1 > tEnter) { tEnter = t1; enterAxis = i; enterSign = sign; }
                 if (t2 < tExit) tExit = t2;
             }
-            if (inside || enterAxis < 0 || tEnter > tExit || tEnter < 0f) return false;
-            t = tEnter;
+            if (enterAxis < 0 || tEnter > tExit || (!inside && tEnter < 0f)) return false;
+            if (inside && (inflate <= 0f || (BoxClamp(o) - o).magnitude <= inflate)) return false;
+            t = inside ? 0f : tEnter;
             normal = Axis(enterAxis) * enterSign;
-            return true;
+            return inflate <= 0f || CastRoundedEdges(o, d, lo + ld * t, inflate, ref t, ref normal);
+        }
+
+        /// <summary>
+        /// A sphere meets the box's edges and corners rounded by its radius: where the point lq
+        /// (local) at which it reaches the grown box lies past the box along two or three axes, the
+        /// true hit is on the capsules round the edges there, or there is none.
+        /// </summary>
+        bool CastRoundedEdges(Vector3 o, Vector3 d, Vector3 lq, float r, ref float t, ref Vector3 normal)
+        {
+            int outside = 0;
+            for (int i = 0; i < 3; i++) if (Math.Abs(Get(lq, i)) > Get(half, i) + 1e-5f) outside++;
+            if (outside < 2) return true;
+            bool found = false;
+            for (int k = 0; k < 3; k++)
+            {
+                int i = (k + 1) % 3, j = (k + 2) % 3;
+                if (Math.Abs(Get(lq, i)) <= Get(half, i) + 1e-5f || Math.Abs(Get(lq, j)) <= Get(half, j) + 1e-5f) continue;
+                Vector3 corner = new Vector3(Math.Sign(lq.x) * half.x, Math.Sign(lq.y) * half.y, Math.Sign(lq.z) * half.z);
+                Vector3 mid = FromLocal(corner) - Axis(k) * Get(corner, k);
+                Vector3 along = Axis(k) * Get(half, k);
+                if (Capsule(mid - along, mid + along, 0f).CastCapsule(o, d, r, out float tc, out Vector3 nc) && (!found || tc < t))
+                {
+                    t = tc;
+                    normal = nc;
+                    found = true;
+                }
+            }
+            return found;
         }
 
         bool CastCapsule(Vector3 o, Vector3 d, float r, out float t, out Vector3 normal)

@@ -22,9 +22,12 @@ namespace Game.Tests
             EngineHost.RunFrames(3);
             Assert.Equal(1.02f, level.Lep.transform.position.y, 3);
 
+            // A step 0.1 high ahead: he runs up onto it with no upward speed left while grounded.
+            LepLevel.Box("Step", new Vector3(3, 0.05f, 0), new Vector3(2, 0.1f, 4));
             LepLevel.Key(Key.D, true);
             EngineHost.RunFrames(30);
             Assert.Equal(new Vector3(8, 0, 0), level.Actor.velocity);
+            Assert.Equal(1.12f, level.Lep.transform.position.y, 3);
 
             // Held, the jump keeps its full speed; an air spin spends the double jump.
             LepLevel.Key(Key.Space, true);
@@ -39,6 +42,19 @@ namespace Game.Tests
             Assert.Equal(1, GetField<int>(level.Machine, "doubleJumps"));
             Assert.Equal("Default", level.Actor.currentState);
             Assert.Equal(0f, level.Actor.velocity.y);
+        }
+
+        [Fact]
+        public void Lep_jumping_into_a_block_corner_does_not_stick_in_the_air()
+        {
+            LepLevel level = LepLevel.Build(new Vector3(0, 1.02f, 0));
+            LepLevel.Box("Block", new Vector3(3, 3, 0.9f), new Vector3(2, 2, 2));
+            LepLevel.Key(Key.D, true);
+            EngineHost.RunFrames(8);
+            LepLevel.Key(Key.Space, true);
+            EngineHost.RunFrames(3);
+            Assert.False(level.Actor.IsGrounded);
+            Assert.True(LepLevel.RunUntil(() => level.Actor.hanging || level.Actor.IsGrounded, 60));
         }
 
         [Fact]

@@ -295,7 +295,10 @@ namespace NordeLix.Platformer.Actor
             bool landing = !IsGrounded;
             currentGround.Set(hit);
             IsGrounded = true;
-            velocity = StopOnGround(velocity, hit.normal);
+            // On the ground the velocity runs along it at its speed across up: a step or an edge
+            // climbed leaves no upward speed behind.
+            Vector3 across = Vector3.ProjectOnPlane(velocity, up);
+            velocity = across - up * (Vector3.Dot(across, hit.normal) / Vector3.Dot(up, hit.normal));
             if (landing)
             {
                 wasGroundedThisFrame = true;
@@ -396,13 +399,23 @@ namespace NordeLix.Platformer.Actor
 
         /// <summary>
         /// Casts the capsule's bottom sphere down from one radius higher, so ground the actor has
-        /// sunk into is still found; gap is the distance from the bottom sphere to it.
+        /// sunk into is still found; gap is the distance from the bottom sphere to it. A sphere
+        /// resting on an edge takes the normal of the face under it (a short ray just inside the
+        /// edge), so the top of a step is still ground while the actor walks onto or off it.
         /// </summary>
         private bool ProbeGround(float reach, out RaycastHit hit, out float gap)
         {
             GetCapsule(out Vector3 bottom, out Vector3 _, out float radius);
             bool found = Physics.SphereCast(bottom + up * radius, radius, -up, out hit, radius + Skin + reach, groundLayermask, QueryTriggerInteraction.Ignore);
             gap = found ? hit.distance - radius : 0f;
+            if (found)
+            {
+                Vector3 inside = Vector3.MoveTowards(Vector3.zero, Vector3.ProjectOnPlane(hit.point - bottom, up), Skin);
+                if (hit.collider.Raycast(new Ray(hit.point + inside + up * LedgeReach, -up), out RaycastHit face, LedgeReach * 2f))
+                {
+                    hit.normal = face.normal;
+                }
+            }
             return found;
         }
 
