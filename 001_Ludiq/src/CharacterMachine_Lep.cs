@@ -766,12 +766,12 @@ public class CharacterMachine_Lep : CharacterMachineBase
                 groundPound = false;
                 animControl.PlayBigCircleSmokeParticles();
 
+                // A landing in water has no PoundInteractable under it.
+                poundInteract = null;
                 if (actor.IsGrounded)
                 {
                     poundInteract = actor.currentGround.gameObject.GetComponent<PoundInteractable>();
                 }
-                // poundInteract keeps its last value when the player lands in water. A water
-                // landing can then trigger the PoundInteractable found on an earlier ground pound.
                 if (poundInteract != null)
                 {
                     poundInteract.Interact();
@@ -1575,11 +1575,10 @@ public class CharacterMachine_Lep : CharacterMachineBase
             actorVelocityMagnitude -= tempF * delta;
         }
 
-        // A negative speed flips the direction rather than going into reverse.
+        // Friction stops the slide at zero speed rather than sending it into reverse.
         if (actorVelocityMagnitude < 0)
         {
-            actorVelocityMagnitude *= -1;
-            actorVelocityDirection *= -1;
+            actorVelocityMagnitude = 0;
         }
 
         actor.velocity = (actorVelocityDirection.normalized * actorVelocityMagnitude);

@@ -31,9 +31,9 @@ public class CharacterMachine_Swordsman : CharacterMachineBase
     private float timeSinceJumpPress;
 
     /// <summary>
-    /// Time when the jump button was pressed
+    /// Time when the jump button was pressed (never, at the start, so no buffered jump)
     /// </summary>
-    private float jumpPressedTime;
+    private float jumpPressedTime = float.NegativeInfinity;
 
     /// <summary>
     /// Turn speed of the art rotation to velocity direction
@@ -99,10 +99,10 @@ public class CharacterMachine_Swordsman : CharacterMachineBase
             this.jumpPressedTime = Time.time;
         }
 
-        // Jump is only reached while grounded, so the double-jump branch inside Jump is never
-        // taken from this call site. With the default 0.1 s buffer, a press at 2.00 s still jumps
-        // on landing at 2.08 s but not at 2.12 s.
-        if (this.grounded && Time.time - this.jumpPressedTime < jumpBufferTime)
+        // A press in the air reaches Jump too, which spends a double jump if one is left. With
+        // the default 0.1 s buffer, a press at 2.00 s still jumps on landing at 2.08 s but not at
+        // 2.12 s.
+        if ((this.grounded && Time.time - this.jumpPressedTime < jumpBufferTime) || characterActions.Jump.WasPressed)
         {
             Jump();
         }

@@ -94,6 +94,12 @@ namespace Game.Tests
             LepLevel.Press(InputControlType.Action3);
             Assert.True(level.Machine.dive);
             Assert.Equal("Dive", level.Actor.currentState);
+            // Landed, he slides on his belly until friction stops him.
+            LepLevel.Key(Key.D, false);
+            LepLevel.Key(Key.LeftControl, false);
+            EngineHost.RunFrames(100);
+            Assert.False(level.Machine.dive);
+            Assert.Equal(Vector3.zero, level.Actor.velocity);
 
             // Crouch in the air: a ground pound that holds until its clip has played (the animator
             // graph's part, played here), then drops at max fall until he lands.

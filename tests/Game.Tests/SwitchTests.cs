@@ -78,6 +78,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_ground_pound_into_water_presses_no_button()
+        {
+            Button_PoundInteractable button = Button("Button", new Vector3(0, 0.25f, 0), 0.5f);
+            int[] pressed = Count(button.OnInteract);
+            GameObject water = LepLevel.Box("Water", new Vector3(10, 1, 0), new Vector3(4, 2, 4));
+            water.layer = LayerMask.NameToLayer("Water");
+            water.GetComponent<BoxCollider>().isTrigger = true;
+            LepLevel level = LepLevel.Build(new Vector3(0, 1.52f, 0));
+            Pound(level, new Vector3(0, 5, 0));
+            EngineHost.RunSeconds(1f);
+            Assert.False(button.pressed);
+
+            Pound(level, new Vector3(10, 5, 0));
+            Assert.True(level.Machine.IsInWater);
+            Assert.Equal(1, pressed[0]);
+        }
+
+        [Fact]
         public void Switchers_switch_their_switches_one_by_one_and_toggles_fire_on_change_and_can_lock_on()
         {
             GameObject go = Inactive("Panel");

@@ -14,7 +14,6 @@ namespace Game.Tests
         {
             LepLevel level = LepLevel.Build(new Vector3(20, 1.02f, 20));
             level.Lep.SetActive(false);
-            EngineHost.RunSeconds(0.2f);
             LepLevel.Box("Wall", new Vector3(8, 1.5f, 0), new Vector3(1, 3, 10));
 
             // The swordsman, as his prefab holds him.
@@ -70,6 +69,11 @@ namespace Game.Tests
             Assert.True(actor.velocity.y > 0f);
             Assert.True(animator.GetBool("Airborne"));
             Assert.True(animator.GetBool("OnJump"));
+            // In the air, a second press spends his double jump.
+            EngineHost.RunFrames(5);
+            float rising = actor.velocity.y;
+            LepLevel.Press(Key.Space);
+            Assert.True(actor.velocity.y > rising);
             Assert.True(LepLevel.RunUntil(() => actor.IsGrounded, 100));
             EngineHost.RunFrame();
             Assert.False(animator.GetBool("Airborne"));
