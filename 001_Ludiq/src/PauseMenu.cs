@@ -94,11 +94,11 @@ public class PauseMenu : MonoBehaviour
         
         OnExitLevel.Invoke();
 
-        // Exiting is handled as a death, then the game unpauses so time runs during the death
-        // sequence.
-        GameController.Instance.Die();
-
+        // The game unpauses first, so time runs during the death sequence, then exiting is
+        // handled as a death.
         Pause(false);
+
+        GameController.Instance.Die();
     }
 
     public void QuitGame()

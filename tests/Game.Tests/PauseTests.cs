@@ -35,6 +35,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void Exit_level_unpauses_and_the_death_sequence_brings_Lep_back()
+        {
+            ProgressLevel p = ProgressLevel.Build(new[] { new Vector3(-10, 0, 0) });
+            p.Pause.Pause(true);
+            p.Pause.ExitLevel();
+            Assert.Equal(1f, Time.timeScale);
+            Assert.Equal(1f, GlobalController.timeScale);
+            Assert.False(p.Pause.pauseMenuObject.activeSelf);
+            EngineHost.RunSeconds(3.1f);
+            Assert.False(p.Game.isDead);
+        }
+
+        [Fact]
         public void A_dead_player_cannot_pause_and_a_disabled_menu_ignores_every_call()
         {
             ProgressLevel p = ProgressLevel.Build(new[] { new Vector3(-10, 0, 0) });
