@@ -105,15 +105,15 @@ public class LoadingScreenCloverView : MonoBehaviour
         }
 
         var levelInfo = GameSettings.Instance.GetSceneSaveInfo(GlobalGameController.Instance.nextScene);
-
-        levelClovers = levelInfo.clovers;
-
-        cloverDescriptions = GameSettings.Instance.GetSceneInfo(GlobalGameController.Instance.nextScene).cloverDescriptions;
         if (levelInfo == null)
         {
             Debug.LogError("Loading Error");
             return;
         }
+
+        levelClovers = levelInfo.clovers;
+
+        cloverDescriptions = GameSettings.Instance.GetSceneInfo(GlobalGameController.Instance.nextScene).cloverDescriptions;
 
         cloverIcons = new Transform[levelClovers.Length];
         for (int i = 0; i < levelClovers.Length; i++)

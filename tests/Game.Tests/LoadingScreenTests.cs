@@ -104,6 +104,36 @@ namespace Game.Tests
             Saves.Current.Set("sceneInfo", info);
             GlobalGameController.Instance.nextScene = "FirstScene";
 
+            var description = Tmp("Description");
+            var view = CloverView(description);
+            EngineHost.RunSeconds(0.2f);
+            Assert.Equal(new[] { Color.white, Color.black, Color.white }, IconColors(view.transform));
+            Assert.Equal("Reach the end of the meadow.", description.text);
+            Tap(Key.D);
+            Assert.Equal("Look behind the waterfall.", description.text);
+            Tap(Key.A);
+            Tap(Key.A);
+            Assert.Equal("Collect 100 coins.", description.text);
+        }
+
+        [Fact]
+        public void The_loading_screen_to_a_scene_without_clovers_logs_its_Loading_Error_and_still_loads_it()
+        {
+            Global();
+            LoadingScreenController screen = null;
+            SceneManager.sceneLoaded += (scene, mode) => { if (scene.name == "LoadingScene") { screen = LoadingScreen(); CloverView(Tmp("Description")); } };
+
+            GlobalGameController.Instance.LoadScene("MainMenu");
+            EngineHost.RunFrames(10);
+            Assert.Contains("[Error] Loading Error", Log);
+            screen.Finish();
+            EngineHost.RunFrames(2);
+            Assert.Equal("MainMenu", SceneManager.GetActiveScene().name);
+        }
+
+        /// <summary>The loading scene's clover browser: its icon prefab selects the clover it stands for.</summary>
+        private static LoadingScreenCloverView CloverView(TMP_Text description)
+        {
             GameObject icon = EngineHost.CreatePrefab("Clover Icon");
             icon.AddComponent<Image>();
             icon.AddComponent<Button>();
@@ -114,19 +144,10 @@ namespace Game.Tests
             view.gameObject.AddComponent<EventSystem>();
             SetField(view, "cloverIconParent", view.transform);
             SetField(view, "cloverIconPrefab", icon);
-            var description = Tmp("Description");
             SetField(view, "descriptionText", description);
             SetField(view, "audSource", view.gameObject.AddComponent<AudioSource>());
             view.gameObject.SetActive(true);
-
-            EngineHost.RunSeconds(0.2f);
-            Assert.Equal(new[] { Color.white, Color.black, Color.white }, IconColors(view.transform));
-            Assert.Equal("Reach the end of the meadow.", description.text);
-            Tap(Key.D);
-            Assert.Equal("Look behind the waterfall.", description.text);
-            Tap(Key.A);
-            Tap(Key.A);
-            Assert.Equal("Collect 100 coins.", description.text);
+            return view;
         }
     }
 }
