@@ -43,6 +43,7 @@ public class LepOptionsMenuLoader : MonoBehaviour
         qualityDropdown.value = GlobalGameController.Instance.qualitySetting;
         vsyncToggle.isOn = GlobalGameController.Instance.vSync;
         disableTouch.isOn = GlobalGameController.Instance.disableTouch;
+        movableStick.isOn = GlobalGameController.Instance.movableStick;
         centerStick.isOn = GlobalGameController.Instance.centerStick;
         activeCamera.isOn = GlobalGameController.Instance.activeCamera;
         // Optional widget. When present, it mirrors activeCamera.

@@ -55,6 +55,7 @@ namespace Game.Tests
             Assert.Equal(3, Saves.Current.GetInt("qualitySetting"));
             Assert.False(Saves.Current.GetBool("activeCamera", true));
             Assert.False(Saves.Current.GetBool("useTouchControl", true));
+            Assert.True(Saves.Current.GetBool("lockJoystick", false));
         }
 
         [Fact]
