@@ -77,6 +77,7 @@ public class GameController : MonoBehaviour
 
     [SerializeField]
     private UnityEvent OnDeath;
+    private Coroutine showHeartsRoutine, areaTitleRoutine, checkpointTextRoutine;
     public AudioClip transitionInSound, transitionOutSound, tickSound, tockSound;
 
 	private void Awake()
@@ -181,8 +182,9 @@ public class GameController : MonoBehaviour
 
     public void UpdateHealth()
     {
-        StopCoroutine(ShowHeartsForSeconds(5));
-        StartCoroutine(ShowHeartsForSeconds(5));
+        if (showHeartsRoutine != null)
+            StopCoroutine(showHeartsRoutine);
+        showHeartsRoutine = StartCoroutine(ShowHeartsForSeconds(5));
 
         if (heartContainer.childCount - 1 != lepHealthController.maxHealth)
         {
@@ -260,15 +262,17 @@ public class GameController : MonoBehaviour
     {
         areaText.text = Title;
 
-        StopCoroutine(AreaTitle());
-        StartCoroutine(AreaTitle());
+        if (areaTitleRoutine != null)
+            StopCoroutine(areaTitleRoutine);
+        areaTitleRoutine = StartCoroutine(AreaTitle());
     }
     public void ShowCheckpointText(string text)
     {
         checkpointText.text = text;
 
-        StopCoroutine(CheckpointText());
-        StartCoroutine(CheckpointText());
+        if (checkpointTextRoutine != null)
+            StopCoroutine(checkpointTextRoutine);
+        checkpointTextRoutine = StartCoroutine(CheckpointText());
     }
     private IEnumerator AreaTitle()
     {

@@ -77,6 +77,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_checkpoint_touched_while_the_last_one_text_shows_keeps_its_own_text_up_for_the_full_time()
+        {
+            ProgressLevel p = ProgressLevel.Build(Flags);
+            p.MoveLep(Flags[1]);
+            EngineHost.RunSeconds(0.5f);
+            p.MoveLep(Flags[2]);
+            EngineHost.RunSeconds(1.9f);
+            Assert.Equal("Flag 2", p.Game.checkpointText.text);
+            Assert.True(p.Game.checkpointTextAnimator.GetBool("Activated"));
+            EngineHost.RunSeconds(1.4f);
+            Assert.True(p.Game.checkpointTextObject.activeSelf);
+        }
+
+        [Fact]
         public void A_fall_or_losing_all_health_runs_the_death_sequence_and_respawns_him_healed_at_the_checkpoint()
         {
             ProgressLevel p = ProgressLevel.Build(Flags);

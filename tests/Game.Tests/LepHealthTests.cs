@@ -17,6 +17,7 @@ namespace Game.Tests
             int hurt = 0, died = 0;
             health.OnDamage.AddListener(() => hurt++);
             health.OnDeath.AddListener(() => died++);
+            level.Game.GetComponent<GlobalGameSettings>().autoHideHUD = true;
 
             // A hit from the left: health 3 -> 2, thrown right and up, blinking; above 1 health
             // the hat comes back.
@@ -53,6 +54,8 @@ namespace Game.Tests
             Assert.True(level.Machine.fireAss);
             Assert.True(level.Actor.velocity.y >= 10f);
             EngineHost.RunSeconds(2.1f);
+            // The hearts show for 5 s after the last change, not after the first.
+            Assert.True(level.Game.UI_HeartsAnimator.GetBool("Show"));
             health.Damage(1, Vector3.zero, HealthBase.DamageType.Electric);
             Assert.True(level.Machine.electrified);
             EngineHost.RunSeconds(0.8f);

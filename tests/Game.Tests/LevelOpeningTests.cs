@@ -60,6 +60,15 @@ namespace Game.Tests
             Assert.Equal("Echo Cave", p.Game.areaText.text);
             Assert.Same(p.SecondaryMusic, p.MusicSource.clip);
             Assert.True(p.MusicSource.isPlaying);
+
+            // Back in 0.5 s later: the title's timer starts again.
+            EngineHost.RunSeconds(0.5f);
+            cave.SetActive(false);
+            cave.SetActive(true);
+            EngineHost.RunSeconds(1.9f);
+            Assert.True(p.Game.areaTextAnimator.GetBool("Activated"));
+            EngineHost.RunSeconds(1.4f);
+            Assert.True(p.Game.areaTextObject.activeSelf);
         }
 
         [Fact]
