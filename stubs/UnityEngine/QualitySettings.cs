@@ -1,10 +1,10 @@
-// Stand-in for UnityEngine.QualitySettings (Unity engine): the current quality level among three levels (Low, Medium, High), and vSyncCount.
+// Stand-in for UnityEngine.QualitySettings (Unity engine): the current quality level among the six levels of a new Unity project (Very Low, Low, Medium, High, Very High, Ultra), and vSyncCount.
 namespace UnityEngine
 {
     public static class QualitySettings
     {
-        private static readonly string[] levelNames = { "Low", "Medium", "High" };
-        private static int level = 2;
+        private static readonly string[] levelNames = { "Very Low", "Low", "Medium", "High", "Very High", "Ultra" };
+        private static int level = 5;
 
         /// <summary>Starts at the last (highest) level.</summary>
         public static int GetQualityLevel()

@@ -68,8 +68,9 @@ namespace Game.Tests
             named.Event.AddListener(() => changed++);
             SetField(events, "events", new[] { named });
             menu.gameObject.SetActive(true);
-            menu.SetQuality(0);
-            Assert.Equal(0, QualitySettings.GetQualityLevel());
+            // A fresh save's quality, 4, applies as saved.
+            menu.SetQuality(4);
+            Assert.Equal(4, QualitySettings.GetQualityLevel());
             Assert.Equal(1, changed);
 
             var view = Add<QualitySettingsView>("Quality View");
