@@ -73,11 +73,21 @@ public static class Program
         else Console.WriteLine("(the game has no scene named " + scene + ")");
     }
 
-    /// <summary>The title: global objects, persistence, the title menu with its texts and buttons.</summary>
+    /// <summary>
+    /// The title: global objects (the settings with the version and scene list), persistence, the
+    /// title menu with its texts and buttons.
+    /// </summary>
     private static void Title()
     {
         GameObject global = Inactive("[Global]");
-        global.AddComponent<GameSettings>();
+        GameSettings settings = global.AddComponent<GameSettings>();
+        SetField(settings, "versionInfo", new GameSettings.VersionInfo { versionNumber = 1 });
+        SetField(settings, "mainMenuScene", FirstScene);
+        SetField(settings, "controlsScene", "Controls");
+        SetField(settings, "sceneInfo", new List<GameSettings.SceneInfo>
+        {
+            new GameSettings.SceneInfo { sceneName = "FirstScene", sceneTitle = "Level 1", numberOfClovers = 1, cloverDescriptions = new[] { "Clover 1" } },
+        });
         global.AddComponent<GlobalGameController>();
         global.AddComponent<GlobalInputActions>();
         global.SetActive(true);

@@ -15,30 +15,13 @@ public class GameSettings : MonoBehaviour
     public static GameSettings Instance;
 
     #region Settings
-    public VersionInfo versionInfo = new VersionInfo { versionNumber = 0.1f };
+    public VersionInfo versionInfo;
 
-    public string hubScene = "Hub";
-    public string mainMenuScene = "MainMenu";
-    public string controlsScene = "Controls";
+    public string hubScene;
+    public string mainMenuScene;
+    public string controlsScene;
 
-    public List<SceneInfo> sceneInfo = new List<SceneInfo>
-    {
-        new SceneInfo
-        {
-            sceneName = "Hub", sceneTitle = "Clover Hill", numberOfClovers = 1,
-            cloverDescriptions = new[] { "Climb to the top of the old windmill." }
-        },
-        new SceneInfo
-        {
-            sceneName = "FirstScene", sceneTitle = "Meadow Path", numberOfClovers = 3,
-            cloverDescriptions = new[] { "Reach the end of the meadow.", "Look behind the waterfall.", "Collect 100 coins." }
-        },
-        new SceneInfo
-        {
-            sceneName = "SecondScene", sceneTitle = "Frosty Peaks", numberOfClovers = 3,
-            cloverDescriptions = new[] { "Ring the bell on the summit.", "Cross the frozen lake.", "Beat the snowball race." }
-        }
-    };
+    public List<SceneInfo> sceneInfo;
     #endregion
 
     #region Types

@@ -26,7 +26,7 @@ namespace Game.Tests
             EngineHost.RunFrames(2);
             Assert.Equal(1f, Time.timeScale);
             Assert.Equal(1f, NordeLix.GlobalController.timeScale);
-            Assert.Equal("Meadow Path", GetField<TMP_Text>(screen, "sceneTitleText").text);
+            Assert.Equal("Level 1", GetField<TMP_Text>(screen, "sceneTitleText").text);
             Assert.Equal("Loading progress: 00%", GetField<TMP_Text>(screen, "loadingText").text);
 
             EngineHost.RunFrames(10);
@@ -66,7 +66,7 @@ namespace Game.Tests
 
             var loader = Loader(icon);
             EngineHost.RunFrame();
-            Assert.Equal("Frosty Peaks", loader.levelText.text);
+            Assert.Equal("Level 2", loader.levelText.text);
             Assert.Equal(new[] { Color.white, Color.black, Color.white }, IconColors(loader.cloverLayout));
             EngineHost.RunSeconds(1.1f);
             Assert.Equal("SecondScene", SceneManager.GetActiveScene().name);
@@ -74,7 +74,7 @@ namespace Game.Tests
             PlayerPrefs.DeleteAll();
             loader = Loader(icon);
             EngineHost.RunFrame();
-            Assert.Equal("Meadow Path", loader.levelText.text);
+            Assert.Equal("Level 1", loader.levelText.text);
             Assert.Equal(new[] { Color.black, Color.black, Color.black }, IconColors(loader.cloverLayout));
         }
 
@@ -108,12 +108,12 @@ namespace Game.Tests
             var view = CloverView(description);
             EngineHost.RunSeconds(0.2f);
             Assert.Equal(new[] { Color.white, Color.black, Color.white }, IconColors(view.transform));
-            Assert.Equal("Reach the end of the meadow.", description.text);
+            Assert.Equal("Clover 1", description.text);
             Tap(Key.D);
-            Assert.Equal("Look behind the waterfall.", description.text);
+            Assert.Equal("Clover 2", description.text);
             Tap(Key.A);
             Tap(Key.A);
-            Assert.Equal("Collect 100 coins.", description.text);
+            Assert.Equal("Clover 3", description.text);
         }
 
         [Fact]

@@ -46,13 +46,13 @@ namespace Game.Tests
             var p = new ProgressLevel();
             GameObject settingsObject = Inactive("GameSettings");
             GameSettings settings = settingsObject.AddComponent<GameSettings>();
-            settings.hubScene = "Hub";
-            settings.mainMenuScene = "Menu";
-            settings.sceneInfo = new List<GameSettings.SceneInfo>
+            SetField(settings, "hubScene", "Hub");
+            SetField(settings, "mainMenuScene", "Menu");
+            SetField(settings, "sceneInfo", new List<GameSettings.SceneInfo>
             {
                 new GameSettings.SceneInfo { sceneName = "Hub", numberOfClovers = 1 },
                 new GameSettings.SceneInfo { sceneName = Scene, numberOfClovers = 3 },
-            };
+            });
             settingsObject.SetActive(true);
 
             p.Level = LepLevel.Build(new Vector3(0, 1.02f, 0));

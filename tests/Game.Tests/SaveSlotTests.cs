@@ -54,7 +54,7 @@ namespace Game.Tests
             slot.gameObject.SetActive(false);
             slot.gameObject.SetActive(true);
             Assert.Equal(0, Saves.Current.GetInt("coins"));
-            Assert.Equal(0.1f, Saves.Current.GetFloat("VERSION"));
+            Assert.Equal(1f, Saves.Current.GetFloat("VERSION"));
         }
 
         [Fact]

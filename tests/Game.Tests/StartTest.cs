@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using NordeLix.UI;
 using TMPro;
@@ -43,13 +44,24 @@ namespace Game.Tests
         protected string Log => log.ToString();
 
         /// <summary>
-        /// The first scene's global objects (settings, game controller, input actions) and its
-        /// PersistenceManager, run until the game controller is ready.
+        /// The first scene's global objects (settings with the version and scene list, game
+        /// controller, input actions) and its PersistenceManager, run until the game controller is
+        /// ready.
         /// </summary>
         protected static GlobalGameController Global()
         {
             var go = Inactive("[Global]");
-            go.AddComponent<GameSettings>();
+            var settings = go.AddComponent<GameSettings>();
+            SetField(settings, "versionInfo", new GameSettings.VersionInfo { versionNumber = 1 });
+            SetField(settings, "hubScene", "Hub");
+            SetField(settings, "mainMenuScene", "MainMenu");
+            SetField(settings, "controlsScene", "Controls");
+            SetField(settings, "sceneInfo", new List<GameSettings.SceneInfo>
+            {
+                new GameSettings.SceneInfo { sceneName = "Hub", numberOfClovers = 1 },
+                new GameSettings.SceneInfo { sceneName = "FirstScene", sceneTitle = "Level 1", numberOfClovers = 3, cloverDescriptions = new[] { "Clover 1", "Clover 2", "Clover 3" } },
+                new GameSettings.SceneInfo { sceneName = "SecondScene", sceneTitle = "Level 2", numberOfClovers = 3 },
+            });
             var controller = go.AddComponent<GlobalGameController>();
             go.AddComponent<GlobalInputActions>();
             go.SetActive(true);

@@ -31,14 +31,14 @@ namespace Game.Tests
             SceneManager.sceneLoaded += (scene, mode) => { if (scene.name == "LoadingScene") screen = LoadingScreen(); };
             var title = Title("SecondScene");
             EngineHost.RunFrame();
-            Assert.Equal("v0.1", title.versionText.text);
+            Assert.Equal("v1", title.versionText.text);
             Assert.Equal("1/7", title.cloverCountText.text);
 
             title.PlayButtonPressed();
             EngineHost.RunFrames(5);
             Assert.Equal("SecondScene", PlayerPrefs.GetString("CurrentLevelName"));
             Assert.Equal("LoadingScene", SceneManager.GetActiveScene().name);
-            Assert.Equal("Frosty Peaks", GetField<TMP_Text>(screen, "sceneTitleText").text);
+            Assert.Equal("Level 2", GetField<TMP_Text>(screen, "sceneTitleText").text);
             screen.Finish();
             EngineHost.RunFrames(2);
             Assert.Equal("SecondScene", SceneManager.GetActiveScene().name);
