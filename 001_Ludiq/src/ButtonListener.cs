@@ -21,15 +21,30 @@ public class ButtonListener : MonoBehaviour
     AudioSource audioSource;
 
     private UnityAction buttonAction;
+    private float startPitch;
 
     void Awake()
     {
         // One delegate instance is kept so the same listener is added to every button.
         buttonAction = new UnityAction(CheckButtons);
+        if (audioSource != null)
+        {
+            startPitch = audioSource.pitch;
+        }
 
         foreach (Button_PoundInteractable interactable in buttons)
         {
             interactable.OnInteract.AddListener(buttonAction);
+            // A button popping back up starts the puzzle over, and the rising pitch with it.
+            interactable.OnEndInteract.AddListener(ResetPitch);
+        }
+    }
+
+    void ResetPitch()
+    {
+        if (audioSource != null)
+        {
+            audioSource.pitch = startPitch;
         }
     }
 
@@ -42,7 +57,7 @@ public class ButtonListener : MonoBehaviour
     {
         if (audioSource != null)
         {
-            // Pitch climbs by sourcePitchUp on every press and is never reset here.
+            // Pitch climbs by sourcePitchUp on every press.
             audioSource.pitch += sourcePitchUp;
             audioSource.Play();
         }

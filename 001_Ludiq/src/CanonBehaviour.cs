@@ -85,10 +85,9 @@ public class CanonBehaviour : MonoBehaviour
         activeObjects.Add(currentAmmo);
 
         float t = 1;
-        // This first wait uses the lerp time, not time_pauseAfterSpawn.
         while (t > 0)
         {
-            t -= Time.deltaTime / time_lerpToShootPosition;
+            t -= Time.deltaTime / time_pauseAfterSpawn;
             yield return null;
         }
 

@@ -22,14 +22,14 @@ public class CanonSplineInteractable : TriggerInteractable
 
 
 	/// <summary>
-	/// lepController is fetched before the player check, so it is overwritten even when a
-	/// non-player touches the trigger.
+	/// lepController is kept only when the player touches the trigger.
 	/// </summary>
 	public override bool Interact(IInteractor interaction) {
-		lepController = interaction._gameObject.GetComponent<CharacterMachine_Lep>();
-		if (!interaction.isPlayer || lepController == null ) {
+		CharacterMachine_Lep lep = interaction._gameObject.GetComponent<CharacterMachine_Lep>();
+		if (!interaction.isPlayer || lep == null ) {
 			return false;
 		}
+		lepController = lep;
 
 		interaction.CustomBehaviourInteraction();
 

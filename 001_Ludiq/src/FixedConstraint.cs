@@ -34,9 +34,7 @@ public class FixedConstraint : MonoBehaviour
 
         if(lockRotation)
         {
-            // storedRot was captured as a world rotation but is written here as a local rotation.
-            // The two match only when the current parent has no rotation.
-            transform.localRotation = storedRot;
+            transform.rotation = storedRot;
             if (rigidbody != null)
                 rigidbody.MoveRotation(storedRot);
         }

@@ -85,7 +85,11 @@ public class PhysicsObjectStrikeInteractable : StrikeInteractable
         
         OnStruck.Invoke();
         
-        // Each strike starts a new timeout; an earlier one still running is not stopped.
+        // Each strike starts a new timeout in place of an earlier one still running.
+        if (timeOutRoutine != null)
+        {
+            StopCoroutine(timeOutRoutine);
+        }
         timeOutRoutine = StartCoroutine(TimeOutRoutine());
     }
 

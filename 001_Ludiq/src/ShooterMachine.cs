@@ -36,9 +36,7 @@ public class ShooterMachine : WandererMachine
             }
         }
 
-        // Lerps from the root transform's rotation, not the art's, so the art eases from the root
-        // toward startingRot.
-        art.rotation = Quaternion.Lerp(transform.rotation, startingRot, Time.deltaTime * this.rotateSpeed);
+        art.rotation = Quaternion.Lerp(art.rotation, startingRot, Time.deltaTime * this.rotateSpeed);
     }
 
     /// <summary>

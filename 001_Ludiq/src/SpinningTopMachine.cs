@@ -221,7 +221,9 @@ public class SpinningTopMachine : MonoBehaviour
     {
         controller.velocity = (transform.position - lookTarget.transform.position).normalized * strikeSpeed;
 
-        // OnStrike moves to "Started" without starting the spin or its audio.
+        // Started spins and sounds as a bounce does.
+        this.spinningAudioSource.enabled = true;
+        this.rotator.rotateDegreesPerSecond.value = this.spinRotationVector;
         controller.RemoveGround();
 
         SetState("Started");

@@ -10,8 +10,11 @@ public class TriggerInteractableKey : TriggerInteractable
     
     public override bool Interact()
     {
-        // The key is used up before base checks CanInteract, so a disabled trigger can still take
-        // a key.
+        // A disabled trigger takes no key.
+        if (!CanInteract())
+        {
+            return false;
+        }
         if (CollectableController.Instance.UseKey())
         {
             return base.Interact();
@@ -24,6 +27,10 @@ public class TriggerInteractableKey : TriggerInteractable
 
     public override bool Interact(NordeLix.Platformer.HealthBase healthBase, Vector3 fromPoint)
     {
+        if (!CanInteract())
+        {
+            return false;
+        }
         if (CollectableController.Instance.UseKey())
         {
             return base.Interact(healthBase, fromPoint);
@@ -36,6 +43,10 @@ public class TriggerInteractableKey : TriggerInteractable
 
     public override bool Interact(NordeLix.Platformer.Interaction.IInteractor interaction)
     {
+        if (!CanInteract())
+        {
+            return false;
+        }
         if (CollectableController.Instance.UseKey())
         {
             return base.Interact(interaction);

@@ -44,11 +44,13 @@ namespace Game.Tests
             p.MoveLep(new Vector3(9, 0, 0));
             Assert.Equal(3, p.Level.Health.currentHealth);
 
-            // A key opens one locked door; the next door finds none.
+            // A key opens one locked door, which then stays open: going back through it keeps the
+            // second key for the next door, and the last door finds none.
             p.MoveLep(new Vector3(12, 0, 0));
             Assert.Single(c.Keys);
+            ProgressLevel.Pickup(Type.Key, new Vector3(17, 1, 0));
             int opened = 0, refused = 0;
-            foreach (float x in new[] { 20f, 23f })
+            foreach (float x in new[] { 20f, 23f, 26f })
             {
                 GameObject go = Inactive("Door");
                 go.transform.position = new Vector3(x, 1, 0);
@@ -56,11 +58,15 @@ namespace Game.Tests
                 var door = go.AddComponent<TriggerInteractableKey>();
                 door.requiredTag = "Player";
                 door.OnInteract.AddListener(() => opened++);
+                EngineHost.AddPersistentListener(door.OnInteract, () => door.SetInteractableActive(false));
                 GetField<UnityEvent>(door, "OnFailed").AddListener(() => refused++);
                 go.SetActive(true);
+            }
+            foreach (float x in new[] { 20f, 17f, 20f, 23f, 26f })
+            {
                 p.MoveLep(new Vector3(x, 0, 0));
             }
-            Assert.Equal(1, opened);
+            Assert.Equal(2, opened);
             Assert.Equal(1, refused);
             Assert.Empty(c.Keys);
 

@@ -358,10 +358,12 @@ namespace Game.Tests
             Assert.Equal(2, level.Health.currentHealth);
             Assert.Empty(UnityEngine.Object.FindObjectsOfType<ProjectileBase>());
 
-            // Out of range it gives up the chase, and the turret settles back to rest.
+            // Out of range it gives up the chase, and the turret eases back to rest.
             level.Actor.ForcePosition(new Vector3(15, 1.02f, 15));
             EngineHost.RunFrames(3);
             Assert.False(turret.animator.GetBool("Chase"));
+            Assert.True(Vector3.Angle(turret.art.forward, Vector3.forward) > 20f);
+            EngineHost.RunSeconds(1f);
             Assert.True(Vector3.Angle(turret.art.forward, Vector3.forward) < 1f);
         }
 
@@ -433,13 +435,15 @@ namespace Game.Tests
             EngineHost.RunFrames(5);
             Assert.Equal(spin, top.art.rotation);
 
-            // Lep's spin knocks it away from him into a wall, which it damages and bounces off.
+            // Lep's spin knocks it away from him spinning into a wall, which it damages and bounces off.
             HealthBase wallHealth = LepLevel.Box("Wall", new Vector3(6.5f, 1.5f, 0), new Vector3(1, 3, 20)).AddComponent<HealthBase>();
             actor.ForcePosition(new Vector3(0, go.transform.position.y, 0));
             level.Actor.ForcePosition(new Vector3(-1.4f, 1.02f, 0));
             LepLevel.Press(InControl.InputControlType.Action3);
             EngineHost.RunFrames(2);
             Assert.True(actor.velocity.x > 7f);
+            Assert.True(top.spinningAudioSource.enabled);
+            Assert.NotEqual(spin, top.art.rotation);
             Assert.True(LepLevel.RunUntil(() => wallHealth.currentHealth < 3, 100));
             EngineHost.RunFrame();
             Assert.True(actor.velocity.x < -7f);

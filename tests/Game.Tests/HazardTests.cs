@@ -106,7 +106,7 @@ namespace Game.Tests
             ammo.AddComponent<Rigidbody>();
             GameObject go = Thing("Cannon", new Vector3(0, 5, 0), Vector3.one, null);
             var cannon = Set(go.AddComponent<CanonBehaviour>(), "ammo", ammo, "shootPositionOffset", new Vector3(0, 0, 2), "maxActive", 2,
-                "time_lerpToShootPosition", 0.2f, "time_pauseBeforeShoot", 0.2f, "localShootVector", new Vector3(0, 0, 15));
+                "time_pauseAfterSpawn", 0.4f, "time_lerpToShootPosition", 0.2f, "time_pauseBeforeShoot", 0.2f, "localShootVector", new Vector3(0, 0, 15));
             int[] loaded = Count(cannon, "onLoad"), shot = Count(cannon, "onShoot");
             go.SetActive(true);
             go.transform.rotation = Quaternion.Euler(0, 90, 0);
@@ -115,6 +115,8 @@ namespace Game.Tests
             Rigidbody ball = go.GetComponentInChildren<Rigidbody>();
             Assert.True(ball.isKinematic);
             EngineHost.RunSeconds(0.3f);
+            Assert.Equal(0, loaded[0]);
+            EngineHost.RunSeconds(0.2f);
             Assert.Equal(1, loaded[0]);
             Assert.Equal(go.transform, ball.transform.parent);
             EngineHost.RunSeconds(0.2f);
@@ -129,7 +131,7 @@ namespace Game.Tests
             for (int i = 0; i < 2; i++)
             {
                 cannon.LoadAndShoot();
-                EngineHost.RunSeconds(0.8f);
+                EngineHost.RunSeconds(1f);
             }
             Assert.Equal(3, shot[0]);
             Assert.True(ball == null);
@@ -287,6 +289,8 @@ namespace Game.Tests
             Assert.False(leftBody.isKinematic);
             Assert.True(leftBody.velocity.x < -6f && leftBody.velocity.y > 3f);
             Assert.True(right.GetComponent<Rigidbody>().velocity.x > 6f);
+            // Struck again in the air: landing stops both timeouts.
+            leftStrike.Strike(level.Lep.transform);
             Assert.True(LepLevel.RunUntil(() => wallBroke[0] == 1, 60));
             Assert.Equal(1, broke[0]);
             Assert.True(LepLevel.RunUntil(() => landed[0] == 1, 80));

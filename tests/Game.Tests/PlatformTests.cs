@@ -32,6 +32,7 @@ namespace Game.Tests
             Assert.True(LepLevel.RunUntil(() => go.transform.position.x > 7.85f, 100));
             EngineHost.RunSeconds(0.3f);
             Assert.True(go.transform.position.x > 7.7f);
+            Assert.Equal(Vector3.zero, go.GetComponent<Rigidbody>().velocity);
             Assert.True(LepLevel.RunUntil(() => go.transform.position.x < 1f, 150));
             Assert.True(level.Actor.IsGrounded);
             Assert.Equal(go.transform.position.x, level.Lep.transform.position.x, 1);
@@ -56,14 +57,16 @@ namespace Game.Tests
             Assert.Equal(2f, new Vector3(to.x, 0, to.z).magnitude, 1);
 
             // A block sent to a waypoint moves there at its speed, tells of its arrival and lends
-            // its rigidbody that speed; a lid constrained and a rail locked to it keep their offsets.
+            // its rigidbody that speed; a lid constrained and a rail locked to it keep their offsets,
+            // and the lid, let go from its hinge onto the turned block, keeps its facing.
             GameObject block = Thing("Block", new Vector3(10, 1, 0), Vector3.one);
             var follow = Set(block.AddComponent<WaypointFollow>(), "moveSpeed", 3f,
                 "waypoints", new[] { LepLevel.At("W0", new Vector3(10, 1, 0)), LepLevel.At("W1", new Vector3(10, 1, 6)) });
             block.AddComponent<MovingObjectBase>();
             block.GetComponent<Rigidbody>().isKinematic = true;
             int[] arrived = Count(follow, "onArrivedAtPoint");
-            GameObject lid = Child("Lid", block);
+            block.transform.rotation = Quaternion.Euler(0, 90, 0);
+            GameObject lid = Child("Lid", Child("Hinge", block));
             lid.transform.position = new Vector3(10, 2, 0);
             Set(lid.AddComponent<FixedConstraint>(), "contraintParent", block.transform);
             GameObject rail = Thing("Rail", new Vector3(12, 1, 0), Vector3.one, null);
@@ -79,7 +82,8 @@ namespace Game.Tests
             EngineHost.RunSeconds(1f);
             Assert.Equal(3f, block.transform.position.z, 1);
             Assert.Equal(3f, block.GetComponent<Rigidbody>().velocity.z, 2);
-            Assert.Null(lid.transform.parent);
+            Assert.Equal(block.transform, lid.transform.parent);
+            Assert.True(Quaternion.Angle(block.transform.rotation, lid.transform.rotation) < 0.01f);
             Assert.Equal(0, arrived[0]);
             Assert.True(LepLevel.RunUntil(() => arrived[0] == 1, 60));
             Assert.Equal(new Vector3(10, 1, 6), block.transform.position);

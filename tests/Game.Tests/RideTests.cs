@@ -48,6 +48,13 @@ namespace Game.Tests
             Assert.Equal(0, launched[0]);
             Assert.Single(shakes);
 
+            // An enemy touching the cannon while he waits changes nothing.
+            GameObject enemy = Thing("Enemy", new Vector3(5, 1, 0), Vector3.one);
+            enemy.AddComponent<Rigidbody>().isKinematic = true;
+            enemy.AddComponent<BasicEnemyInteraction>();
+            enemy.SetActive(true);
+            EngineHost.RunFrames(2);
+
             // Jump launches him, and the camera shakes again.
             LepLevel.Press(Key.Space);
             Assert.Equal(1, launched[0]);

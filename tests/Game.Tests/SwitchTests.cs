@@ -70,6 +70,10 @@ namespace Game.Tests
             Assert.False(first.buttonAnimator.GetBool("Activated"));
             Assert.True(second.pressed);
 
+            // Pounded again, it chimes from the start.
+            Pound(level, new Vector3(0, 5, 0));
+            Assert.Equal(1.2f, chime.pitch, 3);
+
             // A disabled button keeps its look and takes no more pounds.
             first.DisableButton();
             EngineHost.RunFrame();

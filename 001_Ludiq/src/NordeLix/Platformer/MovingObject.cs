@@ -73,10 +73,11 @@ namespace NordeLix.Platformer
             }
             delta = Time.deltaTime;
             Vector3 tmpPos = transform.position;
-            // While paused the velocity is left at its last value, not cleared.
+            // While paused the velocity is cleared, so riders following it stay put.
             if (pauseTimer > 0.0f)
             {
                 pauseTimer -= delta;
+                _rigidbody.velocity = projectedVelocity = Vector3.zero;
                 return;
             }
             if (currentWaypoint != null)
@@ -111,6 +112,7 @@ namespace NordeLix.Platformer
             if (pauseTimer > 0)
             {
                 pauseTimer -= delta;
+                _rigidbody.velocity = projectedVelocity = Vector3.zero;
                 return;
             }
             if (currentWaypoint != null)
