@@ -16,7 +16,6 @@ public class AudioMagnitudeOutput : MonoBehaviour
 
     private float[] clipSampleData;
     private float clipLoudness;
-    private AudioClip lastReadClip;
     [SerializeField]
     private UnityEvent_Float audioMagnitudeOutput;
 
@@ -29,17 +28,9 @@ public class AudioMagnitudeOutput : MonoBehaviour
         get {
             if (!source.isPlaying)
                 return 0;
-            // Samples are only read again when the clip changes, from the play head at that
-            // moment, so the buffer holds one window that later frames index into.
-            if (source.clip != lastReadClip)
-            {
-                source.clip.GetData(clipSampleData, source.timeSamples);
-                lastReadClip = source.clip;
-            }
-            // Maps playback progress onto the buffer: with 32 samples, halfway through gives
-            // round(16) - 1 = 15; the clamp keeps the start and end inside 0..31.
-            int index = Mathf.Clamp((int)Mathf.Round(source.time / source.clip.length * sampleDataLength) - 1, 0, sampleDataLength - 1);
-            return clipSampleData[index] * outputMagnitudeMultiplier;
+            // The window is read from the play head each frame; its first sample is the one sent.
+            source.clip.GetData(clipSampleData, source.timeSamples);
+            return clipSampleData[0] * outputMagnitudeMultiplier;
         }
     }
 

@@ -14,10 +14,10 @@ public class MultiplyMaterialParametersBehaviour : MonoBehaviour
     List<ParameterMultiplier> multipliers;
 
     /// <summary>
-    /// Runs on every enable against the instance material, so effects compound: two enables with
-    /// multiplier 2 give four times the value.
+    /// Runs once, on Awake, against the instance material, so enabling the object again does not
+    /// multiply the values again.
     /// </summary>
-    void OnEnable()
+    void Awake()
     {
         var renderer = GetComponent<Renderer>();
         if (renderer == null)

@@ -33,9 +33,8 @@ public class ParticlesInterpolator : MonoBehaviour
 
     private void UpdateSource()
     {
-        // The fraction is taken against maxInput alone, not the span; with input 5 to 10, value
-        // 7.5 gives 0.75, and anything at minInput is forced to 0.
-        float interpolationValue = currentValue / maxInput;
+        // The fraction of the span from minInput to maxInput; with input 5 to 10, value 7.5 gives 0.5.
+        float interpolationValue = (currentValue - minInput) / (maxInput - minInput);
 
         if (currentValue <= minInput)
         {

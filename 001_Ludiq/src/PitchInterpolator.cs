@@ -36,9 +36,8 @@ public class PitchInterpolator : MonoBehaviour
 
     private void UpdateSource()
     {
-        // Fraction is value over maxInput, not over the span, and no minimum check: with input 5
-        // to 10 the lowest value still gives 0.5.
-        float interpolationValue = currentValue / maxInput;
+        // Fraction of the span from minInput to maxInput: with input 5 to 10 the lowest value gives 0.
+        float interpolationValue = (currentValue - minInput) / (maxInput - minInput);
 
         audioSource.pitch = Mathf.Lerp(minPitch, maxPitch, interpolationValue);
         audioSource.volume = Mathf.Lerp(minVolume, maxVolume, interpolationValue);

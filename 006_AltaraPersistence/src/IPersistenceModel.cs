@@ -32,9 +32,9 @@ namespace Altara.Persistence
         /// </summary>
         bool IsLoaded { get; }
         /// <summary>
-        /// Set by any write or delete, and cleared by a load or a save.
+        /// Set by any write, delete or copy into the save, and cleared by a load or a save.
         /// </summary>
-        bool IsDirty { get; }
+        bool IsDirty { get; set; }
         bool IsNew { get; set; }
         bool IsHidden { get; set; }
 
@@ -115,7 +115,13 @@ namespace Altara.Persistence
         void LoadImpl(IEnumerable<KeyValuePair<string, object>> data);
         
         /// <summary>
-        /// Raises Saving after storage has already been written.
+        /// Raises Saving before the save is checked for changes and written.
+        /// </summary>
+        [Obsolete("DO NOT USE (Only for internal purposes)")]
+        void OnSaving();
+
+        /// <summary>
+        /// Raises Saved after storage has been written.
         /// </summary>
         [Obsolete("DO NOT USE (Only for internal purposes)")]
         void SaveImpl(bool success);

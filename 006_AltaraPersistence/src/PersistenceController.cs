@@ -151,8 +151,9 @@ namespace Altara.Persistence
                 return;
             }
 
-            //Copy data to PersistenceModel
+            //Copy data to PersistenceModel; the load marks it clean, so mark it dirty for the next Save
             to.LoadImpl(from.Data);
+            to.IsDirty = true;
         }
 
         public void Load(string name, Action<bool> callback)
@@ -310,6 +311,7 @@ namespace Altara.Persistence
         private void OnSaving(IPersistenceModel save)
         {
             Log("Saving {0}", save.Name);
+            save.OnSaving();
             Saving?.Invoke(save);
         }
 

@@ -28,7 +28,7 @@ namespace Altara.Persistence
         public string Name => metadata.Name;
         public string DisplayName { get; private set; }
         public bool IsLoaded { get; private set; }
-        public bool IsDirty { get; private set; }
+        public bool IsDirty { get; set; }
         public bool IsNew { get; set; }
         
         private bool isHidden = false;
@@ -341,12 +341,14 @@ namespace Altara.Persistence
             Loaded?.Invoke(this, data != null);
         }
 
+        public void OnSaving()
+        {
+            Saving?.Invoke(this);
+        }
+
         public void SaveImpl(bool success)
         {
-            // Saving is raised only after storage has finished. Listeners that write values while
-            // handling it leave those values only in memory until the next save.
             IsDirty = false;
-            Saving?.Invoke(this);
             Saved?.Invoke(this, success);
         }
 

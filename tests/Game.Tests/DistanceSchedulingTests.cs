@@ -66,6 +66,36 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void Two_pairs_whose_ids_multiply_to_the_same_number_each_hear_their_own_distance()
+        {
+            // Objects in a row until two pairs of them have ids with the same product.
+            var row = new List<GameObject>();
+            var byProduct = new Dictionary<long, GameObject[]>();
+            GameObject[] first = null, second = null;
+            while (second == null)
+            {
+                var go = At("Post", row.Count);
+                foreach (var other in row)
+                {
+                    long product = (long)go.GetInstanceID() * other.GetInstanceID();
+                    if (byProduct.TryGetValue(product, out first)) { second = new[] { other, go }; break; }
+                    byProduct[product] = new[] { other, go };
+                }
+                row.Add(go);
+            }
+            var heard = new List<float>[] { new List<float>(), new List<float>() };
+            DistanceEventService.AddListener(first[0], first[1], heard[0].Add);
+            DistanceEventService.AddListener(second[0], second[1], heard[1].Add);
+
+            EngineHost.RunFrames(2); // one pair a frame
+
+            float Distance(GameObject[] pair) => Vector3.Distance(pair[0].transform.position, pair[1].transform.position);
+            Assert.Equal(new[] { Distance(first) }, heard[0]);
+            Assert.Equal(new[] { Distance(second) }, heard[1]);
+            Assert.Equal(Distance(second), DistanceEventService.GetDistance(second[1], second[0]));
+        }
+
+        [Fact]
         public void Calculators_are_spread_over_frames_and_a_batch_shares_its_parents_distance()
         {
             var limits = ScriptableObject.CreateInstance<DistanceManager>();

@@ -149,6 +149,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_component_tied_to_a_named_save_writes_it_before_that_save_is_stored()
+        {
+            var mixer = Mixer();
+            Action<PersistentAudioMixer> scene = p =>
+            {
+                SetField(p, "mixer", mixer);
+                SetField(p, "vars", new[] { "Music" });
+                SetField(p, "saveName", "Settings");
+            };
+            Level("audio", setFields: scene);
+            mixer.SetFloat("Music", -10f);
+            Saves.Save("Settings");
+
+            Restart();
+            mixer = Mixer();
+            Level("audio", setFields: scene);
+            Saves.Load("Settings");
+
+            Assert.True(mixer.GetFloat("Music", out float music));
+            Assert.Equal(-10f, music);
+        }
+
+        [Fact]
         public void PersistentScene_records_the_active_scene_and_a_load_reports_whether_one_was_saved()
         {
             PersistentScene recorder = null;

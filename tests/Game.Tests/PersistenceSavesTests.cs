@@ -28,12 +28,15 @@ namespace Game.Tests
             Assert.Null(Saves.GetOrCreate("_Saves")); // the key of the save list is not a save name
             Assert.Equal(4, modified); // slot1, slot2, temp added; temp removed
             Saves.Save("slot1");
+            Saves.Save("slot2"); // the copy is stored too
 
             Restart();
             Assert.Equal(new[] { "Auto Save", "slot1", "slot2" }, Saves.All.Select(s => s.Name).OrderBy(n => n, StringComparer.Ordinal));
             Assert.Same(Saves.Get(Saves.AutoSave), Saves.Current);
             Saves.Load("slot1");
+            Saves.Load("slot2");
             Assert.Equal(3, Saves.Get("slot1").GetInt("coins"));
+            Assert.Equal(3, Saves.Get("slot2").GetInt("coins"));
         }
 
         [Fact]

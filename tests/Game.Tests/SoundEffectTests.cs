@@ -71,13 +71,14 @@ namespace Game.Tests
             var hum = engine.AddComponent<AudioSource>();
             var pitch = engine.AddComponent<PitchInterpolator>();
             SetField(pitch, "audioSource", hum);
+            SetField(pitch, "minInput", 2f);
             SetField(pitch, "maxInput", 10f);
             SetField(pitch, "minPitch", 1f);
             SetField(pitch, "maxPitch", 3f);
             SetField(pitch, "maxVolume", 0.8f);
             engine.AddComponent<ETFXPitchRandomizer>();
             engine.SetActive(true);
-            pitch.CurrentValue = 5;
+            pitch.CurrentValue = 6; // halfway from minInput to maxInput
             Assert.Equal(2f, hum.pitch, 4);
             Assert.Equal(0.4f, hum.volume, 4);
             pitch.CurrentValue = 50;
@@ -127,7 +128,7 @@ namespace Game.Tests
             Assert.False(lone.enabled);
             lone.Play();
 
-            // The magnitude output follows the playing clip's samples, and is 0 when stopped.
+            // The magnitude output follows the playing clip's samples at the play head, and is 0 when stopped.
             GameObject meter = Inactive("Meter");
             var voice = meter.AddComponent<AudioSource>();
             var output = meter.AddComponent<AudioMagnitudeOutput>();
@@ -138,11 +139,11 @@ namespace Game.Tests
             meter.SetActive(true);
             voice.clip = Clip("line", 1);
             var samples = new float[44100];
-            System.Array.Fill(samples, 0.3f);
+            for (int i = 0; i < samples.Length; i++) samples[i] = i / 44100f; // a ramp: the sample is its time
             EngineHost.SetAudioClipData(voice.clip, samples);
             voice.Play();
             EngineHost.RunSeconds(0.5f);
-            Assert.Equal(0.6f, values[values.Count - 1], 4);
+            Assert.Equal(2 * voice.time, values[values.Count - 1], 3);
             voice.Stop();
             EngineHost.RunFrame();
             Assert.Equal(0f, values[values.Count - 1]);

@@ -75,7 +75,10 @@ namespace Game.Tests
             for (int i = 0; i < 3; i++) Assert.InRange(int.Parse(log[i].Substring(6)), 100 * i - 2, 100 * i + 2);
             Assert.InRange(float.Parse(log[3].Substring(8), System.Globalization.CultureInfo.InvariantCulture), 0.23f, 0.27f);
 
-            EngineHost.RunSeconds(0.2f); // stopped: not counted
+            EngineHost.RunSeconds(0.2f); // stopped: not counted, and the stopped time is shown once
+            log = TakeLog();
+            Assert.Equal(new[] { "shown" }, log.Select(e => e.Split(':')[0]));
+            Assert.InRange(int.Parse(log[0].Substring(6)), 230, 270);
             timer.StartNow();
             EngineHost.RunSeconds(0.1f);
             Assert.True(timer.IsRunning);

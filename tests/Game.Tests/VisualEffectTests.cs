@@ -94,6 +94,9 @@ namespace Game.Tests
             Assert.NotSame(shared, own);
             Assert.Equal(6f, own.GetFloat("_Glow"));
             Assert.Equal(3f, shared.GetFloat("_Glow"));
+            go.SetActive(false); // culled and shown again: the multiplier is not applied twice
+            go.SetActive(true);
+            Assert.Equal(6f, own.GetFloat("_Glow"));
 
             controller.SetTilingMultiplierX(3);
             Assert.Equal(new Vector2(6, 1), own.mainTextureScale);
@@ -222,7 +225,7 @@ namespace Game.Tests
             SetField(interpolator, "particleSystems", new[] { main, child });
             fire.SetActive(true);
 
-            interpolator.CurrentValue = 2;
+            interpolator.CurrentValue = 2.5f; // halfway from minInput to maxInput
             Assert.Equal(30f, EngineHost.GetEmissionRate(main));
             Assert.Equal(30f, EngineHost.GetEmissionRate(child));
             interpolator.CurrentValue = -5;

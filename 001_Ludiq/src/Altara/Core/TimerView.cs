@@ -31,13 +31,14 @@ namespace Altara.Core
 
         private IEnumerator Refresh()
         {
-            // The loop exits without pushing the final stopped value.
-            while (timer.IsRunning)
+            // After the timer stops, one last pass pushes the final stopped value.
+            while (true)
             {
                 var timeSpan = TimeSpan.FromSeconds(timer.ElapsedTime);
                 // Example: 3725.5 s gives "01h:02m:05s:500ms". TimeSpan.Hours excludes days, so
                 // hours wrap after 24.
                 TimeChanged.Invoke(string.Format(format, timeSpan.Hours, timeSpan.Minutes, timeSpan.Seconds, timeSpan.Milliseconds));
+                if (!timer.IsRunning) yield break;
                 yield return new WaitForSeconds(refreshRate);
             }
         }

@@ -149,9 +149,12 @@ namespace Altara.Scheduling {
         }
 
         /// <summary>
-        /// Multiplies the two ids, so argument order does not matter; e.g. ids 3 and 4 give 12.
+        /// Both ids, the smaller in the high half, so argument order does not matter and each pair
+        /// has its own key; e.g. ids 3 and 4 give (3 &lt;&lt; 32) | 4.
         /// </summary>
-        private static long GetKey(GameObject go1, GameObject go2) => go1.GetInstanceID() * go2.GetInstanceID();
+        private static long GetKey(GameObject go1, GameObject go2) => GetKey(go1.GetInstanceID(), go2.GetInstanceID());
+
+        private static long GetKey(int id1, int id2) => id1 <= id2 ? ((long)id1 << 32) | (uint)id2 : GetKey(id2, id1);
 
         /// <summary>
         /// A struct, but copies share one callback set, so adding through a copy still registers.
