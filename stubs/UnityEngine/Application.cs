@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Application (Unity engine): a desktop player that is playing; OpenURL logs, Quit is recorded for the host.
+// Stand-in for UnityEngine.Application (Unity engine): a desktop player that is playing; OpenURL logs, Quit is recorded and carried out at the end of the frame.
 namespace UnityEngine
 {
     public class Application
@@ -37,7 +37,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Recorded for the host (EngineHost.QuitRequested); at the end of the frame (at once
+        /// Recorded in the engine stand-in (Engine.QuitRequested); at the end of the frame (at once
         /// outside one) behaviours get OnApplicationQuit and PlayerPrefs are written, as on a real quit.
         /// </summary>
         public static void Quit()

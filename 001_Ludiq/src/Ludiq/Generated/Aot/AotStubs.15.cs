@@ -12,7 +12,6 @@ namespace Ludiq.Generated.Aot
     /// ahead-of-time build with code stripping then keeps that code for the visual scripts that
     /// reach it by reflection at run time.
     /// </summary>
-    [Preserve]
     public partial class AotStubs
     {
         /// <summary>

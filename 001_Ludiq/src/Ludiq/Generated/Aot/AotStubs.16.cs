@@ -26,7 +26,6 @@ namespace Ludiq.Generated.Aot
 	/// Their bodies exist so the build sees every operator, property and generic type that visual
 	/// scripts reach only through reflection.
 	/// </summary>
-	[Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>

@@ -15,7 +15,6 @@ namespace Ludiq.Generated.Aot
 	/// stub can make graph calls to that operator fail at run time on platforms without a JIT
 	/// compiler.
 	/// </summary>
-	[Preserve]
     public partial class AotStubs
     {
 		/// <summary>

@@ -7,7 +7,6 @@ namespace Ludiq.Generated.Aot
 	/// nothing else references. Without it, the stubs, and with them the members they reach, could
 	/// be removed from the build.
 	/// </summary>
-	[Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>

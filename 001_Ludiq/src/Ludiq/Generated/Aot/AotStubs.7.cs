@@ -9,7 +9,6 @@ namespace Ludiq.Generated.Aot
     /// Preserve attribute on the class and on each method keeps the stubs themselves from being
     /// stripped, which would take the references they hold with them.
     /// </summary>
-    [Preserve]
     public partial class AotStubs
     {
         /// <summary>
