@@ -84,6 +84,7 @@ public class GlobalGameController : MonoBehaviour
         // The movableStick field is stored under the "lockJoystick" key; LoadOptions reads it back
         // from the same key.
         Saves.Current.SetBool("lockJoystick", movableStick);
+        Saves.Current.SetBool("centerJoystick", centerStick);
         Saves.Current.SetBool("activeCamera", activeCamera);
 
         Saves.Current.Save(null);
@@ -117,6 +118,7 @@ public class GlobalGameController : MonoBehaviour
         vSync = Saves.Current.GetBool("vsync", false);
         disableTouch = !Saves.Current.GetBool("useTouchControl", true);
         movableStick = Saves.Current.GetBool("lockJoystick", true);
+        centerStick = Saves.Current.GetBool("centerJoystick", true);
 
         activeCamera = Saves.Current.GetBool("activeCamera", true);
 

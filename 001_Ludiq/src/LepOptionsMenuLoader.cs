@@ -62,6 +62,7 @@ public class LepOptionsMenuLoader : MonoBehaviour
         GlobalGameController.Instance.vSync = vsyncToggle.isOn;
         GlobalGameController.Instance.disableTouch = disableTouch.isOn;
         GlobalGameController.Instance.movableStick = movableStick.isOn;
+        GlobalGameController.Instance.centerStick = centerStick.isOn;
         GlobalGameController.Instance.activeCamera = activeCamera.isOn;
         // The camera choice is applied before the options are written.
         SetUp();

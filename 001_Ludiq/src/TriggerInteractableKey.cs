@@ -33,7 +33,8 @@ public class TriggerInteractableKey : TriggerInteractable
         }
         if (CollectableController.Instance.UseKey())
         {
-            return base.Interact(healthBase, fromPoint);
+            // The base overload would reach this class's Interact() and use a second key.
+            return base.Interact();
         }
         
         OnFailed.Invoke();
@@ -49,7 +50,8 @@ public class TriggerInteractableKey : TriggerInteractable
         }
         if (CollectableController.Instance.UseKey())
         {
-            return base.Interact(interaction);
+            currentInteraction = interaction;
+            return base.Interact();
         }
         
         OnFailed.Invoke();

@@ -109,6 +109,36 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_key_door_for_interactors_or_health_uses_up_one_key()
+        {
+            ProgressLevel p = ProgressLevel.Build(OneCheckpoint, () =>
+            {
+                ProgressLevel.Pickup(Type.Key, new Vector3(3, 1, 0));
+                ProgressLevel.Pickup(Type.Key, new Vector3(4, 1, 0));
+            });
+            p.MoveLep(new Vector3(3, 0, 0));
+            p.MoveLep(new Vector3(4, 0, 0));
+            Assert.Equal(2, p.Collectables.Keys.Count);
+            int opened = 0, refused = 0;
+            var policies = new[] { TriggerInteractable.TriggerPolicyType.HasInteraction, TriggerInteractable.TriggerPolicyType.HasHealth, TriggerInteractable.TriggerPolicyType.HasInteraction };
+            for (int i = 0; i < 3; i++)
+            {
+                GameObject go = Inactive("Door");
+                go.transform.position = new Vector3(8 + 4 * i, 1, 0);
+                go.AddComponent<BoxCollider>().isTrigger = true;
+                var door = go.AddComponent<TriggerInteractableKey>();
+                door.triggerPolicy = policies[i];
+                door.OnInteract.AddListener(() => opened++);
+                GetField<UnityEvent>(door, "OnFailed").AddListener(() => refused++);
+                go.SetActive(true);
+                p.MoveLep(new Vector3(8 + 4 * i, 0, 0));
+            }
+            Assert.Equal(2, opened);
+            Assert.Equal(1, refused);
+            Assert.Empty(p.Collectables.Keys);
+        }
+
+        [Fact]
         public void The_timed_set_rewards_only_when_all_are_taken_in_time_and_resets_otherwise()
         {
             ProgressLevel p = ProgressLevel.Build(OneCheckpoint);

@@ -45,10 +45,12 @@ namespace Game.Tests
             slider.value = 7.6f;
             ((Toggle)widgets["activeCamera"]).isOn = false;
             ((Toggle)widgets["disableTouch"]).isOn = true;
+            ((Toggle)widgets["centerStick"]).isOn = false;
             quality.value = 3;
             menu.Save();
             Assert.Equal(7, controller.cameraSensitivity);
             Assert.True(camera.enabled);
+            Assert.False(controller.centerStick);
             Restart();
             Saves.Load();
             Assert.Equal(7, Saves.Current.GetInt("cameraSensitivity"));
@@ -56,6 +58,7 @@ namespace Game.Tests
             Assert.False(Saves.Current.GetBool("activeCamera", true));
             Assert.False(Saves.Current.GetBool("useTouchControl", true));
             Assert.True(Saves.Current.GetBool("lockJoystick", false));
+            Assert.False(Global().centerStick);
         }
 
         [Fact]
