@@ -123,6 +123,11 @@ namespace Game.Tests
             EngineHost.RunFrame();
             Assert.Equal(1, child.calculations);
             Assert.Equal(9f, child.Distance);
+
+            DistanceCalculatorService.Instance.Remove(child); // the emptied batch goes
+            Probe next = Add(0.5f, 2);
+            EngineHost.RunFrames(2);
+            Assert.Equal(9.5f, next.Distance);
         }
 
         [Fact]

@@ -112,7 +112,7 @@ namespace Altara.Scheduling {
                         var batchRef = batch; //Copy reference for the remove closure
                         // Each calculator may be added once; a second Add throws on the duplicate
                         // removals key.
-                        removals.Add(distanceCalc, () => batchRef.Remove(distanceCalc));
+                        removals.Add(distanceCalc, () => RemoveImpl(distanceCalc, batchRef));
                         break;
                     }
                 }
