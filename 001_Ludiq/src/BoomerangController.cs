@@ -61,9 +61,9 @@ public class BoomerangController : MonoBehaviour
         switch (boomerangState)
         {
             case BoomerangState.toss:
-                // Translate works in the boomerang's own axes, so throwDirection is taken relative
-                // to this transform's rotation.
-                transform.Translate(throwDirection.normalized * throwSpeed * Time.deltaTime);
+                // Translate works in world space, so throwDirection is taken independent of this
+                // transform's rotation.
+                transform.Translate(throwDirection.normalized * throwSpeed * Time.deltaTime, Space.World);
                 CheckOverlap();
                 RaycastHit ground;
                 if (Physics.Raycast(transform.position, -transform.up, out ground, groundCheckDistance, groundLayers))

@@ -142,7 +142,7 @@ public class LepCameraController : MonoBehaviour
         // The local desiredHeight is a world y; the field of the same name is the height above the
         // target. upDis is this frame's eased step toward that y.
         float upDis = -transform.position.y + Mathf.Lerp(height, desiredHeight, Time.deltaTime * verticalLerpSpeed);
-        transform.Translate(actor.up * upDis);
+        transform.Translate(actor.up * upDis, Space.World);
 
         // distance smoothing:
 

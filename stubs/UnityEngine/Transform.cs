@@ -134,7 +134,12 @@ namespace UnityEngine
         /// <summary>Moves along the object's own axes.</summary>
         public void Translate(Vector3 translation)
         {
-            position += TransformDirection(translation);
+            Translate(translation, Space.Self);
+        }
+
+        public void Translate(Vector3 translation, Space relativeTo)
+        {
+            position += relativeTo == Space.Self ? TransformDirection(translation) : translation;
         }
 
         public void Rotate(Vector3 eulers)
