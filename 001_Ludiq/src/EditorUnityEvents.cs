@@ -4,10 +4,13 @@ public class EditorUnityEvents : MonoBehaviour
 {
     [SerializeField] private UnityEvent IsEditor, NotEditor;
 	/// <summary>
-	/// Only NotEditor is ever invoked here; IsEditor is never raised in this file.
+	/// Invokes IsEditor when running inside the editor, NotEditor otherwise.
 	/// </summary>
 	void Awake()
     {
-        NotEditor.Invoke();
+        if (Application.isEditor)
+            IsEditor.Invoke();
+        else
+            NotEditor.Invoke();
     }
 }
