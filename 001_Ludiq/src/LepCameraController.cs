@@ -178,8 +178,8 @@ public class LepCameraController : MonoBehaviour
         colliders = Physics.OverlapSphere(transform.position, 0.5f, cameraCollisionLayers, QueryTriggerInteraction.Ignore);
         if (colliders.Length > 0)
         {
-            Vector3 dir = (transform.position - TargetPosition() - targetOffset + lookTargetOffset).normalized;
-            if (Physics.SphereCast(TargetPosition() - targetOffset + lookTargetOffset, .5f, transform.position - TargetPosition() - targetOffset + lookTargetOffset, out hit, Vector3.Distance(TargetPosition() - targetOffset + lookTargetOffset, transform.position) - 1, cameraCollisionLayers))
+            Vector3 dir = (transform.position - (TargetPosition() - targetOffset + lookTargetOffset)).normalized;
+            if (Physics.SphereCast(TargetPosition() - targetOffset + lookTargetOffset, .5f, transform.position - (TargetPosition() - targetOffset + lookTargetOffset), out hit, Vector3.Distance(TargetPosition() - targetOffset + lookTargetOffset, transform.position) - 1, cameraCollisionLayers))
             {
 
                 transform.position = hit.point - dir * 0.5f;
