@@ -71,18 +71,20 @@ public class LineRendererRaycast : MonoBehaviour
         // another transform change.
         canUpdate = false;
 
+        line.SetPositions(positions);
+
         bool hit = false;
-        // Stops after the first segment whose ray hits anything.
+        // Stops after the first segment with a hit inside it.
         for (int i = 1; i < positions.Length && hit == false; i++)
         {
             var globalStart = transform.TransformPoint(positions[i - 1]);
             var globalEnd = transform.TransformPoint(positions[i]);
             var dir = globalEnd - globalStart;
             var maxDist = Vector3.Distance(globalStart, globalEnd);
-            // The ray runs for maxDistance. The segment-length check below limits clipping to hits
-            // inside this segment.
-            hit = Physics.Raycast(globalStart, dir, out RaycastHit hitInfo, maxDistance, layerMask);
-            if (hit && hitInfo.distance < maxDist)
+            // The ray runs for maxDistance. Only a hit inside this segment counts, so a farther
+            // one leaves the later segments to be tested.
+            hit = Physics.Raycast(globalStart, dir, out RaycastHit hitInfo, maxDistance, layerMask) && hitInfo.distance < maxDist;
+            if (hit)
             {
                 // Every point from i onward collapses onto the hit, so the line ends there,
                 // converted back to local space.
