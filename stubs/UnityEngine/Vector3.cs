@@ -120,20 +120,6 @@ namespace UnityEngine
             return fromDir * (float)Math.Cos(radians) + perp * (float)Math.Sin(radians);
         }
 
-        // Spherical interpolation: the direction turns along the great circle, the length lerps.
-        public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            float ma = a.magnitude, mb = b.magnitude;
-            if (ma < 1e-5f || mb < 1e-5f) return Lerp(a, b, t);
-            Vector3 ua = a / ma, ub = b / mb;
-            float cos = Mathf.Clamp(Dot(ua, ub), -1f, 1f);
-            if (cos > 0.99999f) return Lerp(a, b, t);
-            float angle = (float)Math.Acos(cos);
-            Vector3 dir = TurnToward(ua, ub, cos, angle * t);
-            return dir * (ma + (mb - ma) * t);
-        }
-
         // Turns the direction of `current` toward `target` by at most maxRadiansDelta and moves
         // its length toward target's by at most maxMagnitudeDelta. A zero vector on either side
         // falls back to MoveTowards.

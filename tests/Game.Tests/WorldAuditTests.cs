@@ -23,7 +23,7 @@ namespace Game.Tests
 
             // A quarter of the way in time, the eased curve gives 0.156 of the way along.
             EngineHost.RunSeconds(0.5f);
-            Assert.True(Vector3.Distance(Vector3.Slerp(b, a, 0.15625f), go.transform.position) < 0.15f);
+            Assert.True(Vector3.Distance(Vector3.Lerp(b, a, 0.15625f), go.transform.position) < 0.15f);
 
             // It turns back within 0.1 of A, about distance over speed after setting off, and
             // likewise at B.

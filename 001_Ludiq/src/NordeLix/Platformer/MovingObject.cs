@@ -168,12 +168,12 @@ namespace NordeLix.Platformer
             float ratio = motionCurve.Evaluate(timer / timeToNextWaypoint);
             if (useNormalUpdate)
             {
-                transform.position = Vector3.Slerp(waypointStartingPos, currentWaypoint.position, ratio);
+                transform.position = Vector3.Lerp(waypointStartingPos, currentWaypoint.position, ratio);
             }
             else
             {
-                transform.position = Vector3.Slerp(waypointStartingPos, currentWaypoint.position, ratio);
-                _rigidbody.MovePosition(Vector3.Slerp(waypointStartingPos, currentWaypoint.position, ratio));
+                transform.position = Vector3.Lerp(waypointStartingPos, currentWaypoint.position, ratio);
+                _rigidbody.MovePosition(Vector3.Lerp(waypointStartingPos, currentWaypoint.position, ratio));
             }
         }
 
