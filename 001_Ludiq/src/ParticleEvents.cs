@@ -58,7 +58,7 @@ public class ParticleEvents : MonoBehaviour
     void Update()
     {
         // The timer floor stops long idle time from banking a burst of events.
-        if (timer > -maxCollisionEventsPerSecond)
+        if (timer > 0)
         {
             timer -= Time.unscaledDeltaTime * maxCollisionEventsPerSecond;
         }
