@@ -18,13 +18,34 @@ public class Platform_UnityEvents : MonoBehaviour
     public UnityEvent iOS;
 
     /// <summary>
-    /// Standalone and Mac always fire here, and the other platform events are not invoked by this
-    /// method.
+    /// Invokes the events that match the platform this build targets.
     /// </summary>
     void Awake()
     {
+#if UNITY_STANDALONE
         Standalone.Invoke();
+#endif
+#if UNITY_STANDALONE_OSX
         Mac.Invoke();
+#endif
+#if UNITY_STANDALONE_WIN
+        Windows.Invoke();
+#endif
+#if UNITY_STANDALONE_LINUX
+        Linux.Invoke();
+#endif
+#if UNITY_ANDROID || UNITY_IOS
+        Mobile.Invoke();
+#endif
+#if UNITY_ANDROID
+        Android.Invoke();
+#endif
+#if UNITY_IOS
+        iOS.Invoke();
+#endif
+#if UNITY_EDITOR
+        UnityEditor.Invoke();
+#endif
 
         if (Debug.isDebugBuild)
         {
