@@ -64,12 +64,12 @@ public class ProximityEvent : IProximityEvent
     }
 
     /// <summary>
-    /// Actions run while listeners is still being enumerated, so they must not add or remove
+    /// Actions are collected before any of them runs, so they may add or remove
     /// listeners.
     /// </summary>
     public virtual void Invoke(Transform sender, float minDistance, float maxDistance)
     {
-        var actionsToInvoke = GetInvokableActions(sender, minDistance, maxDistance);
+        var actionsToInvoke = GetInvokableActions(sender, minDistance, maxDistance).ToList();
         foreach (var action in actionsToInvoke)
         {
             action();

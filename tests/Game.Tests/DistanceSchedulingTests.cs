@@ -179,6 +179,13 @@ namespace Game.Tests
                 EngineHost.RunFrame();
             }
             Assert.Equal(new[] { "Player-3", "Player-2" }, heard);
+
+            // A listener may add another while it is heard; the new one is heard from the next call.
+            var chained = new ProximityEvent();
+            chained.AddListener(near, a => chained.AddListener(far, b => heard.Add("far")));
+            chained.Invoke(player, 0, 10);
+            chained.Invoke(player, 0, 10);
+            Assert.Equal("far", heard.Last());
         }
     }
 }
