@@ -24,7 +24,7 @@ public class RootMotionToActor : MonoBehaviour
 
         if (rotateArt)
         {
-            art.Rotate(new Vector3(0, animator.deltaRotation.eulerAngles.y * Time.deltaTime, 0));
+            art.Rotate(new Vector3(0, Mathf.DeltaAngle(0, animator.deltaRotation.eulerAngles.y), 0));
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Game.Tests
             EngineHost.RunFrame();
 
             Assert.Equal(new Vector3(0, 0, 10), actor.velocity); // 0.1 over 0.02 s, twice
-            Assert.Equal(1f, art.transform.eulerAngles.y, 3); // 50 degrees times the frame's 0.02 s
+            Assert.Equal(50f, art.transform.eulerAngles.y, 3); // the frame's 50 degrees
         }
     }
 }
