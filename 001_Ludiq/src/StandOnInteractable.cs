@@ -34,6 +34,7 @@ public class StandOnInteractable : Interactable
         }
         else if (CanInteract())
         {
+            CancelInvoke("DelayedEndInteract");
             numberOfInteractions++;
             OnInteract.Invoke();
             Debug.Log("Has Interacted With: " + gameObject.name);

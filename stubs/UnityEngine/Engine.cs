@@ -603,6 +603,11 @@ namespace UnityEngine
             s_Invokes.Add(new PendingInvoke { target = target, method = method, due = Time.engineTime + delay, frame = Time.frameCount });
         }
 
+        internal static void CancelInvoke(MonoBehaviour target, string method)
+        {
+            s_Invokes.RemoveAll(inv => ReferenceEquals(inv.target, target) && inv.method == method);
+        }
+
         private static void RunInvokes()
         {
             foreach (PendingInvoke inv in s_Invokes.ToArray())

@@ -49,6 +49,12 @@ namespace UnityEngine
         {
             Engine.ScheduleInvoke(this, methodName, time);
         }
+
+        /// <summary>Drops this behaviour's pending Invokes of that method.</summary>
+        public void CancelInvoke(string methodName)
+        {
+            Engine.CancelInvoke(this, methodName);
+        }
     }
 
     public class ScriptableObject : Object
