@@ -19,7 +19,10 @@ public class Teleporter : MonoBehaviour
     /// </summary>
     private void OnTriggerEnter(Collider col)
     {
-        actor = col.gameObject.GetComponent<KinematicActor>();
+        KinematicActor entering = col.gameObject.GetComponent<KinematicActor>();
+        if (entering == null)
+            return;
+        actor = entering;
         if (actor != null && actor.velocity == Vector3.zero)
         {
             waitUntilLeave = true;

@@ -243,6 +243,14 @@ namespace Game.Tests
             EngineHost.RunFrames(5);
             Assert.Equal(6, fired[0]);
             Assert.True(teleporter.enabledPart.activeSelf);
+
+            // A crate dropped onto the pad leaves the actor on it still teleporting.
+            actor.velocity = Vector3.zero;
+            GameObject crate = Thing("Crate", actor.transform.position + new Vector3(0, 0, 0.5f), new Vector3(0.5f, 0.5f, 0.5f));
+            crate.AddComponent<Rigidbody>().isKinematic = true;
+            crate.SetActive(true);
+            EngineHost.RunFrames(3);
+            Assert.True(fired[0] >= 9); // each step, at the least
         }
 
         [Fact]
