@@ -55,20 +55,19 @@ public class TiltInteractable : StandOnInteractable
             tiltAmount = 0f;
             foreach (var interactor in interactorList)
             {
+                // A destroyed interactor is skipped for tilt and queued for removal.
+                if (interactor == null || interactor._gameObject == null)
+                {
+                    Debug.LogError($"Missing Interactor");
+                    brokenInteractors.Add(interactor);
+                    continue;
+                }
+
                 // Interactors that have stepped onto other ground are queued here and removed
                 // after the loop, since removing during the foreach would throw.
                 if (interactor.currentGround != gameObject)
                 {
                     brokenInteractors.Add(interactor);
-                }
-
-                // A destroyed interactor is skipped for tilt, but it is only removed if the ground
-                // check above queued it.
-                if (interactor == null || interactor._gameObject == null)
-                {
-                    Debug.LogError($"Missing Interactor");
-                    
-                    continue;
                 }
                 
                 // Offset along the tilt axis in referenceTransform space, so standing further from
@@ -182,7 +181,7 @@ public class TiltInteractable : StandOnInteractable
 
                 // Angular velocity is set alongside the rotation so riders on the rigidbody are
                 // carried with the motion.
-                _rigidbody.angularVelocity = new Vector3(0, 0, currentTiltSpeed);
+                _rigidbody.angularVelocity = new Vector3(0, 0, -currentTiltSpeed * Mathf.Deg2Rad);
             }
             else
             {
@@ -190,7 +189,7 @@ public class TiltInteractable : StandOnInteractable
 
                 transform.localRotation = Quaternion.Euler(currentAngle, 0, 0);
 
-                _rigidbody.angularVelocity = new Vector3(currentTiltSpeed, 0, 0);
+                _rigidbody.angularVelocity = new Vector3(-currentTiltSpeed * Mathf.Deg2Rad, 0, 0);
             }
             
             UpdateListeners();
