@@ -20,7 +20,7 @@ public class TransformFollowBehaviour : MonoBehaviour
         {
             // Anchor is the target plus the offset, then backed off towards this object by
             // followDistance.
-            Vector3 pos  = target.position + target.InverseTransformVector(offset) + (transform.position - (target.position + target.InverseTransformVector(offset))).normalized * followDistance;
+            Vector3 pos  = target.position + target.TransformVector(offset) + (transform.position - (target.position + target.TransformVector(offset))).normalized * followDistance;
             // Height is fixed independently of the distance.
             pos.y = target.position.y + offset.y;
             return pos;
