@@ -103,9 +103,11 @@ public class TriggerInteractable : Interactable
             }
             else if (triggerPolicy == TriggerPolicyType.HasInteraction)
             {
-                // Unlike enter, exit looks on the collider's own object rather than the rigidbody,
-                // so child colliders may not end the interaction.
-                var interactor = other.gameObject.GetComponent<IInteractor>();
+                // Like enter, exit looks on the rigidbody's object when there is one, so child
+                // colliders resolve to their root.
+                var interactor = other.attachedRigidbody
+                    ? other.attachedRigidbody.GetComponent<IInteractor>()
+                    : other.gameObject.GetComponent<IInteractor>();
 
                 if (interactor != null)
                 {
