@@ -194,35 +194,34 @@ namespace Altara.Persistence
 
         public bool SetVector2(string key, Vector2 value)
         {
-            // Vectors are stored as their ToString text, which rounds each component to the
-            // default display precision. The vector therefore read back can differ from the one
-            // written.
-            return SetString(key, value.ToString());
+            // Vectors are stored as their ToString text, with enough digits in each component
+            // for the vector read back to match the one written.
+            return SetString(key, value.ToString("G9"));
         }
 
         public Vector2 GetVector2(string key, Vector2 defaultVal = default)
         {
-            return GetString(key, defaultVal.ToString()).ToVector2();
+            return GetString(key, defaultVal.ToString("G9")).ToVector2();
         }
 
         public bool SetVector3(string key, Vector3 value)
         {
-            return SetString(key, value.ToString());
+            return SetString(key, value.ToString("G9"));
         }
         
         public Vector3 GetVector3(string key, Vector3 defaultVal = default)
         {
-            return GetString(key, defaultVal.ToString()).ToVector3();
+            return GetString(key, defaultVal.ToString("G9")).ToVector3();
         }
 
         public bool SetVector4(string key, Vector4 value)
         {
-            return SetString(key, value.ToString());
+            return SetString(key, value.ToString("G9"));
         }
 
         public Vector4 GetVector4(string key, Vector4 defaultVal = default)
         {
-            return GetString(key, defaultVal.ToString()).ToVector4();
+            return GetString(key, defaultVal.ToString("G9")).ToVector4();
         }
 
         public bool SetQuaternion(string key, Quaternion value)

@@ -79,7 +79,7 @@ namespace Game.Tests
             var child = Build();
             child.position = new Vector3(0, 4, 1);
             Saves.Save();
-            Assert.Equal("(0.00, 4.00, 1.00)", Saves.Current.GetString("door/Hinge/Panel.p"));
+            Assert.Equal("(0, 4, 1)", Saves.Current.GetString("door/Hinge/Panel.p"));
 
             Restart();
             child = Build();

@@ -49,6 +49,7 @@ namespace Game.Tests
             save.SetString("string", "hi");
             save.SetVector2("v2", new Vector2(1, -2));
             save.SetVector3("v3", new Vector3(1.25f, -2, 3));
+            save.SetVector3("fine", new Vector3(0.001f, 1234.567f, -0.125f));
             save.SetVector4("v4", new Vector4(1, 2, 3, 4));
             save.SetColor("color", new Color(1, 0.5f, 0.25f, 1));
             save.Set("array", new[] { true, false, true });
@@ -68,6 +69,7 @@ namespace Game.Tests
             Assert.Equal("hi", s.GetString("string"));
             Assert.Equal(new Vector2(1, -2), s.GetVector2("v2"));
             Assert.Equal(new Vector3(1.25f, -2, 3), s.GetVector3("v3"));
+            Assert.Equal(new Vector3(0.001f, 1234.567f, -0.125f), s.GetVector3("fine"));
             Assert.Equal(new Vector4(1, 2, 3, 4), s.GetVector4("v4"));
             Assert.Equal(new Color(1, 0.5f, 0.25f, 1), s.GetColor("color"));
             Assert.Equal(new[] { true, false, true }, s.Get<bool[]>("array"));
