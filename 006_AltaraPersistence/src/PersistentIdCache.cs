@@ -117,7 +117,9 @@ namespace Altara.Persistence
             // changes on the next scene load.
             if (!idCache.ContainsKey(go))
             {
-                idCache.Add(go, System.Guid.NewGuid().ToString());
+                var newId = System.Guid.NewGuid().ToString();
+                idCache.Add(go, newId);
+                goCache[newId] = go;
 
                 if (warn)
                 {

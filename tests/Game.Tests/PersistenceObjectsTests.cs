@@ -220,6 +220,7 @@ namespace Game.Tests
             Assert.Same(a, cache.GetGameObject("id-a"));
             Assert.NotEqual(idA.Id, idB.Id);
             Assert.Equal(idB.Id, cache.GetId(b));
+            Assert.Same(b, cache.GetGameObject(idB.Id));
 
 #pragma warning disable CS0618 // RefreshCache is the editor's call when the scene is saved
             cache.RefreshCache();
