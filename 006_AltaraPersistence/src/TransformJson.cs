@@ -18,9 +18,9 @@ namespace Altara.Persistence
         internal TransformJson(Vector3 pos, Vector3 rot, Vector3 scale, TransformPersistenceSettings settings)
             : this()
         {
-            t[0] = (settings == null || settings.includePosition) ? pos.ToString() : String.Empty;
-            t[1] = (settings == null || settings.includeRotation) ? rot.ToString() : String.Empty;
-            t[2] = (settings == null || settings.includeScale) ? scale.ToString() : String.Empty;
+            t[0] = (settings == null || settings.includePosition) ? pos.ToString("G9") : String.Empty;
+            t[1] = (settings == null || settings.includeRotation) ? rot.ToString("G9") : String.Empty;
+            t[2] = (settings == null || settings.includeScale) ? scale.ToString("G9") : String.Empty;
         }
 
         internal TransformJson()
