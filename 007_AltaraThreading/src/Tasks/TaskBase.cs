@@ -8,6 +8,7 @@ namespace Altara.Threading.Tasks {
         private AutoLock<TaskStatus> status = new AutoLock<TaskStatus>(TaskStatus.Created);
         private AutoLock<Exception> exception = new AutoLock<Exception>(null);
         private Action action;
+        private readonly object finishLock = new object();
 
         protected Action TaskAction { get { return action; } }
 
@@ -53,18 +54,23 @@ namespace Altara.Threading.Tasks {
         }
 
         public virtual ITask ContinueWith(Action<ITask> action) {
-            // Already finished: the action runs now on the caller's thread. There is no lock
-            // around the check and the subscription, so a task that finishes in between may never
-            // call the action.
-            if (IsCompleted) action(this);
-            else Finished += (s, e) => action(this);
+            // Already finished: the action runs now on the caller's thread. The check and the
+            // subscription are made under the same lock that OnFinished reads the event under.
+            bool runNow;
+            lock (finishLock) {
+                runNow = IsCompleted;
+                if (!runNow) Finished += (s, e) => action(this);
+            }
+            if (runNow) action(this);
             // Returns this task, not a new one, so chained calls all attach to the same Finished
             // event.
             return this;
         }
 
         protected void OnFinished() {
-            if (Finished != null) Finished(this, EventArgs.Empty);
+            EventHandler handler;
+            lock (finishLock) { handler = Finished; }
+            if (handler != null) handler(this, EventArgs.Empty);
         }
     }
 }
