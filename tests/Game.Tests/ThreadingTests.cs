@@ -104,6 +104,16 @@ namespace Game.Tests
             Assert.True(doomed == null);
             Assert.Throws<ArgumentNullException>(() => Async.Destroy<GameObject>(null));
             Assert.Throws<ArgumentNullException>(() => Async.Destroy(doomed));
+
+            // A duplicate scheduler turns itself off, and destroying it leaves the first one running.
+            GameObject duplicate = new GameObject("Duplicate");
+            duplicate.AddComponent<MainScheduler>();
+            UnityEngine.Object.Destroy(duplicate);
+            EngineHost.RunFrame();
+            ran = false;
+            Async.Run(() => ran = true);
+            EngineHost.RunFrame();
+            Assert.True(ran);
         }
 
         [Fact]

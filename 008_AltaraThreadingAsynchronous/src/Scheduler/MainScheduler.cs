@@ -62,6 +62,11 @@ namespace Altara.Threading.Asynchronous.Scheduler
 
         private void OnDestroy()
         {
+            if (_instance != this)
+            {
+                return;
+            }
+
             // Cleared before Dispose so a later Awake treats itself as the first instance.
             _instance = null;
 
