@@ -43,6 +43,9 @@ namespace Altara.Threading.Asynchronous.Scheduler
 
 		public void Dispose()
 		{
+			if (queue == null)
+				return;
+
 			if (destroyTasks != null)
 			{
 				destroyTasks.ForEach(RunTask);
@@ -67,9 +70,10 @@ namespace Altara.Threading.Asynchronous.Scheduler
 
 			// Budget is checked before each item, so the last item may overrun it. MaxFrameTimeMS
 			// of 0 means no limit.
+			float start = settings.IncludeTotalFrameTime ? 0 : GetFrameTimeMS();
 			for (float time = settings.IncludeTotalFrameTime ? GetFrameTimeMS() : 0;
 			     (time < settings.MaxFrameTimeMS || settings.MaxFrameTimeMS == 0) && !queue.IsEmpty;
-			     time = GetFrameTimeMS())
+			     time = GetFrameTimeMS() - start)
 			{
 				var task = queue.DequeueOrDefault(null);
 				// Items already completed elsewhere are dropped without running.
