@@ -123,6 +123,11 @@ namespace Game.Tests
             EngineHost.RunFrame();
             Assert.Equal(1, child.calculations);
             Assert.Equal(9f, child.Distance);
+
+            DistanceCalculatorService.Instance.Remove(child); // the emptied batch goes
+            Probe next = Add(0.5f, 2);
+            EngineHost.RunFrames(2);
+            Assert.Equal(9.5f, next.Distance);
         }
 
         [Fact]
@@ -174,6 +179,13 @@ namespace Game.Tests
                 EngineHost.RunFrame();
             }
             Assert.Equal(new[] { "Player-3", "Player-2" }, heard);
+
+            // A listener may add another while it is heard; the new one is heard from the next call.
+            var chained = new ProximityEvent();
+            chained.AddListener(near, a => chained.AddListener(far, b => heard.Add("far")));
+            chained.Invoke(player, 0, 10);
+            chained.Invoke(player, 0, 10);
+            Assert.Equal("far", heard.Last());
         }
     }
 }

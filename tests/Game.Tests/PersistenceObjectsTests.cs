@@ -79,7 +79,7 @@ namespace Game.Tests
             var child = Build();
             child.position = new Vector3(0, 4, 1);
             Saves.Save();
-            Assert.Equal("(0.00, 4.00, 1.00)", Saves.Current.GetString("door/Hinge/Panel.p"));
+            Assert.Equal("(0, 4, 1)", Saves.Current.GetString("door/Hinge/Panel.p"));
 
             Restart();
             child = Build();
@@ -220,6 +220,7 @@ namespace Game.Tests
             Assert.Same(a, cache.GetGameObject("id-a"));
             Assert.NotEqual(idA.Id, idB.Id);
             Assert.Equal(idB.Id, cache.GetId(b));
+            Assert.Same(b, cache.GetGameObject(idB.Id));
 
 #pragma warning disable CS0618 // RefreshCache is the editor's call when the scene is saved
             cache.RefreshCache();
