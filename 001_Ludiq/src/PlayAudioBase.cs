@@ -21,7 +21,7 @@ public abstract class PlayAudioBase : MonoBehaviour
     [Tooltip("Whether to select random clip from clips. If disabled will cycle through every clip in order.")]
     private bool randomClip = true;
     [SerializeField]
-    Vector2 randomPitch = Vector2X.one;
+    Vector2 randomPitch = Vector2.one;
 
     [Header("Delays")]
     [SerializeField]
@@ -80,7 +80,7 @@ public abstract class PlayAudioBase : MonoBehaviour
             return;
         }
 
-        if (randomPitch != Vector2X.one)
+        if (randomPitch != Vector2.one)
         {
             // The pitch stays set on the source and affects later plays too.
             audio.pitch = UnityEngine.Random.Range(randomPitch.x, randomPitch.y);
