@@ -19,7 +19,7 @@ namespace Altara.Core
                 // path.
                 if (obj == null && !string.IsNullOrEmpty(resourcePath))
                 {
-                    obj = ResourcesEx.Load(resourcePath);
+                    obj = Resources.Load(resourcePath);
                     if (obj == null)
                     {
                         Debug.LogErrorFormat("Failed to load resource at path {0}", resourcePath);
