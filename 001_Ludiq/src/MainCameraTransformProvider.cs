@@ -5,5 +5,5 @@ public class MainCameraTransformProvider : MonoBehaviour, ITransformProvider
     /// <summary>
     /// Read on every access, so it follows camera changes. It is null without a main camera.
     /// </summary>
-    public Transform Transform => CameraX.main != null ? CameraX.main.transform : null;
+    public Transform Transform => Camera.main != null ? Camera.main.transform : null;
 }

@@ -19,10 +19,10 @@ namespace Altara.Core
 
         public void SetCamera(GameObject go)
         {
-            // Falls back to CameraX.main. The result is stored, so later calls reuse it.
+            // Falls back to Camera.main. The result is stored, so later calls reuse it.
             if (camera == null)
             {
-                camera = CameraX.main;
+                camera = Camera.main;
             }
             var list = new List<ICustomCamera>(go.GetComponents<ICustomCamera>());
             if (includeChildren)

@@ -11,7 +11,7 @@ namespace Altara.Core.UnityEvents
 		/// </summary>
 		private void OnEnable()
 		{
-			MainCamera.Invoke(global::CameraX.main);
+			MainCamera.Invoke(Camera.main);
 		}
 	}
 }
