@@ -90,7 +90,7 @@ namespace Altara.Persistence
             // get fresh GUIDs, without warnings.
             LoadCache();
 
-            var behaviours = Core.ObjectX.FindObjectsOfType<PersistentBehaviour>(true);
+            var behaviours = FindObjectsOfType<PersistentBehaviour>(true);
             foreach (var behaviour in behaviours)
             {
                 GetIdImpl(behaviour.gameObject, false);

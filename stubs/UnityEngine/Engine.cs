@@ -309,12 +309,12 @@ namespace UnityEngine
 
         // ================================================================== find
 
-        internal static T[] FindLive<T>() where T : Object
+        internal static T[] FindLive<T>(bool includeInactive = false) where T : Object
         {
             var result = new List<T>();
             foreach (GameObject go in s_GameObjects.ToArray())
             {
-                if (go.engineDestroyed || go.IsAsset || !go.activeInHierarchy) continue;
+                if (go.engineDestroyed || go.IsAsset || (!includeInactive && !go.activeInHierarchy)) continue;
                 if (go is T) result.Add((T)(Object)go);
                 foreach (Component c in go.engineComponents)
                 {

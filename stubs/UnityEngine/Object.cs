@@ -123,6 +123,12 @@ namespace UnityEngine
             return Engine.FindLive<T>();
         }
 
+        /// <summary>includeInactive adds the objects on inactive GameObjects; prefab assets stay out.</summary>
+        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object
+        {
+            return Engine.FindLive<T>(includeInactive);
+        }
+
         // ------------------------------------------------------------------ instantiate
 
         /// <summary>A clone at the original's world position and rotation, with no parent.</summary>
