@@ -18,7 +18,7 @@ namespace NordeLix.Platformer
 
         /// <summary>
         /// Rotates by rotationVector degrees per second and sets the matching angular velocity in
-        /// radians (0.017453292 is pi/180).
+        /// radians.
         /// </summary>
         private void FixedUpdate()
         {
@@ -26,14 +26,14 @@ namespace NordeLix.Platformer
             {
                 Vector3 rotation = transform.localRotation.eulerAngles + rotationVector * Time.fixedDeltaTime;
                 transform.localRotation = Quaternion.Euler(rotation);
-                _rigidbody.angularVelocity = 0.017453292f * transform.TransformVector(rotationVector);
+                _rigidbody.angularVelocity = Mathf.Deg2Rad * transform.TransformVector(rotationVector);
             } 
             else 
             {
                 // The world-space axis is converted to local space so the multiplied rotation
                 // turns about world axes.
                 transform.rotation = transform.rotation * Quaternion.Euler(transform.InverseTransformDirection(rotationVector) * Time.fixedDeltaTime);
-                _rigidbody.angularVelocity = 0.017453292f * rotationVector;
+                _rigidbody.angularVelocity = Mathf.Deg2Rad * rotationVector;
             }
         }
     }
