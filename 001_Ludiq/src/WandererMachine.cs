@@ -305,7 +305,7 @@ public class WandererMachine : CharacterMachineBase
     {
         // Picks a point inside a circle of wanderRadius around the spawn XZ. The Vector2 becomes a
         // Vector3 with z = 0, so the circle's y is moved into z below.
-        targetPosition = startPos + (Vector2)UnityEngine.Random.insideUnitCircle * wanderRadius;
+        targetPosition = startPos + UnityEngine.Random.insideUnitCircle * wanderRadius;
 
         if (Mode2D)
         {

@@ -128,7 +128,7 @@ namespace Altara.Persistence
         /// Deletes the save named null, which is passed on to the controller to resolve.
         /// </summary>
         public static bool Delete()
-            => Delete((string)null);
+            => Delete(null);
 
         public static bool Delete(string name)
             => Persistence.Remove(name);

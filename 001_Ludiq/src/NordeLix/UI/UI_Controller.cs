@@ -192,7 +192,7 @@ namespace NordeLix.UI
             }
             focusedSelectable = newSelectable;
             focusedSelectable.FocusedEvent();
-            EventSystem.SetSelectedGameObject(((Component)newSelectable).gameObject);
+            EventSystem.SetSelectedGameObject(newSelectable.gameObject);
             return true;
         }
     }
