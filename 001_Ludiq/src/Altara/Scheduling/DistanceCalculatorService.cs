@@ -109,10 +109,9 @@ namespace Altara.Scheduling {
                         batch.Add(distanceCalc);
                         added = true;
 
-                        var batchRef = batch; //Copy reference for the remove closure
                         // Each calculator may be added once; a second Add throws on the duplicate
                         // removals key.
-                        removals.Add(distanceCalc, () => RemoveImpl(distanceCalc, batchRef));
+                        removals.Add(distanceCalc, () => RemoveImpl(distanceCalc, batch));
                         break;
                     }
                 }
