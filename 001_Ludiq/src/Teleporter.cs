@@ -23,7 +23,7 @@ public class Teleporter : MonoBehaviour
         if (entering == null)
             return;
         actor = entering;
-        if (actor != null && actor.velocity == Vector3.zero)
+        if (actor.velocity == Vector3.zero)
         {
             waitUntilLeave = true;
         }
