@@ -63,6 +63,19 @@ namespace Game.Tests
             EngineHost.RunFrames(3);
             Assert.Equal(3, heard.Count);
             Assert.False(DistanceEventService.RemoveAllListeners(player, door));
+
+            // A pair whose listeners are removed (one removing itself as it hears) is measured afresh.
+            GameObject gate = At("Gate", 4), bell = At("Bell", 5), lamp = At("Lamp", 6);
+            Action<float> once = null;
+            once = d => DistanceEventService.RemoveListener(player, lamp, once);
+            DistanceEventService.AddListener(player, gate, heard.Add);
+            DistanceEventService.AddListener(player, bell, heard.Add);
+            DistanceEventService.AddListener(player, lamp, once);
+            EngineHost.RunFrames(3);
+            DistanceEventService.RemoveListener(player, gate, heard.Add);
+            DistanceEventService.RemoveAllListeners(player, bell);
+            foreach (var go in new[] { gate, bell, lamp }) go.transform.position += Vector3.right;
+            Assert.Equal(new[] { 5f, 6f, 7f }, new[] { gate, bell, lamp }.Select(go => DistanceEventService.GetDistance(player, go)));
         }
 
         [Fact]

@@ -26,7 +26,8 @@ namespace Altara.Scheduling {
         }
 
         /// <summary>
-        /// Keyed by pair key; the cache keeps the last computed distance for GetDistance.
+        /// Keyed by pair key; the cache keeps the last computed distance for GetDistance while the
+        /// pair has listeners.
         /// </summary>
         private Dictionary<long, DistanceEventCalculator> listeners = new Dictionary<long, DistanceEventCalculator>();
         private Dictionary<long, float> distanceCache = new Dictionary<long, float>();
@@ -62,7 +63,8 @@ namespace Altara.Scheduling {
         }
 
         public static float GetDistance(GameObject go1, GameObject go2) {
-            // Falls back to a direct distance for pairs not yet computed by the update loop.
+            // Falls back to a direct distance for pairs not yet computed by the update loop, or no
+            // longer listened to.
             if(!Instance.distanceCache.TryGetValue(GetKey(go1, go2), out float distance)) {
                 distance = Vector3.Distance(go1.transform.position, go2.transform.position);
             }
@@ -81,8 +83,10 @@ namespace Altara.Scheduling {
             long key;
             for (int i = 0; i < size; ++i) {
                 key = GetNextKey();
-                // Replaces the cache entry and calls that pair's callbacks.
-                distanceCache[key] = listeners[key].CalculateDistance();
+                // Replaces the cache entry and calls that pair's callbacks; a pair whose last
+                // callback removed itself keeps no entry.
+                float distance = listeners[key].CalculateDistance();
+                if (listeners.ContainsKey(key)) distanceCache[key] = distance;
             }
         }
 
@@ -114,6 +118,7 @@ namespace Altara.Scheduling {
 
                 if(dist.Count == 0) {
                     listeners.Remove(GetKey(go1, go2));
+                    distanceCache.Remove(GetKey(go1, go2));
                     MarkIteratorDirty();
                 }
             } else {
@@ -125,6 +130,7 @@ namespace Altara.Scheduling {
         private bool RemoveAllListenersImpl(long key) {
             // Any change to listener keys forces the key snapshot to be rebuilt before next use.
             MarkIteratorDirty();
+            distanceCache.Remove(key);
             return listeners == null ? false : listeners.Remove(key);
         }
 
